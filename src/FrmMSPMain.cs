@@ -137,7 +137,7 @@ namespace VeldeVex
                 Enabled = true;
                 progressPanel1.Visible = false;
 
-                if (DetailReport != null && SummaryReport != null)
+                if (DetailReport != null && (SummaryReport != null || type == ReportType.Detail))
                 {
                     var rptSummary = new rptMSPSummary();
                     var rptDetail = new rptMSPDetail();

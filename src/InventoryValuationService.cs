@@ -281,7 +281,7 @@ namespace VeldeVex
                     if (alias.LastActionDate <= stockAtDate) continue;
 
                     var adjustment = MelvinixDataLib.InventoryDLLINQ.GetTransactionQuantities(
-                        stockAtDate, item.Itemcode.ToString(), item.IsAlias, alias.Itemcode, false, "", false);
+                        stockAtDate, item.Itemcode.ToString(), item.IsAlias, alias.AliasItemCode, false, "", false);
 
                     var adjustedQty = alias.OnHandQty + adjustment[0] + adjustment[1] - adjustment[2] - adjustment[3] + adjustment[4];
 

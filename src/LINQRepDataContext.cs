@@ -4,6 +4,7 @@ using System.Data;
 using System.Reflection;
 using System.Linq.Expressions;
 using System;
+using MelvinixDataLib;
 
 namespace VeldeVex
 {

@@ -170,9 +170,9 @@ namespace VeldeVex
                             if (dateAt.Date != DateTime.Now.Date.AddDays(1))
                             {
                                 double[] transactionQty = InventoryDLLINQ.GetTransactionQuantities(dateAt, item.PartNumber, true, alias.Alias, false, "", false);
-                                // Example: live 10 with totals [4, 1, 2, 0, 1] gives 10 - 4 - 1 +
-                                // 2 + 0 - 1 = 6.
-                                onHand = onHand - transactionQty[0] - transactionQty[1] + transactionQty[2] + transactionQty[3] - transactionQty[4];
+                                // Example: live 10 with totals [4, 1, 2, 0, 1] gives 10 + 4 + 1 -
+                                // 2 - 0 + 1 = 14.
+                                onHand = onHand + transactionQty[0] + transactionQty[1] - transactionQty[2] - transactionQty[3] + transactionQty[4];
                             }
                             // Only positive rebuilt quantities are reported. Zero or negative
                             // stock yields no row.
@@ -189,7 +189,7 @@ namespace VeldeVex
                         if (dateAt.Date != DateTime.Now.Date.AddDays(1))
                         {
                             double[] transactionQty = InventoryDLLINQ.GetTransactionQuantities(dateAt, item.PartNumber, false, "NA", false, "", false);
-                            onHand = onHand - transactionQty[0] - transactionQty[1] + transactionQty[2] + transactionQty[3] - transactionQty[4];
+                            onHand = onHand + transactionQty[0] + transactionQty[1] - transactionQty[2] - transactionQty[3] + transactionQty[4];
                         }
                         if (onHand > 0)
                         {

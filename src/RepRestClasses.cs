@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CrystalDecisions.Shared;
 using Newtonsoft.Json;
 using MelvinixDataLib;
-using VeldeVex.MelvinixSellOutReportDataSetTableAdapters;
 using CrystalDecisions.CrystalReports.Engine;
 using System.Net.Http;
 

@@ -40,9 +40,8 @@ namespace VeldeVex
                 case ReportOption.ItemList:
                     #region printing
                     VeldeVex.Reports.rptCoreStockItemsList rCSL = new Reports.rptCoreStockItemsList();
-                    if (this.SBSIsFiltered)
+                    if (this.CListIsFiltered)
                     {
-                        // ItemList printing chooses its list by SBSIsFiltered.
                         rCSL.bsData.DataSource = this.FilteredCList;
                     }
                     else

@@ -6,10 +6,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using static clsReports;
+using static VeldeVex.clsReports;
 using melvinix;
 using MelvinixCore;
-using MelvinixData;
 using VeldeVex.Reports;
 namespace VeldeVex
 {

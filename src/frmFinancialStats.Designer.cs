@@ -97,7 +97,7 @@ namespace VeldeVex
             // 
             // bsFinStats
             // 
-            this.bsFinStats.DataSource = typeof(VeldeVex.Classes.clsReports.FinStats);
+            this.bsFinStats.DataSource = typeof(VeldeVex.clsReports.FinStats);
             // 
             // panelControl2
             // 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixCore.Classes;
 
-using clsReports = VeldeVex.Classes.clsReports;
+using clsReports = VeldeVex.clsReports;
 
 namespace VeldeVex
 {
@@ -217,13 +217,13 @@ namespace VeldeVex
                 switch (RG.SelectedIndex)
                 {
                     case 0:
-                        ROption = VeldeVex.Classes.clsReports.WRCOptions.Retail;
+                        ROption = VeldeVex.clsReports.WRCOptions.Retail;
                         break;
                     case 1:
-                        ROption = VeldeVex.Classes.clsReports.WRCOptions.Wholesale;
+                        ROption = VeldeVex.clsReports.WRCOptions.Wholesale;
                         break;
                     case 2:
-                        ROption = VeldeVex.Classes.clsReports.WRCOptions.Combined;
+                        ROption = VeldeVex.clsReports.WRCOptions.Combined;
                         break;
                     default:
                         return;
@@ -315,7 +315,7 @@ namespace VeldeVex
             StatsChart.Series[3].DataSource = DataPointsGPPerc;
         }
 
-        private List<Classes.clsCharts.ChartDataPoint> CreateDataPoints(List<VeldeVex.Classes.clsReports.FinStats> FinData, int Index)
+        private List<Classes.clsCharts.ChartDataPoint> CreateDataPoints(List<VeldeVex.clsReports.FinStats> FinData, int Index)
         {
             List<Classes.clsCharts.ChartDataPoint> Points = new List<Classes.clsCharts.ChartDataPoint>();
 

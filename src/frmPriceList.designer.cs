@@ -1,4 +1,3 @@
-using VeldeVex.Properties;
 using System;
 using System.ComponentModel;
 using System.Data;

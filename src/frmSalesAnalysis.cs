@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.Utils;
-using MelvinixCore.Classes.LookupLists;
+using static MelvinixCore.Classes.LookupLists;
 using MelvinixDataLib;
 
 namespace VeldeVex

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.ButtonPanel;
 using DevExpress.XtraEditors.Controls;
-using VeldeVex.Properties;
 using System;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Views.Grid;

@@ -365,7 +365,7 @@ namespace VeldeVex
                 // string and converting it with style 103; RMonth 3 and RYEAR 2024 give
                 // '01/3/2024'. A month is included when that first day lies between DateFrom and
                 // DateTo.
-                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom + "', 103) AND CONVERT(DATETIME, '" + DateTo + "', 103)) ";
+                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103) AND CONVERT(DATETIME, '" + DateTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103)) ";
     
 
                 string GroupCode = iGroup;
@@ -456,7 +456,7 @@ namespace VeldeVex
                 taStockMovementCredit.SelectCommand[0].CommandText = "SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, Total, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, IsWholeSale, Warehouse FROM StockMovementCredit ";
 
                 string WHere = "";
-                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom + "', 103) AND CONVERT(DATETIME, '" + DateTo + "', 103)) ";
+                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103) AND CONVERT(DATETIME, '" + DateTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103)) ";
 
                 string GroupCode = iGroup;
                 string TypeCode = iType;
@@ -539,7 +539,7 @@ namespace VeldeVex
                 taStockMovementGRV.SelectCommand[0].CommandText = "SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, Warehouse FROM StockMovementGRV ";
 
                 string WHere = "";
-                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom + "', 103) AND CONVERT(DATETIME, '" + DateTo + "', 103)) ";
+                string filtertext = " (CONVERT(DATETIME, '01/' + CONVERT(NVARCHAR, RMonth) + '/' + CONVERT(NVARCHAR, RYEAR), 103) BETWEEN CONVERT(DATETIME,'" + DateFrom.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103) AND CONVERT(DATETIME, '" + DateTo.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "', 103)) ";
        
 
                 string GroupCode = iGroup;

@@ -10,7 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using MelvinixCore;
-using MelvinixCore.Classes.LookupLists;
+using static MelvinixCore.Classes.LookupLists;
 using MelvinixDataLib;
 using VeldeVex.Reports;
 

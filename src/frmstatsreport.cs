@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.LookAndFeel;
-using MelvinixData;
-using MelvinixDataLib.Data_Formats;
 using melvinix;
 using MelvinixDataLib;
 using VeldeVex.Reports;

@@ -4,7 +4,6 @@ using System.Net.Http.Headers;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Configuration;
 using DevExpress.XtraGrid.Views.Grid;
-using MelvinixDataAccess;
 using MelvinixDataLib;
 using ComponentFactory.Krypton.Toolkit;
 

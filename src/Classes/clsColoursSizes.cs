@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using RepRestClasses;
+using static VeldeVex.RepRestClasses;
 
 namespace VeldeVex.Classes
 {

@@ -75,7 +75,7 @@ namespace VeldeVex.Financial
             this.FromDate = this.DTP.deFrom.DateTime;
             // Moves the end bound a day less a minute later so the inclusive filter below keeps
             // payments made during the chosen end day.
-            this.ToDate = this.DTP.deTo.DateTime.AddDays(1).AddMinutes(-1);
+            this.ToDate = this.DTP.deTo.DateTime.Date.AddDays(1).AddMinutes(-1);
             this.CashOut = new List<Payment>();
             switch (this.BD)
             {

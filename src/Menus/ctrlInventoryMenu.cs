@@ -109,7 +109,7 @@ namespace VeldeVex.Menus
         {
             if (melvinix.PubClass.ReportingM == true)
             {
-                Form frm = new frmStockMarkupN();
+                Form frm = new frmStockMarkUp();
                 frm.Show();
             }
             else

@@ -92,7 +92,7 @@ namespace VeldeVex.Menus
             if (melvinix.PubClass.ReportingM == true)
             {
 
-                Form myForm = new frmSupplierPurchaseByBrand();
+                Form myForm = new frmPurchaseHistoryGT();
                 myForm.Show();
             }
             else

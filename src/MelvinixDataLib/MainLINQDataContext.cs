@@ -1,0 +1,40 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace MelvinixDataLib
+{
+	/// <summary>
+	/// LINQ to SQL context for the main program's settings tables (label settings).
+	/// </summary>
+	[global::System.Data.Linq.Mapping.DatabaseAttribute(Name="NewDataSQL")]
+	public partial class MainLINQDataContext : System.Data.Linq.DataContext
+	{
+		private static System.Data.Linq.Mapping.MappingSource mappingSource = new AttributeMappingSource();
+
+		/// <summary>
+		/// Connects with the NewDataSQLConnectionString application setting.
+		/// </summary>
+		public MainLINQDataContext() :
+				base(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString, mappingSource)
+		{
+		}
+
+		public MainLINQDataContext(string connection) :
+				base(connection, mappingSource)
+		{
+		}
+
+		public MainLINQDataContext(System.Data.IDbConnection connection) :
+				base(connection, mappingSource)
+		{
+		}
+
+		public System.Data.Linq.Table<global::melvinix.LabelSettings> LabelSettings
+		{
+			get
+			{
+				return this.GetTable<global::melvinix.LabelSettings>();
+			}
+		}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraReports.Parameters;
+using DevExpress.XtraReports.UI;
+
+namespace VeldeVex.Reports
+{
+    /// <summary>
+    /// Top and bottom products: each item's sales, cost, quantity and GP for the period, by group.
+    /// Rows come through bsData (VeldeVex.clsReports.InventoryTopBottom).
+    /// </summary>
+    public class rptProductTopBottom : XtraReport
+    {
+        private IContainer components = new Container();
+        public BindingSource bsData;
+        public DetailBand Detail;
+
+        public rptProductTopBottom()
+        {
+            bsData = new BindingSource(components);
+            bsData.DataSource = typeof(VeldeVex.clsReports.InventoryTopBottom);
+            Detail = new DetailBand();
+            Bands.AddRange(new Band[] { Detail });
+            AddParameters(this);
+            DataSource = bsData;
+        }
+
+        /// <summary>The heading parameters both top/bottom reports take.</summary>
+        internal static void AddParameters(XtraReport report)
+        {
+            report.Parameters.Add(new Parameter { Name = "TopBottom", Type = typeof(string), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "Division", Type = typeof(string), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "Group", Type = typeof(string), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "Type", Type = typeof(string), Visible = false });
+            report.Parameters.Add(new Parameter { Name = "Brand", Type = typeof(string), Visible = false });
+        }
+    }
+}

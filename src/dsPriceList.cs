@@ -1,0 +1,21 @@
+using System;
+using System.Data;
+using System.Linq;
+
+namespace VeldeVex
+{
+    /// <summary>
+    /// Typed DataSet of the price list and its divisions. Each table is a nested DataTable class in its
+    /// own file (dsPriceList.&lt;Table&gt;.cs); the constructor adds one of each.
+    /// </summary>
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class dsPriceList : DataSet
+    {
+        public dsPriceList()
+        {
+            DataSetName = "dsPriceList";
+            foreach (Type t in GetType().GetNestedTypes().Where(t => typeof(DataTable).IsAssignableFrom(t)).OrderBy(t => t.Name))
+                Tables.Add((DataTable)Activator.CreateInstance(t));
+        }
+    }
+}

@@ -1,0 +1,87 @@
+#!/usr/bin/env bash
+# Starts/stops the local stand-ins for outside servers:
+#  - a private PostgreSQL cluster (loopback only, trust auth) and
+#  - the SQL Server stand-in (stubs/SqlServer, TDS on 127.0.0.1:1433) that runs the program's T-SQL on it.
+# Usage: servers.sh start|stop
+set -euo pipefail
+HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
+ROOT="$(dirname "$HERE")"
+RUN="${STANDIN_RUN:-/tmp/veldevex-servers}"       # pid files, logs, build output
+PGDATA="$RUN/pgdata"
+PGPORT="${PGPORT:-54329}"
+TDSPORT="${TDSPORT:-1433}"
+PGBIN="${PGBIN:-/usr/lib/postgresql/15/bin}"
+mkdir -p "$RUN"
+
+port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
+alive() { [ -f "$1" ] && kill -0 "$(cat "$1")" 2>/dev/null; }
+
+start_pg() {
+  if [ ! -x "$PGBIN/initdb" ]; then
+    PGBIN="$(ls -d /usr/lib/postgresql/*/bin 2>/dev/null | sort -V | tail -1)"
+    if [ -z "$PGBIN" ] || [ ! -x "$PGBIN/initdb" ]; then
+      apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq postgresql >/dev/null
+      PGBIN="$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)"
+    fi
+  fi
+  chown postgres "$RUN"
+  if [ ! -f "$PGDATA/PG_VERSION" ]; then
+    su postgres -s /bin/sh -c "'$PGBIN/initdb' -D '$PGDATA' -U postgres -A trust -E UTF8 --locale=C.UTF-8" >"$RUN/initdb.log" 2>&1
+  fi
+  if ! su postgres -s /bin/sh -c "'$PGBIN/pg_ctl' -D '$PGDATA' status" >/dev/null 2>&1; then
+    su postgres -s /bin/sh -c "'$PGBIN/pg_ctl' -D '$PGDATA' -l '$RUN/postgres.log' -w -t 60 \
+      -o \"-c listen_addresses=127.0.0.1 -p $PGPORT -k '$RUN' -c fsync=off -c max_connections=200\" start" >/dev/null
+  fi
+}
+
+start_tds() {
+  alive "$RUN/sqlserver.pid" && port_open "$TDSPORT" && return 0
+  dotnet build "$HERE/SqlServer/SqlServer.csproj" -c Release -o "$RUN/sqlserver-bin" \
+    --artifacts-path "$RUN/sqlserver-obj" -v q -nologo >"$RUN/build.log" 2>&1 || { cat "$RUN/build.log"; exit 1; }
+  nohup dotnet "$RUN/sqlserver-bin/SqlServer.dll" --port "$TDSPORT" --db "$ROOT/db" \
+    --pg "Host=127.0.0.1;Port=$PGPORT;Username=postgres" >"$RUN/sqlserver.log" 2>&1 &
+  echo $! >"$RUN/sqlserver.pid"
+  for _ in $(seq 1 120); do
+    port_open "$TDSPORT" && return 0
+    alive "$RUN/sqlserver.pid" || { cat "$RUN/sqlserver.log"; exit 1; }
+    sleep 0.5
+  done
+  echo "SQL Server stand-in did not open port $TDSPORT" >&2; cat "$RUN/sqlserver.log"; exit 1
+}
+
+# Branch web service stand-in (stubs/BranchService): HTTP on 127.0.0.1:$BRANCHPORT, reading the database above.
+BRANCHPORT="${BRANCHPORT:-8095}"
+start_web() {
+  alive "$RUN/branchservice.pid" && port_open "$BRANCHPORT" && return 0
+  dotnet build "$HERE/BranchService/BranchService.csproj" -c Release -o "$RUN/branchservice-bin" \
+    --artifacts-path "$RUN/branchservice-obj" -v q -nologo >"$RUN/branchservice-build.log" 2>&1 || { cat "$RUN/branchservice-build.log"; exit 1; }
+  nohup dotnet "$RUN/branchservice-bin/BranchService.dll" --port "$BRANCHPORT" \
+    --pg "Host=127.0.0.1;Port=$PGPORT;Username=postgres" >"$RUN/branchservice.log" 2>&1 &
+  echo $! >"$RUN/branchservice.pid"
+  for _ in $(seq 1 60); do
+    port_open "$BRANCHPORT" && return 0
+    alive "$RUN/branchservice.pid" || { cat "$RUN/branchservice.log"; exit 1; }
+    sleep 0.5
+  done
+  echo "branch web service stand-in did not open port $BRANCHPORT" >&2; cat "$RUN/branchservice.log"; exit 1
+}
+
+case "${1:-}" in
+  start)
+    start_pg
+    start_tds
+    start_web
+    echo "servers up: PostgreSQL 127.0.0.1:$PGPORT, SQL Server stand-in 127.0.0.1:$TDSPORT, branch web service 127.0.0.1:$BRANCHPORT (logs in $RUN)"
+    ;;
+  stop)
+    if alive "$RUN/branchservice.pid"; then kill "$(cat "$RUN/branchservice.pid")"; fi
+    rm -f "$RUN/branchservice.pid"
+    if alive "$RUN/sqlserver.pid"; then kill "$(cat "$RUN/sqlserver.pid")"; fi
+    rm -f "$RUN/sqlserver.pid"
+    if [ -f "$PGDATA/PG_VERSION" ]; then
+      su postgres -s /bin/sh -c "'$PGBIN/pg_ctl' -D '$PGDATA' -m fast stop" >/dev/null 2>&1 || true
+    fi
+    echo "servers stopped"
+    ;;
+  *) echo "usage: $0 start|stop" >&2; exit 2 ;;
+esac
