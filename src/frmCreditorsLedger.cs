@@ -47,8 +47,8 @@ namespace VeldeVex
             CList = clsReports.GetSupplierList();
             // Both lookups are ordered by SupplierNumber, the order the range selection in
             // btnGetData_Click depends on.
-            bsSupplierList.DataSource = CList.OrderBy(x => x.SupplierNumber);
-            bsSupplierListTo.DataSource = CList.OrderBy(x => x.SupplierNumber);
+            bsSupplierList.DataSource = CList.OrderBy(x => x.SupplierNumber).ToList();
+            bsSupplierListTo.DataSource = CList.OrderBy(x => x.SupplierNumber).ToList();
 
 
         }

@@ -53,10 +53,10 @@ namespace VeldeVex
                 this.cmbBranch.Visible = false;
                 this.CList = new List<clsReports.CustomerListShort>();
                 this.CList = clsReports.GetCustomerListShortALL();
-                this.bsCustomerListFull.DataSource = this.CList.OrderBy(x => x.CustomerNumber);
+                this.bsCustomerListFull.DataSource = this.CList.OrderBy(x => x.CustomerNumber).ToList();
                 // The To list is sorted descending so its dropdown opens at the highest account
                 // number.
-                this.bsCustomerListFullTo.DataSource = this.CList.OrderByDescending(x => x.CustomerNumber);
+                this.bsCustomerListFullTo.DataSource = this.CList.OrderByDescending(x => x.CustomerNumber).ToList();
             }
         }
 
@@ -77,8 +77,8 @@ namespace VeldeVex
             // Reloads customers for the checked branches only; with nothing checked, an empty
             // array is passed.
             this.CList = clsReports.GetCustomerListShortByBranchALL(this.SelectedBranches);
-            this.bsCustomerListFull.DataSource = this.CList.OrderBy(x => x.CustomerNumber);
-            this.bsCustomerListFullTo.DataSource = this.CList.OrderBy(x => x.CustomerNumber);
+            this.bsCustomerListFull.DataSource = this.CList.OrderBy(x => x.CustomerNumber).ToList();
+            this.bsCustomerListFullTo.DataSource = this.CList.OrderBy(x => x.CustomerNumber).ToList();
         }
 
         private void btnGetData_Click(object sender, EventArgs e)

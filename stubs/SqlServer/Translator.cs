@@ -18,7 +18,7 @@ public static class Translator
     static readonly HashSet<string> PgOnlyReserved = new(StringComparer.OrdinalIgnoreCase)
     { "limit", "offset", "returning", "only", "window", "array", "analyse", "analyze", "verbose", "do", "placing", "symmetric", "asymmetric", "both", "leading", "trailing" };
     static readonly Dictionary<string, string> Renames = new(StringComparer.OrdinalIgnoreCase)
-    { ["isnull"] = "coalesce", ["sysdatetime"] = "getdate", ["current_timestamp"] = "getdate()" };
+    { ["sysdatetime"] = "getdate", ["current_timestamp"] = "getdate()" };
     static readonly HashSet<string> DatePartFuncs = new(StringComparer.OrdinalIgnoreCase) { "datepart", "dateadd", "datediff", "datename" };
     static readonly HashSet<string> StmtStart = new(StringComparer.OrdinalIgnoreCase)
     { "insert", "update", "delete", "create", "alter", "drop", "declare", "exec", "execute", "truncate", "set", "use", "begin", "commit", "rollback", "if", "print", "with" };

@@ -1,6 +1,21 @@
 -- Stands in for SQL Server: T-SQL functions, operators, casts and aggregates created once in the
 -- PostgreSQL database behind the SQL Server stand-in (objects in public, which is searched before pg_catalog).
-UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+-- bit meets int as in SQL Server: bitcol = 1 and bitcol = @int compare as int; COALESCE, CASE and UNION mixing bit with
+-- int give int; an int is stored into a bit column. PostgreSQL finds a common type only within one type category, so
+-- boolean joins the numeric one (not as its preferred type).
+UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'int4'::regtype AND casttarget = 'bool'::regtype;
+UPDATE pg_cast SET castcontext = 'i' WHERE castsource = 'bool'::regtype AND casttarget = 'int4'::regtype;
+UPDATE pg_type SET typcategory = 'N', typispreferred = false WHERE oid = 'bool'::regtype;
+-- ISNULL(a, b) has the type of a, so ISNULL(bitcol, 0) is a bit; (text, text) settles ISNULL(NULL, '') and NULL parameters.
+CREATE FUNCTION isnull(anycompatible, anycompatible) RETURNS anycompatible LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+CREATE FUNCTION isnull(boolean, anycompatible) RETURNS boolean LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2::boolean)';
+CREATE FUNCTION isnull(text, text) RETURNS text LANGUAGE sql IMMUTABLE AS 'SELECT coalesce($1, $2)';
+-- CONVERT(bit, x) / CAST(x AS bit) of tinyint, bigint, decimal and float values (non-zero is 1), and bit to those types.
+DO $$DECLARE t text; BEGIN FOREACH t IN ARRAY '{int2,int8,numeric,float8}'::text[] LOOP EXECUTE format($f$
+  CREATE FUNCTION tsql_bit(%1$s) RETURNS boolean LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1 <> 0';
+  CREATE CAST (%1$s AS boolean) WITH FUNCTION tsql_bit(%1$s);
+  CREATE FUNCTION tsql_%1$s(boolean) RETURNS %1$s LANGUAGE sql IMMUTABLE STRICT AS 'SELECT $1::int::%1$s';
+  CREATE CAST (boolean AS %1$s) WITH FUNCTION tsql_%1$s(boolean)$f$, t); END LOOP; END$$;
 -- SQL Server compares text ignoring case: text columns get this collation (made by the translator), and the
 -- searches PostgreSQL does not allow on it (ILIKE, strpos, replace, regular expressions) compare in "C" here.
 CREATE COLLATION ci (provider = icu, locale = 'und-u-ks-level2', deterministic = false);

@@ -157,7 +157,10 @@ namespace VeldeVex.Tests
         public void AnnualSalesData_MonthColumnsOfTheFinancialYear_CreditsInInvoiceMonthOnOption()
         {
             int first = FinancialDL.GetFirstFinancialPeriodThis().Month;
-            DateTime m = new DateTime(Month().Year, first, 1);
+            DateTime m;
+            do m = new DateTime(Month().Year, first, 1);   // a financial year no other test (or earlier run) sold in
+            while (Convert.ToInt32(Db.Scalar("SELECT (SELECT COUNT(*) FROM InvoiceHeader WHERE InvoiceDate >= @p0 AND InvoiceDate < @p1) + " +
+                "(SELECT COUNT(*) FROM CreditNoteHeader WHERE CreditNoteDate >= @p0 AND CreditNoteDate < @p1)", m, m.AddYears(1))) > 0);
             string item = Code();
             Item(item);
             string inv = Doc(false, m.AddDays(2), item, 1, 100, 50);

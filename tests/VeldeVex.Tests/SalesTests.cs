@@ -228,6 +228,19 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void CreditNote_ShowsTheNoteAndItsLines()
+        {
+            string item = Code();
+            Item(item, "G" + item);
+            string cn = Credit(item, "WH", 2, 10, 5);
+            var frm = new MelvinixCore.frmCreditNoteN { IsFromInvoice = false, IsNew = false, CreditNoteNumber = cn };
+            Call(frm, "frmCreditNoteN_Load");
+            var header = (DataTable)((DataGridView)F(frm, "dgvHeader")).DataSource;
+            Assert.Contains(header.Rows.Cast<DataRow>(), r => (string)r["Field"] == "CreditNoteNumber" && (string)r["Value"] == cn);
+            Assert.Single(((DataTable)((DataGridView)F(frm, "dgvLines")).DataSource).Rows.Cast<DataRow>());
+        }
+
+        [Fact]
         public void SalesCommission_IsNettSalesTimesTheSalesmansPercentage()
         {
             string sp = Code(), item = Code();
@@ -286,6 +299,7 @@ namespace VeldeVex.Tests
         [Fact]
         public void SalesBySupplier_ShowsTheSellOutTheBranchServiceAnswers()
         {
+            BranchServiceTests.UseBranchService();
             string supp = Code(), item = Code();
             Item(item, "G" + supp, supp);
             Invoice(item, "WH", 4, 10, 5);
@@ -304,6 +318,7 @@ namespace VeldeVex.Tests
         [Fact]
         public void SalesColourSize_CombinesTheBranchesPerColour()
         {
+            BranchServiceTests.UseBranchService();
             var frm = new frmSalesStatsColourSize();
             Call(frm, "frmSalesStatsColourSize_Load");
             F<CheckEdit>(frm, "chkCombine").Checked = true;

@@ -75,6 +75,7 @@ namespace VeldeVex.Tests
                 timer.Stop();
                 Application.ThreadException -= thrown;
                 SetModules(false);
+                Db.Exec("UPDATE InventoryParameters SET AllowInterBranch = 0, AllowInterBranchWebService = 0");
                 frm.Dispose();
             }
         }

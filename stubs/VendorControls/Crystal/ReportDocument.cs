@@ -96,15 +96,6 @@ namespace CrystalDecisions.CrystalReports.Engine
     {
         private readonly List<Section> list = new List<Section>();
 
-        public Section this[int index]
-        {
-            get
-            {
-                while (list.Count <= index) list.Add(new Section("Section" + (list.Count + 1)));
-                return list[index];
-            }
-        }
-
         public Section this[string name]
         {
             get

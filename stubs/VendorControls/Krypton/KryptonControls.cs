@@ -17,7 +17,6 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonManager : Component
     {
-        public KryptonManager() { }
         public KryptonManager(IContainer container) { container?.Add(this); }
         public PaletteModeManager GlobalPaletteMode { get; set; } = PaletteModeManager.Office2007Blue;
     }
@@ -127,7 +126,6 @@ namespace ComponentFactory.Krypton.Toolkit
     /// <summary>A check set (keeps one of its check buttons checked); the form gives it none.</summary>
     public class KryptonCheckSet : Component, ISupportInitialize
     {
-        public KryptonCheckSet() { }
         public KryptonCheckSet(IContainer container) { container?.Add(this); }
         public void BeginInit() { }
         public void EndInit() { }

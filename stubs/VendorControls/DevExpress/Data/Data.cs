@@ -4,7 +4,7 @@ using System;
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum, Min, Max, Count, Average, None }
     public enum ColumnSortOrder { None, Ascending, Descending }
 
     public class SelectionChangedEventArgs : EventArgs

@@ -9,11 +9,11 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum HorzAlignment { Default, Near, Center, Far }
-    public enum FormatType { None, Numeric, DateTime, Custom }
-    public enum Locations { Default, Top, Bottom, Left, Right }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum BeakPanelBeakLocation { Default, Top, Bottom, Left, Right }
+    public enum HorzAlignment { Default, Center, Far }
+    public enum FormatType { None, Numeric, DateTime }
+    public enum Locations { Default, Left }
+    public enum EditorShowMode { Default, Click }
+    public enum BeakPanelBeakLocation { Default, Top, Bottom, Right }
 
     public class AppearanceOptions
     {
@@ -67,7 +67,6 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public int LeftIndent { get; set; }
-        public Image Image { get; set; }
     }
     public class ToolTipTitleItem : ToolTipItem { }
 
@@ -191,5 +190,5 @@ namespace DevExpress.Utils.Menu
 namespace DevExpress.Utils.Drawing
 {
     // The files only import this namespace.
-    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
+    public enum ObjectState { Normal = 0 }
 }

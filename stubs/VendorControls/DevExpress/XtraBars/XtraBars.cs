@@ -10,7 +10,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Always, Never, OnlyInRuntime }
 
     public class ItemClickEventArgs : EventArgs
     {
@@ -40,7 +40,6 @@ namespace DevExpress.XtraBars
         public Image Glyph { get; set; }
         public Image LargeGlyph { get; set; }
         public int LargeWidth { get; set; }
-        public object Tag { get; set; }
         public SuperToolTip SuperTip { get; set; }
         internal bool IsShown => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
@@ -73,7 +72,6 @@ namespace DevExpress.XtraBars
     public class BarButtonItem : BarItem
     {
         public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Caption = caption; manager?.Items.Add(this); }
     }
 
     public class BarItems : List<BarItem>
@@ -93,7 +91,6 @@ namespace DevExpress.XtraBars
 
     public class BarDockControl : Control
     {
-        public BarManager Manager { get; set; }
     }
 
     public class BarManager : Component, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
@@ -119,7 +116,6 @@ namespace DevExpress.XtraBars
         public string Name { get; set; }
         public BarManager Manager { get; set; }
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
-        public bool Visible => strip != null && strip.Visible;
 
         public void ShowPopup(Point screenPoint)
         {
@@ -128,19 +124,18 @@ namespace DevExpress.XtraBars
             foreach (var link in LinksPersistInfo) strip.Items.Add(link.Item.CreateToolStripItem(true));
             strip.Show(screenPoint);
         }
-        public void HidePopup() => strip?.Close();
         protected override void Dispose(bool disposing) { if (disposing) strip?.Dispose(); base.Dispose(disposing); }
     }
 }
 
 namespace DevExpress.XtraBars.Docking2010
 {
-    public enum ButtonStyle { PushButton, CheckButton }
+    public enum ButtonStyle { PushButton }
 }
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
+    public enum ShowPageHeadersMode { Default, Show }
 
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
@@ -203,8 +198,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool ShowToolbarCustomizeItem { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
         public RibbonQuickAccessToolbar Toolbar { get; } = new RibbonQuickAccessToolbar();
-        /// <summary>The strip that shows the items (one button per item link).</summary>
-        public ToolStrip ToolStrip => strip;
 
         public void BeginInit() { }
         public void EndInit() => Rebuild();
@@ -235,12 +228,11 @@ namespace DevExpress.XtraBars.Ribbon
 namespace DevExpress.XtraBars.Navigation
 {
     public enum ElementStyle { Group, Item }
-    public enum ImageLayoutMode { OriginalSize, Stretch, Squeeze, StretchHorizontal, StretchVertical, ZoomInside, ZoomOutside, SizeToFit }
+    public enum ImageLayoutMode { OriginalSize, Stretch, Squeeze, SizeToFit }
 
     public class AccordionControlElementCollection : List<AccordionControlElement>
     {
         internal event EventHandler Changed;
-        public new void Add(AccordionControlElement e) { base.Add(e); Changed?.Invoke(this, EventArgs.Empty); }
         public new void AddRange(IEnumerable<AccordionControlElement> elements) { base.AddRange(elements); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
@@ -265,8 +257,6 @@ namespace DevExpress.XtraBars.Navigation
         public Image Image { get; set; }
         public ImageLayoutMode ImageLayoutMode { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public string Name { get; set; }
-        public object Tag { get; set; }
 
         public event EventHandler Click;
         internal void RaiseClick() { if (Enabled) Click?.Invoke(this, EventArgs.Empty); }
@@ -275,13 +265,10 @@ namespace DevExpress.XtraBars.Navigation
     public class AccordionItemAppearance
     {
         public AppearanceObject Normal { get; } = new AppearanceObject();
-        public AppearanceObject Hovered { get; } = new AppearanceObject();
-        public AppearanceObject Pressed { get; } = new AppearanceObject();
     }
     public class AccordionControlAppearances
     {
         public AccordionItemAppearance Item { get; } = new AccordionItemAppearance();
-        public AccordionItemAppearance Group { get; } = new AccordionItemAppearance();
     }
     public class ContextButtonsOptions
     {

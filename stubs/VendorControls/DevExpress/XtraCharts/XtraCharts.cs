@@ -11,8 +11,8 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraCharts
 {
-    public enum ScaleType { Qualitative, Numerical, DateTime, Auto }
-    public enum TextOrientation { Horizontal, TopToBottom, BottomToTop }
+    public enum ScaleType { Qualitative, Numerical, Auto }
+    public enum TextOrientation { Horizontal, BottomToTop }
 
     public class SeriesPoint
     {
@@ -56,7 +56,6 @@ namespace DevExpress.XtraCharts
         public SeriesViewBase View { get; set; }
         public SeriesLabelBase Label { get; set; }
         public DefaultBoolean LabelsVisibility { get; set; }
-        public bool Visible { get; set; } = true;
 
         /// <summary>The points: with a DataSource and an ArgumentDataMember, one per data row; else those added.</summary>
         public SeriesPointCollection Points

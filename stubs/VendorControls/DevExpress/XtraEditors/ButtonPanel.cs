@@ -2,7 +2,7 @@
 namespace DevExpress.XtraEditors.ButtonPanel
 {
     public interface IBaseButton { string Caption { get; set; } bool Visible { get; set; } bool Enabled { get; set; } }
-    public enum ImageLocation { Default, BeforeText, AfterText, AboveText, BelowText }
+    public enum ImageLocation { Default }
 }
 
 namespace DevExpress.XtraEditors.ViewInfo

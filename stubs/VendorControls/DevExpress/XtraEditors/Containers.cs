@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -17,24 +16,17 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     public class XtraUserControl : UserControl
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>XtraMessageBox: shows a WinForms MessageBox.</summary>
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) => MessageBox.Show(text);
-        public static DialogResult Show(string text, string caption) => MessageBox.Show(text, caption);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton) => MessageBox.Show(text, caption, buttons, icon, defaultButton);
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(owner, text, caption, buttons, icon);
     }
 
     public class PanelControl : Panel, ISupportInitialize
@@ -57,7 +49,6 @@ namespace DevExpress.XtraEditors
     public class GroupControl : GroupBox, ISupportInitialize
     {
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Locations CaptionLocation { get; set; }
         bool showCaption = true; string caption = "";
         public bool ShowCaption { get => showCaption; set { showCaption = value; base.Text = value ? caption : ""; } }
@@ -147,42 +138,25 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageLocation ImageLocation { get; set; }
         public string ToolTip { get => toolTip; set { toolTip = value; tip.SetToolTip(this, value); } }
-        public SuperToolTip SuperTip { get; set; }
     }
 }
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
+    public enum ConditionOperator { None, IsNotBlank }
 
     public abstract class ValidationRuleBase
     {
         public string ErrorText { get; set; }
-        public abstract bool Validate(Control control, object value);
     }
 
     public class ConditionValidationRule : ValidationRuleBase
     {
         public ConditionOperator ConditionOperator { get; set; }
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
-        public override bool Validate(Control control, object value)
-        {
-            bool blank = value == null || value is DBNull || Convert.ToString(value).Trim().Length == 0;
-            switch (ConditionOperator)
-            {
-                case ConditionOperator.IsNotBlank: return !blank;
-                case ConditionOperator.IsBlank: return blank;
-                default: return true;
-            }
-        }
     }
 
     public class ValidationFailedEventArgs : EventArgs
     {
-        public ValidationFailedEventArgs(Control invalidControl, string errorText) { InvalidControl = invalidControl; ErrorText = errorText; }
-        public Control InvalidControl { get; }
-        public string ErrorText { get; set; }
     }
     public delegate void ValidationFailedEventHandler(object sender, ValidationFailedEventArgs e);
 
@@ -191,33 +165,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         readonly Dictionary<Control, ValidationRuleBase> rules = new Dictionary<Control, ValidationRuleBase>();
         readonly ErrorProvider errors = new ErrorProvider();
-        public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) { container?.Add(this); }
         public event ValidationFailedEventHandler ValidationFailed;
 
         public void SetValidationRule(Control control, ValidationRuleBase rule) { if (rule == null) rules.Remove(control); else rules[control] = rule; }
-
-        static object ValueOf(Control c) => c is BaseEdit be ? be.EditValue : c.Text;
-
-        public bool Validate(Control control)
-        {
-            if (!rules.TryGetValue(control, out var rule)) return true;
-            if (rule.Validate(control, ValueOf(control)))
-            {
-                errors.SetError(control, "");
-                return true;
-            }
-            var args = new ValidationFailedEventArgs(control, rule.ErrorText);
-            errors.SetError(control, rule.ErrorText ?? "");
-            ValidationFailed?.Invoke(this, args);
-            return false;
-        }
-        public bool Validate()
-        {
-            bool ok = true;
-            foreach (var c in new List<Control>(rules.Keys)) ok &= Validate(c);
-            return ok;
-        }
         public void BeginInit() { }
         public void EndInit() { }
         protected override void Dispose(bool disposing) { if (disposing) errors.Dispose(); base.Dispose(disposing); }

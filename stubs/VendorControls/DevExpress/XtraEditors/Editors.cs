@@ -99,20 +99,13 @@ namespace DevExpress.XtraEditors
         {
             textBox = box;
             textBox.TextChanged += (s, e) => SetValueFromInner(textBox.Text);
-            textBox.KeyPress += (s, e) => wholeTextSelected = false;
         }
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
-        public HorizontalAlignment TextAlign { get => textBox.TextAlign; set => textBox.TextAlign = value; }
 
         public override string Text
         {
             get => textBox.Text;
             set => EditValue = value;
-        }
-        public string SelectedText
-        {
-            get => wholeTextSelected ? textBox.Text : textBox.SelectedText;
-            set { if (wholeTextSelected) EditValue = value; else textBox.SelectedText = value; }
         }
         protected override void UpdateInner()
         {
@@ -475,11 +468,6 @@ namespace DevExpress.XtraEditors
             get => EditValue is bool b ? b : (EditValue != null && !(EditValue is DBNull) && Convert.ToBoolean(EditValue));
             set => EditValue = value;
         }
-        public CheckState CheckState
-        {
-            get => Checked ? CheckState.Checked : CheckState.Unchecked;
-            set => Checked = value == CheckState.Checked;
-        }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
         protected override void OnEditValueChanged()
         {
@@ -601,14 +589,12 @@ namespace DevExpress.XtraEditors
             readonly CheckedListBoxControl owner;
             internal CheckedListBoxItemList(CheckedListBoxControl owner) { this.owner = owner; }
             public int Count => owner.GetBaseItems().Count;
-            public CheckedListBoxItem this[int index] => owner.Wrap(index);
             public int Add(object value) => Add(value, false);
             public int Add(object value, bool isChecked)
             {
                 var item = value as CheckedListBoxItem ?? new CheckedListBoxItem(value);
                 return owner.GetBaseItems().Add(item, isChecked || item.CheckState == CheckState.Checked);
             }
-            public int Add(object value, string description) => Add(new CheckedListBoxItem(value, description), false);
             public void Clear() => owner.GetBaseItems().Clear();
         }
         internal ObjectCollection GetBaseItems() => base.Items;

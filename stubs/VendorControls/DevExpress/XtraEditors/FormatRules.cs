@@ -4,7 +4,7 @@ using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
-    public enum FormatCondition { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+    public enum FormatCondition { None, Less }
 
     public abstract class FormatConditionRuleBase
     {
@@ -16,7 +16,6 @@ namespace DevExpress.XtraEditors
     {
         public FormatCondition Condition { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
     }
 
     public class FormatConditionRuleExpression : FormatConditionRuleBase

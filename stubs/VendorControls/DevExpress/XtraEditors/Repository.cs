@@ -12,11 +12,11 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-    public enum ButtonPredefines { Glyph, Ellipsis, Combo, DropDown, Close, Right, Left, Up, Down, OK, Plus, Minus, Delete, Search, Clear }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum CheckStyles { Default, Standard, Radio, Style1, Style2, Style3, Style4, Style5, Style6, Style7, Style8, Style9, Style10, Style11, Style12, Style13, Style14, Style15, Style16, UserDefined, Circle28 = 100 }
-    public enum PopupCloseMode { Normal, Immediate, Cancel, CloseUpKey, ButtonClick }
+    public enum BorderStyles { Default, NoBorder, Simple, HotFlat }
+    public enum ButtonPredefines { Glyph, Ellipsis, Combo }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum CheckStyles { Default, Circle28 = 100 }
+    public enum PopupCloseMode { Normal }
 
     public class EditorButton
     {
@@ -73,7 +73,6 @@ namespace DevExpress.XtraEditors.Controls
 
     public class RadioGroupItem
     {
-        public RadioGroupItem() { }
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
@@ -83,21 +82,17 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItem
     {
-        public CheckedListBoxItem() { }
         public CheckedListBoxItem(object value) { Value = value; }
         public CheckedListBoxItem(object value, string description) { Value = value; Description = description; }
         public CheckedListBoxItem(object value, string description, CheckState checkState) { Value = value; Description = description; CheckState = checkState; }
         public object Value { get; set; }
         public string Description { get; set; }
         public CheckState CheckState { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description ?? Convert.ToString(Value);
     }
 
     public class LookUpColumnInfo
     {
-        public LookUpColumnInfo() { }
-        public LookUpColumnInfo(string fieldName) { FieldName = fieldName; Caption = fieldName; }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible, HorzAlignment alignment)
         { FieldName = fieldName; Caption = caption; Width = width; FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; }
@@ -119,8 +114,6 @@ namespace DevExpress.XtraEditors.Controls
         public int Add(object item) => List.Add(item);
         public void AddRange(object[] items) { foreach (var i in items) List.Add(i); }
         public int IndexOf(object item) => List.IndexOf(item);
-        public void Remove(object item) => List.Remove(item);
-        public void Insert(int index, object item) => List.Insert(index, item);
         public bool Contains(object item) => List.Contains(item);
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
@@ -132,7 +125,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         internal event EventHandler Changed;
         public RadioGroupItem this[int index] { get => (RadioGroupItem)List[index]; set => List[index] = value; }
-        public int Add(RadioGroupItem item) => List.Add(item);
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
         protected override void OnClearComplete() => Changed?.Invoke(this, EventArgs.Empty);
         protected override void OnInsertComplete(int index, object value) => Changed?.Invoke(this, EventArgs.Empty);
@@ -154,7 +146,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { Default, MiddleCenter, MiddleLeft }
     public enum RadioGroupItemsLayout { Default, Columns, Flow }
 }
 
@@ -227,7 +219,6 @@ namespace DevExpress.XtraEditors.Repository
         string caption = "";
         public string Caption { get => caption; set { caption = value; OnPropertiesChanged(); } }
         public CheckStyles CheckStyle { get; set; }
-        public HorzAlignment GlyphAlignment { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { None, Left }
 
     public class OptionsColumn
     {
@@ -102,7 +102,6 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnSortInfoCollection(ColumnView view) { this.view = view; }
         public int GroupCount { get => groupCount; set { groupCount = value; view.OnDataChanged(); } }
         public new void AddRange(IEnumerable<GridColumnSortInfo> infos) { base.AddRange(infos); view.OnDataChanged(); }
-        public new void Clear() { base.Clear(); groupCount = 0; view.OnDataChanged(); }
     }
 
     public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
@@ -116,13 +115,12 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnSortMode { Default, Value, DisplayText, Custom }
-    public enum ColumnGroupInterval { Default, Value, Date, DateMonth, DateYear, DateRange, Alphabetical, DisplayText }
+    public enum ColumnSortMode { Default, Value }
+    public enum ColumnGroupInterval { Default, Value }
 
     /// <summary>A summary (sum, count, average, min, max) over the view's data rows, shown with its format.</summary>
     public class GridSummaryItem
     {
-        public GridSummaryItem() { }
         public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         { SummaryType = summaryType; FieldName = fieldName; DisplayFormat = displayFormat; }
         public SummaryItemType SummaryType { get; set; }
@@ -157,14 +155,12 @@ namespace DevExpress.XtraGrid
 
     public class GridColumnSummaryItem : GridSummaryItem
     {
-        public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat) : base(summaryType, fieldName, displayFormat) { }
         public GridColumnSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat, object tag) : base(summaryType, fieldName, displayFormat) { Tag = tag; }
     }
 
     public class GridGroupSummaryItem : GridSummaryItem
     {
-        public GridGroupSummaryItem() { }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat)
             : base(summaryType, fieldName, displayFormat) { ShowInGroupColumnFooter = showInGroupColumnFooter; }
         public GridGroupSummaryItem(SummaryItemType summaryType, string fieldName, Columns.GridColumn showInGroupColumnFooter, string displayFormat, object tag)

@@ -11,9 +11,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid
@@ -46,7 +44,7 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = int.MinValue;
 
-        object dataSource; string dataMember = "";
+        object dataSource;
         IBindingList watched; IList cachedList; object cachedFrom;
         BaseView mainView;
         internal int initCount;
@@ -63,11 +61,6 @@ namespace DevExpress.XtraGrid
         {
             get => dataSource;
             set { dataSource = value; cachedList = null; Watch(); RefreshDataSource(); }
-        }
-        public string DataMember
-        {
-            get => dataMember;
-            set { dataMember = value ?? ""; cachedList = null; Watch(); RefreshDataSource(); }
         }
         public BaseView MainView
         {
@@ -91,8 +84,6 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() => initCount++;
         public void EndInit() { if (initCount > 0) initCount--; SetUpDetail(); RefreshDataSource(); }
-        public void BeginUpdate() => initCount++;
-        public void EndUpdate() => EndInit();
         public void ForceInitialize() { SetUpDetail(); if (mainView is ColumnView cv) { cv.RefreshData(); cv.EnsureData(); } }
         /// <summary>Reloads the rows from the data source into every view.</summary>
         internal void RefreshDataSource()
@@ -150,11 +141,11 @@ namespace DevExpress.XtraGrid
             if (mainView is ColumnView cv && !ViewCollection.Contains(cv)) cv.RefreshData();
         }
 
-        /// <summary>The rows of DataSource/DataMember as a list (a plain enumerable is read once into a list).</summary>
+        /// <summary>The rows of DataSource as a list (a plain enumerable is read once into a list).</summary>
         internal IList GetList()
         {
             if (dataSource == null) return new object[0];
-            object l = string.IsNullOrEmpty(dataMember) ? ListBindingHelper.GetList(dataSource) : ListBindingHelper.GetList(dataSource, dataMember);
+            object l = ListBindingHelper.GetList(dataSource);
             if (l is IList il) return il;
             if (l is IEnumerable en)
             {
@@ -169,7 +160,6 @@ namespace DevExpress.XtraGrid
         internal void UpdateFooter(ColumnView view) => HostOf(view)?.UpdateFooter();
         internal void UpdateCell(ColumnView view, int handle, string field) => HostOf(view)?.UpdateCell(handle, field);
         internal void MoveCurrent(ColumnView view, int handle) => HostOf(view)?.MoveCurrent(handle);
-        internal void ShowSelection(ColumnView view) => HostOf(view)?.ShowSelection();
         internal void BestFit(ColumnView view) => HostOf(view)?.BestFit();
         internal GridHitInfo HitTest(ColumnView view, Point pt) => HostOf(view)?.HitTest(pt) ?? new GridHitInfo();
 
@@ -186,10 +176,6 @@ namespace DevExpress.XtraGrid
         internal Point ToGridPoint(Control c, Point p) => PointToClient(c.PointToScreen(p));
 
         internal static bool IsButtonEdit(RepositoryItem item) => item is RepositoryItemButtonEdit && !(item is RepositoryItemPopupBase) && !(item is RepositoryItemSpinEdit);
-
-        // ---- export ----
-        /// <summary>Writes the main view's data rows (visible columns, display texts) as CSV.</summary>
-        public void ExportToCsv(string filePath) => File.WriteAllText(filePath, ToCsv(), Encoding.UTF8);
         public void ExportToCsv(string filePath, DevExpress.XtraPrinting.CsvExportOptions options) =>
             File.WriteAllText(filePath, ToCsv(options?.Separator ?? ",", options?.TextExportMode == DevExpress.XtraPrinting.TextExportMode.Value), options?.Encoding ?? Encoding.UTF8);
 

@@ -16,8 +16,8 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
-    public enum ScrollVisibility { Auto, Always, Never }
+    public enum ShowButtonModeEnum { Default, ShowAlways }
+    public enum ScrollVisibility { Auto, Always }
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
@@ -364,8 +364,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     using DevExpress.XtraGrid.Views.Base;
 
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
+    public enum GroupFooterShowMode { Hidden, VisibleAlways }
+    public enum GridMultiSelectMode { RowSelect, CheckBoxRowSelect }
 
     public class GridOptionsView
     {

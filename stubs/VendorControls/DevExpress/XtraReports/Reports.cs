@@ -19,7 +19,6 @@ namespace DevExpress.XtraReports.Parameters
     public class Parameter : Component
     {
         public string Name { get; set; } = "";
-        public string Description { get; set; } = "";
         public Type Type { get; set; } = typeof(string);
         public object Value { get; set; }
         public bool Visible { get; set; } = true;
@@ -41,7 +40,6 @@ namespace DevExpress.XtraReports.UI
         readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
         protected override void InsertItem(int index, XRControl item) { item.Parent = owner; base.InsertItem(index, item); }
-        public void AddRange(XRControl[] controls) { foreach (var c in controls) Add(c); }
     }
 
     /// <summary>Base of report elements: a named, visible element with text and child controls; nothing is drawn.</summary>
@@ -57,8 +55,6 @@ namespace DevExpress.XtraReports.UI
 
     public class XRLabel : XRControl { }
     public class XRTableCell : XRLabel { }
-    public class XRTableRow : XRControl { }
-    public class XRTable : XRControl { }
 
     public class GroupField
     {
@@ -68,10 +64,6 @@ namespace DevExpress.XtraReports.UI
 
     public abstract class Band : XRControl { }
     public class DetailBand : Band { }
-    public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
-    public class PageHeaderBand : Band { }
-    public class PageFooterBand : Band { }
     public class GroupHeaderBand : Band
     {
         public List<GroupField> GroupFields { get; } = new List<GroupField>();
@@ -82,7 +74,6 @@ namespace DevExpress.XtraReports.UI
     {
         public object DataSource { get; set; }
         public string DataMember { get; set; } = "";
-        public BandCollection Bands { get; } = new BandCollection();
     }
 
     public class BandCollection : Collection<Band>
@@ -205,8 +196,6 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview() { Fill(); PreviewForm.Show(); }
         public DialogResult ShowPreviewDialog() { Fill(); return PreviewForm.ShowDialog(); }
         public void ShowRibbonPreview() => ShowPreview();
-        /// <summary>Builds the document; a printer is a device, so nothing is sent.</summary>
-        public void Print() => Report.CreateDocument();
         public void Print(string printerName) => Report.CreateDocument();
         public void Dispose() { previewForm?.Dispose(); previewForm = null; }
     }

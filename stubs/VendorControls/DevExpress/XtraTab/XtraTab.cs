@@ -28,9 +28,7 @@ namespace DevExpress.XtraTab
     {
         readonly XtraTabControl owner;
         internal XtraTabPageCollection(XtraTabControl owner) { this.owner = owner; }
-        public new void Add(XtraTabPage page) { base.Add(page); page.Owner = owner; owner.SyncPages(); }
         public new void AddRange(IEnumerable<XtraTabPage> pages) { foreach (var p in pages) { base.Add(p); p.Owner = owner; } owner.SyncPages(); }
-        public new void Remove(XtraTabPage page) { base.Remove(page); owner.SyncPages(); }
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize

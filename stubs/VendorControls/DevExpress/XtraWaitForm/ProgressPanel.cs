@@ -19,7 +19,6 @@ namespace DevExpress.XtraWaitForm
             description.Text = "Loading ...";
         }
         public override string Text { get => caption.Text; set => caption.Text = value; }
-        public string Caption { get => caption.Text; set => caption.Text = value; }
         public string Description { get => description.Text; set => description.Text = value; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
