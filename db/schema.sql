@@ -1,6 +1,5 @@
 -- NewDataSQL: the tables and views the VeldeVex reporting module maps (LINQ to SQL entities),
 -- queries (TableAdapter SQL, given SQL strings) or that its data layer needs.
--- Area files db/schema.<area>.sql add further tables and views; they are loaded after this file.
 
 CREATE TABLE dbo.Inventory (
     PartNumber nvarchar(50) NOT NULL PRIMARY KEY,
@@ -160,16 +159,16 @@ CREATE TABLE dbo.Supplier (
     EmailAddress nvarchar(100) NULL,
     Currency nvarchar(10) NULL,
     Vatable bit NULL,
-    IsInternational bit NULL,
-    NonStockSupplier bit NULL,
-    IsBranch bit NULL,
+    IsInternational bit NULL DEFAULT 0,
+    NonStockSupplier bit NULL DEFAULT 0,
+    IsBranch bit NULL DEFAULT 0,
     BranchCode nvarchar(10) NULL,
-    Balance float NULL,
-    Ageing01 float NULL,
-    Ageing02 float NULL,
-    Ageing03 float NULL,
-    Ageing04 float NULL,
-    Ageing05 float NULL,
+    Balance float NULL DEFAULT 0,
+    Ageing01 float NULL DEFAULT 0,
+    Ageing02 float NULL DEFAULT 0,
+    Ageing03 float NULL DEFAULT 0,
+    Ageing04 float NULL DEFAULT 0,
+    Ageing05 float NULL DEFAULT 0,
     BalanceThis01 float NULL,
     BalanceThis02 float NULL,
     BalanceThis03 float NULL,
@@ -195,7 +194,12 @@ CREATE TABLE dbo.Supplier (
     PurchasesThis10 float NULL,
     PurchasesThis11 float NULL,
     PurchasesThis12 float NULL,
-    PurchasesThis13 float NULL
+    PurchasesThis13 float NULL,
+    SupplierID int IDENTITY(1,1) NOT NULL,
+    PaymentTerms smallint NULL,
+    SettlementTerms smallint NULL,
+    Discount float NULL,
+    LeadTime int NULL
 );
 GO
 
@@ -209,7 +213,8 @@ CREATE TABLE dbo.SupplierJournal (
     RefInv nvarchar(50) NULL,
     Reason nvarchar(100) NULL,
     Amount float NULL,
-    ByUser nvarchar(50) NULL
+    ByUser nvarchar(50) NULL,
+    VATAmount float NULL
 );
 GO
 
@@ -879,4 +884,192 @@ SELECT NULL, i.Supplier, i.PartNumber, i.Description, NULL, CAST(0 AS float), IS
        CAST(0 AS float), CAST(0 AS float)
 FROM dbo.Inventory i
 WHERE i.OnHandQty > 0;
+GO
+
+-- Customers area: the customer ledger, every document that moves an account's balance.
+-- Debits: sales invoices on account. Credits: credit notes on account and payments received on
+-- account (Payment_Type 'ACCOUNT'). Journals are signed: a positive amount debits the account
+-- (interest), a negative one credits it. Cancelled documents do not count.
+CREATE VIEW dbo.CustomerTransactions AS
+SELECT CustomerNumber, InvoiceDate AS TransDate, 'Invoice' AS TransType, InvoiceNumber AS Reference,
+       ISNULL(Total, 0) AS Debit, CAST(0 AS float) AS Credit
+FROM dbo.InvoiceHeader WHERE PaymentType = 'ACCOUNT' AND (Cancelled IS NULL OR Cancelled = 0)
+UNION ALL
+SELECT CustomerNumber, CreditNoteDate, 'Credit Note', CreditNoteNumber, CAST(0 AS float), ISNULL(Total, 0)
+FROM dbo.CreditNoteHeader WHERE PaymentType = 'ACCOUNT' AND (Cancelled IS NULL OR Cancelled = 0)
+UNION ALL
+SELECT CustomerNumber, PaymentDate, 'Payment', Receipt_Number, CAST(0 AS float), ISNULL(AmountDue, 0)
+FROM dbo.Payments WHERE Payment_Type = 'ACCOUNT'
+UNION ALL
+SELECT CustomerNumber, JournalDate, 'Journal', Reference,
+       CASE WHEN Amount > 0 THEN Amount ELSE 0 END, CASE WHEN Amount < 0 THEN -Amount ELSE 0 END
+FROM dbo.CustomerJournal;
+GO
+
+-- A branch's cash-up of a day (MelvinixDataLib.CashUpSR, read by clsBranchCashUps.GetBranchCashUps).
+CREATE TABLE dbo.CashUpSR (
+    id int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    BranchId int NOT NULL,
+    CUDate datetime NOT NULL,
+    Sales float NOT NULL DEFAULT 0,
+    AccPayments float NOT NULL DEFAULT 0,
+    RefundAndCredit float NOT NULL DEFAULT 0,
+    VouchersA float NOT NULL DEFAULT 0,
+    LoyaltyPaymentsA float NOT NULL DEFAULT 0,
+    FinPayments float NOT NULL DEFAULT 0,
+    TotalA float NOT NULL DEFAULT 0,
+    Cash float NOT NULL DEFAULT 0,
+    Card float NOT NULL DEFAULT 0,
+    BankEFT float NOT NULL DEFAULT 0,
+    Expenses float NOT NULL DEFAULT 0,
+    LoyaltyPaymentsB float NOT NULL DEFAULT 0,
+    VouchersB float NOT NULL DEFAULT 0,
+    TotalB float NOT NULL DEFAULT 0,
+    Variance float NOT NULL DEFAULT 0,
+    Completed bit NOT NULL DEFAULT 0,
+    Notes nvarchar(max) NULL,
+    ErrorNotes nvarchar(max) NULL
+);
+GO
+
+CREATE TABLE dbo.PurchaseOrderHeader (
+    OrderNumber nvarchar(50) NOT NULL PRIMARY KEY,
+    SupplierNumber nvarchar(50) NULL,
+    SupplierName nvarchar(100) NULL,
+    Reference nvarchar(50) NULL,
+    Address1 nvarchar(50) NULL,
+    Address2 nvarchar(50) NULL,
+    Address3 nvarchar(50) NULL,
+    Address4 nvarchar(50) NULL,
+    AddressCode nvarchar(10) NULL,
+    UserName nvarchar(50) NULL,
+    OrderType nvarchar(20) NULL,
+    OrderDate datetime NOT NULL,
+    SubTotal float NULL,
+    Discount float NULL,
+    ExclTotal float NULL,
+    VATAmount float NULL,
+    InclTotal float NULL,
+    WareHouse nvarchar(50) NULL,
+    Vatable bit NOT NULL DEFAULT 0,
+    IsPOPO bit NOT NULL DEFAULT 0,
+    DueDate datetime NULL,
+    IsInternational bit NOT NULL DEFAULT 0,
+    ForeignTotal float NULL,
+    Currency nvarchar(10) NULL,
+    ExchangeRate float NULL,
+    PrintPOPO bit NOT NULL DEFAULT 0,
+    IsConsignment bit NOT NULL DEFAULT 0,
+    UseAddress2 bit NOT NULL DEFAULT 0,
+    Completed bit NOT NULL DEFAULT 0
+);
+GO
+
+CREATE TABLE dbo.PurchaseOrderLines (
+    LineID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    OrderNumber nvarchar(50) NOT NULL,
+    Itemcode nvarchar(50) NULL,
+    Description nvarchar(255) NULL,
+    Quantity float NULL,
+    QtyReceived float NULL,
+    QtyBackOrder float NULL,
+    Price float NULL,
+    Total float NULL,
+    Discount float NULL,
+    WareHouse nvarchar(50) NULL,
+    InventoryType nvarchar(50) NULL,
+    LineNumber int NULL,
+    SerialNumber nvarchar(50) NULL,
+    TaxPercentage float NULL,
+    IsSerialItem bit NOT NULL DEFAULT 0,
+    Alias nvarchar(50) NULL,
+    Colour nvarchar(50) NULL,
+    Size nvarchar(50) NULL
+);
+GO
+
+-- Prefix and last number of each numbered document (column pair 7: purchase orders).
+CREATE TABLE dbo.DocumentNumbers (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    IsPlace7 nvarchar(10) NULL,
+    NumberField7 int NULL
+);
+GO
+
+-- Document numbers handed out: Reserved when taken, Used once the document is written.
+CREATE TABLE dbo.NumberPool (
+    PoolID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    NumberType int NOT NULL,
+    DocNumber nvarchar(50) NOT NULL,
+    Reserved bit NOT NULL DEFAULT 0,
+    Used bit NOT NULL DEFAULT 0
+);
+GO
+
+CREATE TABLE dbo.InventorySnapshot (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SnapshotDate datetime NOT NULL,
+    PartNumber nvarchar(50) NOT NULL,
+    WareHouse nvarchar(50) NULL,
+    OnHandQty float NULL,
+    LastReceivedCost float NULL
+);
+GO
+
+CREATE TABLE dbo.Promotions (
+    PromotionID int NOT NULL PRIMARY KEY,
+    Description nvarchar(100) NULL,
+    DateFrom datetime NOT NULL,
+    DateTo datetime NOT NULL,
+    DiscountPerc float NULL,
+    CreatedBy nvarchar(50) NULL
+);
+GO
+
+CREATE TABLE dbo.PromotionItems (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    PromotionID int NOT NULL,
+    Itemcode nvarchar(50) NOT NULL,
+    Alias nvarchar(50) NOT NULL,
+    PromoPrice float NULL
+);
+GO
+
+-- Stock counted up or written off outside documents: a quantity (negative when written off)
+-- at its cost price. Profitability By Date sums them over the period.
+CREATE TABLE dbo.StockAdjustment (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    AdjustmentDate datetime NOT NULL,
+    PartNumber nvarchar(50) NOT NULL,
+    Warehouse nvarchar(50) NULL,
+    Quantity float NOT NULL DEFAULT 0,
+    CostPrice float NOT NULL DEFAULT 0,
+    Reason nvarchar(100) NULL,
+    ByUser nvarchar(50) NULL
+);
+GO
+
+-- One row: whether a user is refreshing the supplier ageing, and who (ProcessLocks).
+CREATE TABLE dbo.ProcessLocks (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    SupplierRefreshLocked bit NOT NULL DEFAULT 0,
+    SupplierRefreshUser nvarchar(50) NULL
+);
+GO
+
+-- What a user did (AuditTrail.Log): when, who, which function and action, on which object.
+CREATE TABLE dbo.AuditTrail (
+    ID int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    LogDate datetime NOT NULL,
+    UserName nvarchar(50) NULL,
+    FunctionType nvarchar(50) NULL,
+    ActionType nvarchar(50) NULL,
+    Reference nvarchar(50) NULL,
+    ObjectType nvarchar(50) NULL,
+    ObjectNumber nvarchar(50) NULL,
+    OldValue nvarchar(255) NULL,
+    NewValue nvarchar(255) NULL,
+    Description nvarchar(255) NULL,
+    Details nvarchar(max) NULL
+);
 GO
