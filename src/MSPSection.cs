@@ -14,8 +14,6 @@ namespace VeldeVex
 
 		private string _SectionName;
 
-		private System.Nullable<int> _SortOrder;
-
 		public MSPSection()
 		{
 		}
@@ -48,22 +46,6 @@ namespace VeldeVex
 				if ((this._SectionName != value))
 				{
 					this._SectionName = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SortOrder", DbType="Int")]
-		public System.Nullable<int> SortOrder
-		{
-			get
-			{
-				return this._SortOrder;
-			}
-			set
-			{
-				if ((this._SortOrder != value))
-				{
-					this._SortOrder = value;
 				}
 			}
 		}

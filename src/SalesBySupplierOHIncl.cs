@@ -24,8 +24,6 @@ namespace VeldeVex
 
 		private System.Nullable<double> _OnHandQty;
 
-		private System.Nullable<double> _ConsOHQty;
-
 		private System.Nullable<double> _Cost;
 
 		private System.Nullable<double> _Selling;
@@ -142,22 +140,6 @@ namespace VeldeVex
 				if ((this._OnHandQty != value))
 				{
 					this._OnHandQty = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConsOHQty", DbType="Float")]
-		public System.Nullable<double> ConsOHQty
-		{
-			get
-			{
-				return this._ConsOHQty;
-			}
-			set
-			{
-				if ((this._ConsOHQty != value))
-				{
-					this._ConsOHQty = value;
 				}
 			}
 		}

@@ -14,8 +14,6 @@ namespace VeldeVex
 
 		private string _Username;
 
-		private string _FullName;
-
 		private bool _Active;
 
 		private bool _Salesman;
@@ -70,22 +68,6 @@ namespace VeldeVex
 				if ((this._Username != value))
 				{
 					this._Username = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FullName", DbType="NVarChar(100)")]
-		public string FullName
-		{
-			get
-			{
-				return this._FullName;
-			}
-			set
-			{
-				if ((this._FullName != value))
-				{
-					this._FullName = value;
 				}
 			}
 		}

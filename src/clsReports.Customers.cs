@@ -457,8 +457,6 @@ namespace VeldeVex
         }
 
         private static string Str(object o) { return o == null || o == DBNull.Value ? "" : Convert.ToString(o); }
-        private static double Num(object o) { return o == null || o == DBNull.Value ? 0 : Convert.ToDouble(o); }
-        private static bool Flag(object o) { return o != null && o != DBNull.Value && Convert.ToBoolean(o); }
 
         #endregion
     }

@@ -147,11 +147,9 @@ namespace VeldeVex
             "s.SupplierName, s.LeadTime " +
             "FROM Inventory i LEFT OUTER JOIN Codes c ON i.InventoryGroup = c.Code " +
             "LEFT OUTER JOIN Supplier s ON i.Supplier = s.SupplierNumber";
-
-        private static bool InvAll(string f) { return string.IsNullOrWhiteSpace(f) || f.Trim() == "*"; }
-        private static double InvD(DataRow r, string c) { return r[c] == DBNull.Value ? 0d : Convert.ToDouble(r[c]); }
-        private static bool InvB(DataRow r, string c) { return r[c] != DBNull.Value && Convert.ToBoolean(r[c]); }
-        private static string InvS(DataRow r, string c) { return r[c] == DBNull.Value ? "" : Convert.ToString(r[c]).Trim(); }
+        private static double InvD(DataRow r, string c) { return Num(r[c]); }
+        private static bool InvB(DataRow r, string c) { return Flag(r[c]); }
+        private static string InvS(DataRow r, string c) { return TextOf(r[c]); }
         private static DateTime? InvT(DataRow r, string c) { return r[c] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r[c]); }
 
         /// <summary>
@@ -162,10 +160,10 @@ namespace VeldeVex
         {
             string sql = InvItemSelect + " WHERE 1 = 1";
             List<object> args = new List<object>();
-            if (!InvAll(div)) { sql += " AND c.CodeText = @div"; args.Add("@div"); args.Add(div.Trim()); }
-            if (!InvAll(grp)) { sql += " AND i.InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
-            if (!InvAll(tpe)) { sql += " AND i.InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
-            if (!InvAll(brn)) { sql += " AND i.InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
+            if (!IsAll(div)) { sql += " AND c.CodeText = @div"; args.Add("@div"); args.Add(div.Trim()); }
+            if (!IsAll(grp)) { sql += " AND i.InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
+            if (!IsAll(tpe)) { sql += " AND i.InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
+            if (!IsAll(brn)) { sql += " AND i.InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
             if (supp != null) { sql += " AND i.Supplier = @supp"; args.Add("@supp"); args.Add(supp.Trim()); }
             if (itemcode != null) { sql += " AND i.PartNumber = @item"; args.Add("@item"); args.Add(itemcode.Trim()); }
             sql += " ORDER BY i.InventoryGroup, i.InventoryType, i.InventoryCategory, i.PartNumber";
@@ -455,10 +453,10 @@ namespace VeldeVex
             string sql = "SELECT PartNumber, SerialNumber, Description, Warehouse, InventoryGroup, InventoryType, InventoryCategory, CostPrice, ObjectReceived " +
                 "FROM UsedFAValuation WHERE (ObjectReceived IS NULL OR ObjectReceived < @at)";
             List<object> args = new List<object> { "@at", stockAtDate };
-            if (!InvAll(div)) { sql += " AND Warehouse = @div"; args.Add("@div"); args.Add(div.Trim()); }
-            if (!InvAll(grp)) { sql += " AND InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
-            if (!InvAll(tpe)) { sql += " AND InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
-            if (!InvAll(brn)) { sql += " AND InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
+            if (!IsAll(div)) { sql += " AND Warehouse = @div"; args.Add("@div"); args.Add(div.Trim()); }
+            if (!IsAll(grp)) { sql += " AND InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
+            if (!IsAll(tpe)) { sql += " AND InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
+            if (!IsAll(brn)) { sql += " AND InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
             return SharedSql.Table(sql + " ORDER BY SerialNumber", args.ToArray()).Rows.Cast<DataRow>().Select(r =>
             {
                 DateTime received = InvT(r, "ObjectReceived") ?? stockAtDate.AddDays(-1);

@@ -76,15 +76,15 @@ namespace VeldeVex
                 ") s GROUP BY s.PartNumber) t " +
                 "INNER JOIN Inventory i ON t.PartNumber = i.PartNumber WHERE 1 = 1";
             List<object> args = new List<object> { "@from", dateFrom, "@to", dateTo };
-            if (!IOAll(div)) { sql += " AND i.InventoryGroup IN (SELECT Code FROM Codes WHERE CodeText = @div)"; args.Add("@div"); args.Add(div.Trim()); }
-            if (!IOAll(grp)) { sql += " AND i.InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
-            if (!IOAll(tpe)) { sql += " AND i.InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
-            if (!IOAll(brn)) { sql += " AND i.InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
+            if (!IsAll(div)) { sql += " AND i.InventoryGroup IN (SELECT Code FROM Codes WHERE CodeText = @div)"; args.Add("@div"); args.Add(div.Trim()); }
+            if (!IsAll(grp)) { sql += " AND i.InventoryGroup = @grp"; args.Add("@grp"); args.Add(grp.Trim()); }
+            if (!IsAll(tpe)) { sql += " AND i.InventoryType = @tpe"; args.Add("@tpe"); args.Add(tpe.Trim()); }
+            if (!IsAll(brn)) { sql += " AND i.InventoryCategory = @brn"; args.Add("@brn"); args.Add(brn.Trim()); }
             if (core != null) { sql += " AND i.IsCoreItem = @core"; args.Add("@core"); args.Add(core.Value); }
 
             return SharedSql.Table(sql, args.ToArray()).Rows.Cast<DataRow>().Select(r =>
             {
-                double amount = IONum(r["Amount"]), cost = IONum(r["Cost"]);
+                double amount = Num(r["Amount"]), cost = Num(r["Cost"]);
                 return new InventoryTopBottom
                 {
                     Itemcode = Convert.ToString(r["PartNumber"]),
@@ -95,18 +95,15 @@ namespace VeldeVex
                     InvBrand = Convert.ToString(r["InventoryCategory"]),
                     Amount = Math.Round(amount, 2),
                     Cost = Math.Round(cost, 2),
-                    Qty = IONum(r["Qty"]),
-                    ItemCost = IONum(r["LastReceivedCost"]),
-                    ItemSelling = IONum(r["UnitPrice"]),
+                    Qty = Num(r["Qty"]),
+                    ItemCost = Num(r["LastReceivedCost"]),
+                    ItemSelling = Num(r["UnitPrice"]),
                     IsCoreItem = Convert.ToBoolean(r["IsCoreItem"]),
                     IsWholesale = Convert.ToBoolean(r["IsWholesale"]),
                     GPPerc = amount == 0 ? 0 : (amount - cost) / amount
                 };
             }).OrderByDescending(x => x.Amount).ToList();
         }
-
-        private static bool IOAll(string f) { return string.IsNullOrWhiteSpace(f) || f.Trim() == "*"; }
-        private static double IONum(object o) { return o == null || o == DBNull.Value ? 0 : Convert.ToDouble(o); }
         #endregion
 
         #region Serial item history
@@ -189,11 +186,11 @@ namespace VeldeVex
                 Itemcode = Convert.ToString(r["PartNumber"]),
                 Description = Convert.ToString(r["Description"]),
                 InvGroup = Convert.ToString(r["InventoryGroup"]),
-                QtySold = IONum(r["QtySold"]),
-                Sales = Math.Round(IONum(r["Sales"]), 2),
-                QtyCredited = IONum(r["QtyCredited"]),
-                Credits = Math.Round(IONum(r["Credits"]), 2),
-                NettSales = Math.Round(IONum(r["Sales"]) - IONum(r["Credits"]), 2)
+                QtySold = Num(r["QtySold"]),
+                Sales = Math.Round(Num(r["Sales"]), 2),
+                QtyCredited = Num(r["QtyCredited"]),
+                Credits = Math.Round(Num(r["Credits"]), 2),
+                NettSales = Math.Round(Num(r["Sales"]) - Num(r["Credits"]), 2)
             }).ToList();
         }
         #endregion

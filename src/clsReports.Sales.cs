@@ -322,21 +322,6 @@ namespace VeldeVex
 
         #region Reading the lines
 
-        private static string SalesText(object o)
-        {
-            return o == DBNull.Value ? "" : Convert.ToString(o).Trim();
-        }
-
-        private static double SalesNumber(object o)
-        {
-            return o == DBNull.Value ? 0 : Convert.ToDouble(o);
-        }
-
-        private static bool SalesFlag(object o)
-        {
-            return o != DBNull.Value && Convert.ToBoolean(o);
-        }
-
         /// <summary>The invoice lines (credits false) or credit note lines (credits true) of the period.</summary>
         private static List<SalesDocLine> SalesReadLines(bool credits, DateTime from, DateTime to)
         {
@@ -361,53 +346,48 @@ namespace VeldeVex
             Dictionary<string, string> divisions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (DataRow r in SharedSql.Table("SELECT Code, CodeText FROM Codes").Rows)
             {
-                string code = SalesText(r[0]);
-                if (code != "" && !divisions.ContainsKey(code)) divisions[code] = SalesText(r[1]);
+                string code = TextOf(r[0]);
+                if (code != "" && !divisions.ContainsKey(code)) divisions[code] = TextOf(r[1]);
             }
 
             List<SalesDocLine> lines = new List<SalesDocLine>();
             foreach (DataRow r in t.Rows)
             {
-                double qty = SalesNumber(r["Quantity"]);
-                string group = SalesText(r["InventoryGroup"]);
-                string description = SalesText(r["Description"]);
+                double qty = Num(r["Quantity"]);
+                string group = TextOf(r["InventoryGroup"]);
+                string description = TextOf(r["Description"]);
                 lines.Add(new SalesDocLine
                 {
-                    DocNumber = SalesText(r["DocNumber"]),
+                    DocNumber = TextOf(r["DocNumber"]),
                     DocDate = Convert.ToDateTime(r["DocDate"]),
                     ClosedDate = r["ClosedDate"] == DBNull.Value ? Convert.ToDateTime(r["DocDate"]) : Convert.ToDateTime(r["ClosedDate"]),
-                    CustomerNumber = SalesText(r["CustomerNumber"]),
-                    CustomerName = SalesText(r["CustomerName"]),
-                    SalesPerson = SalesText(r["SalesPerson"]),
-                    IsWholesale = SalesFlag(r["IsWholesale"]),
-                    IsIBT = SalesFlag(r["IsIBT"]),
-                    IsBranch = SalesFlag(r["IsBranch"]),
-                    Financed = !credits && SalesFlag(r["Financed"]),
-                    BranchCode = SalesText(r["BranchCode"]),
-                    PartNumber = SalesText(r["PartNumber"]),
-                    Description = description != "" ? description : SalesText(r["ItemDescription"]),
+                    CustomerNumber = TextOf(r["CustomerNumber"]),
+                    CustomerName = TextOf(r["CustomerName"]),
+                    SalesPerson = TextOf(r["SalesPerson"]),
+                    IsWholesale = Flag(r["IsWholesale"]),
+                    IsIBT = Flag(r["IsIBT"]),
+                    IsBranch = Flag(r["IsBranch"]),
+                    Financed = !credits && Flag(r["Financed"]),
+                    BranchCode = TextOf(r["BranchCode"]),
+                    PartNumber = TextOf(r["PartNumber"]),
+                    Description = description != "" ? description : TextOf(r["ItemDescription"]),
                     Quantity = qty,
-                    Total = SalesNumber(r["Total"]),
-                    Exclusive = SalesNumber(r["Exclusive"]),
-                    Cost = SalesNumber(r["CostPrice"]) * qty,
-                    Warehouse = SalesText(r["Warehouse"]),
-                    Barcode = SalesText(r["Barcode"]),
+                    Total = Num(r["Total"]),
+                    Exclusive = Num(r["Exclusive"]),
+                    Cost = Num(r["CostPrice"]) * qty,
+                    Warehouse = TextOf(r["Warehouse"]),
+                    Barcode = TextOf(r["Barcode"]),
                     ItemDivision = divisions.ContainsKey(group) ? divisions[group] : "",
                     InvGroup = group,
-                    InvType = SalesText(r["InventoryType"]),
-                    InvBrand = SalesText(r["InventoryCategory"]),
-                    Supplier = SalesText(r["Supplier"]),
-                    IsCoreItem = SalesFlag(r["IsCoreItem"]),
-                    OnHand = SalesNumber(r["OnHandQty"]),
-                    UnitPrice = SalesNumber(r["UnitPrice"])
+                    InvType = TextOf(r["InventoryType"]),
+                    InvBrand = TextOf(r["InventoryCategory"]),
+                    Supplier = TextOf(r["Supplier"]),
+                    IsCoreItem = Flag(r["IsCoreItem"]),
+                    OnHand = Num(r["OnHandQty"]),
+                    UnitPrice = Num(r["UnitPrice"])
                 });
             }
             return lines;
-        }
-
-        private static bool SalesAll(string value)
-        {
-            return string.IsNullOrWhiteSpace(value) || value.Trim() == "*";
         }
 
         private static bool SalesSame(string a, string b)
@@ -442,8 +422,8 @@ namespace VeldeVex
             bool excludeSuppliers)
         {
             IEnumerable<SalesDocLine> kept = SalesFilter(lines, rwc, includeIBT, includeBranches, branchesOnly, salesPersonOnly, salesperson);
-            if (!SalesAll(division)) kept = kept.Where(l => SalesSame(l.Warehouse, division));
-            if (!allSuppliers && !SalesAll(supplierNumber) && supplierNumber != "0" && supplierNumber != "NA")
+            if (!IsAll(division)) kept = kept.Where(l => SalesSame(l.Warehouse, division));
+            if (!allSuppliers && !IsAll(supplierNumber) && supplierNumber != "0" && supplierNumber != "NA")
             {
                 if (excludeSuppliers) kept = kept.Where(l => !SalesSame(l.Supplier, supplierNumber));
                 else kept = kept.Where(l => SalesSame(l.Supplier, supplierNumber));
@@ -456,6 +436,20 @@ namespace VeldeVex
         #region Sales by division and salesperson
 
         /// <summary>
+        /// The invoice (credits false) or credit note lines the tab's filters keep, grouped per division
+        /// (Item1), salesperson (Item2, "" unless bySalesperson) and retail or wholesale (Item3), in that order.
+        /// </summary>
+        private static IEnumerable<IGrouping<Tuple<string, string, bool>, SalesDocLine>> SalesByDivGroups(bool credits, DateTime from, DateTime to,
+            string division, WRCOptions rwc, bool includeIBT, bool includeBranches, bool branchesOnly, bool salesPersonOnly, string salesperson,
+            bool bySalesperson, bool allSuppliers, string supplierNumber, bool excludeSuppliers)
+        {
+            return SalesDocFilter(SalesReadLines(credits, from, to), division, rwc, includeIBT, includeBranches, branchesOnly,
+                salesPersonOnly, salesperson, allSuppliers, supplierNumber, excludeSuppliers)
+                .GroupBy(l => Tuple.Create(l.Warehouse, bySalesperson ? l.SalesPerson.ToUpper() : "", l.IsWholesale))
+                .OrderBy(g => g.Key.Item1).ThenBy(g => g.Key.Item2).ThenBy(g => g.Key.Item3);
+        }
+
+        /// <summary>
         /// Invoice totals per division (bySalesperson false) or per division and salesperson
         /// (true), retail and wholesale apart, each with its lines.
         /// </summary>
@@ -463,15 +457,13 @@ namespace VeldeVex
             bool includeBranches, bool branchesOnly, bool salesPersonOnly, string salesperson, bool bySalesperson, bool allSuppliers,
             string supplierNumber, bool excludeSuppliers)
         {
-            List<SalesDocLine> lines = SalesDocFilter(SalesReadLines(false, from, to), division, rwc, includeIBT, includeBranches, branchesOnly,
-                salesPersonOnly, salesperson, allSuppliers, supplierNumber, excludeSuppliers);
-            return lines.GroupBy(l => new { l.Warehouse, SalesPerson = bySalesperson ? l.SalesPerson.ToUpper() : "", l.IsWholesale })
-                .OrderBy(g => g.Key.Warehouse).ThenBy(g => g.Key.SalesPerson).ThenBy(g => g.Key.IsWholesale)
+            return SalesByDivGroups(false, from, to, division, rwc, includeIBT, includeBranches, branchesOnly, salesPersonOnly, salesperson,
+                bySalesperson, allSuppliers, supplierNumber, excludeSuppliers)
                 .Select(g => new SalesByDivInvoices
                 {
-                    Division = g.Key.Warehouse,
-                    SalesPerson = g.Key.SalesPerson,
-                    IsWholesale = g.Key.IsWholesale,
+                    Division = g.Key.Item1,
+                    SalesPerson = g.Key.Item2,
+                    IsWholesale = g.Key.Item3,
                     Amount = g.Sum(l => l.Total),
                     AmountExcl = g.Sum(l => l.Exclusive),
                     Cost = g.Sum(l => l.Cost),
@@ -496,15 +488,13 @@ namespace VeldeVex
             bool includeBranches, bool branchesOnly, bool salesPersonOnly, string salesperson, bool bySalesperson, bool allSuppliers,
             string supplierNumber, bool excludeSuppliers)
         {
-            List<SalesDocLine> lines = SalesDocFilter(SalesReadLines(true, from, to), division, rwc, includeIBT, includeBranches, branchesOnly,
-                salesPersonOnly, salesperson, allSuppliers, supplierNumber, excludeSuppliers);
-            return lines.GroupBy(l => new { l.Warehouse, SalesPerson = bySalesperson ? l.SalesPerson.ToUpper() : "", l.IsWholesale })
-                .OrderBy(g => g.Key.Warehouse).ThenBy(g => g.Key.SalesPerson).ThenBy(g => g.Key.IsWholesale)
+            return SalesByDivGroups(true, from, to, division, rwc, includeIBT, includeBranches, branchesOnly, salesPersonOnly, salesperson,
+                bySalesperson, allSuppliers, supplierNumber, excludeSuppliers)
                 .Select(g => new SalesByDivCredits
                 {
-                    Division = g.Key.Warehouse,
-                    SalesPerson = g.Key.SalesPerson,
-                    IsWholesale = g.Key.IsWholesale,
+                    Division = g.Key.Item1,
+                    SalesPerson = g.Key.Item2,
+                    IsWholesale = g.Key.Item3,
                     Amount = g.Sum(l => l.Total),
                     AmountExcl = g.Sum(l => l.Exclusive),
                     Cost = g.Sum(l => l.Cost),
@@ -601,14 +591,21 @@ namespace VeldeVex
             return rows;
         }
 
+        /// <summary>The invoice (credits false) or credit note lines behind one division (and salesperson) row, per document.</summary>
+        private static IEnumerable<IGrouping<string, SalesDocLine>> SalesDocsOfRow(bool credits, DateTime from, DateTime to, string division,
+            string salesPerson, bool isWholesale, bool includeIBT)
+        {
+            return SalesReadLines(credits, from, to)
+                .Where(l => l.IsWholesale == isWholesale && (includeIBT || !l.IsIBT) && SalesSame(l.Warehouse, division)
+                    && (salesPerson == null || SalesSame(l.SalesPerson, salesPerson)))
+                .GroupBy(l => l.DocNumber).OrderBy(g => g.Key);
+        }
+
         /// <summary>The invoices behind one division (and salesperson) row, one row per invoice.</summary>
         public static List<SalesInvoiceListBranch> GetSalesInvoiceList(DateTime from, DateTime to, string division, string salesPerson,
             bool isWholesale, bool includeIBT)
         {
-            return SalesReadLines(false, from, to)
-                .Where(l => l.IsWholesale == isWholesale && (includeIBT || !l.IsIBT) && SalesSame(l.Warehouse, division)
-                    && (salesPerson == null || SalesSame(l.SalesPerson, salesPerson)))
-                .GroupBy(l => l.DocNumber).OrderBy(g => g.Key)
+            return SalesDocsOfRow(false, from, to, division, salesPerson, isWholesale, includeIBT)
                 .Select(g => new SalesInvoiceListBranch
                 {
                     InvoiceNumber = g.Key, InvoiceDate = g.First().DocDate, CustomerNumber = g.First().CustomerNumber,
@@ -621,10 +618,7 @@ namespace VeldeVex
         public static List<SalesCreditListBranch> GetSalesCreditList(DateTime from, DateTime to, string division, string salesPerson,
             bool isWholesale, bool includeIBT)
         {
-            return SalesReadLines(true, from, to)
-                .Where(l => l.IsWholesale == isWholesale && (includeIBT || !l.IsIBT) && SalesSame(l.Warehouse, division)
-                    && (salesPerson == null || SalesSame(l.SalesPerson, salesPerson)))
-                .GroupBy(l => l.DocNumber).OrderBy(g => g.Key)
+            return SalesDocsOfRow(true, from, to, division, salesPerson, isWholesale, includeIBT)
                 .Select(g => new SalesCreditListBranch
                 {
                     CreditNoteNumber = g.Key, CreditNoteDate = g.First().DocDate, CustomerNumber = g.First().CustomerNumber,
@@ -646,8 +640,8 @@ namespace VeldeVex
         {
             Func<IEnumerable<SalesDocLine>, List<SalesDocLine>> keep = lines =>
                 SalesFilter(lines, rwc, includeIBT, includeBranches, branchesOnly, salesPersonOnly, salesperson)
-                    .Where(l => (SalesAll(division) || SalesSame(l.ItemDivision, division)) && (SalesAll(group) || SalesSame(l.InvGroup, group))
-                        && (SalesAll(type) || SalesSame(l.InvType, type)) && (SalesAll(brand) || SalesSame(l.InvBrand, brand))).ToList();
+                    .Where(l => (IsAll(division) || SalesSame(l.ItemDivision, division)) && (IsAll(group) || SalesSame(l.InvGroup, group))
+                        && (IsAll(type) || SalesSame(l.InvType, type)) && (IsAll(brand) || SalesSame(l.InvBrand, brand))).ToList();
             List<SalesDocLine> sales = keep(SalesReadLines(false, from, to));
             List<SalesDocLine> credits = keep(SalesReadLines(true, from, to));
 
@@ -703,8 +697,8 @@ namespace VeldeVex
         {
             Dictionary<string, List<SalesDocLine>> lines = SalesReadLines(false, from, to)
                 .Where(l => !l.IsIBT && (branches == null || branches.Length == 0 || branches.Any(b => SalesSame(b, l.BranchCode)))
-                    && (SalesAll(group) || SalesSame(l.InvGroup, group)) && (SalesAll(type) || SalesSame(l.InvType, type))
-                    && (SalesAll(brand) || SalesSame(l.InvBrand, brand)))
+                    && (IsAll(group) || SalesSame(l.InvGroup, group)) && (IsAll(type) || SalesSame(l.InvType, type))
+                    && (IsAll(brand) || SalesSame(l.InvBrand, brand)))
                 .GroupBy(l => l.DocNumber.ToUpper() + "|" + l.PartNumber.ToUpper()).ToDictionary(g => g.Key, g => g.ToList());
 
             DataTable serials = SharedSql.Table("SELECT s.InvoiceNumber, s.PartNumber, s.SerialNumber FROM InvoiceSerial s " +
@@ -714,7 +708,7 @@ namespace VeldeVex
             foreach (DataRow r in serials.Rows)
             {
                 List<SalesDocLine> found;
-                if (!lines.TryGetValue(SalesText(r[0]).ToUpper() + "|" + SalesText(r[1]).ToUpper(), out found)) continue;
+                if (!lines.TryGetValue(TextOf(r[0]).ToUpper() + "|" + TextOf(r[1]).ToUpper(), out found)) continue;
                 SalesDocLine l = found[0];
                 double qty = found.Sum(x => x.Quantity);
                 double per = qty == 0 ? 1 : qty;
@@ -727,7 +721,7 @@ namespace VeldeVex
                     SalesPerson = l.SalesPerson,
                     ItemCode = l.PartNumber,
                     Description = l.Description,
-                    SerialNumber = SalesText(r[2]),
+                    SerialNumber = TextOf(r[2]),
                     Total = found.Sum(x => x.Total) / per,
                     Exclusive = found.Sum(x => x.Exclusive) / per,
                     Cost = found.Sum(x => x.Cost) / per,
@@ -821,11 +815,11 @@ namespace VeldeVex
             Func<string, int, AnnualAR> year = (name, first) => new AnnualAR
             {
                 Year = name,
-                Period01 = SalesNumber(r[first]), Period02 = SalesNumber(r[first + 1]), Period03 = SalesNumber(r[first + 2]),
-                Period04 = SalesNumber(r[first + 3]), Period05 = SalesNumber(r[first + 4]), Period06 = SalesNumber(r[first + 5]),
-                Period07 = SalesNumber(r[first + 6]), Period08 = SalesNumber(r[first + 7]), Period09 = SalesNumber(r[first + 8]),
-                Period10 = SalesNumber(r[first + 9]), Period11 = SalesNumber(r[first + 10]), Period12 = SalesNumber(r[first + 11]),
-                Period13 = SalesNumber(r[first + 12])
+                Period01 = Num(r[first]), Period02 = Num(r[first + 1]), Period03 = Num(r[first + 2]),
+                Period04 = Num(r[first + 3]), Period05 = Num(r[first + 4]), Period06 = Num(r[first + 5]),
+                Period07 = Num(r[first + 6]), Period08 = Num(r[first + 7]), Period09 = Num(r[first + 8]),
+                Period10 = Num(r[first + 9]), Period11 = Num(r[first + 10]), Period12 = Num(r[first + 11]),
+                Period13 = Num(r[first + 12])
             };
             return new List<AnnualAR> { year("This Year", 0), year("Last Year", 13) };
         }
@@ -849,7 +843,7 @@ namespace VeldeVex
                 var lines = db.rptMSPCombs.Where(x => x.TransDate >= from && x.TransDate < to).ToList();
                 return lines
                     .Select(x => new { Line = x, Section = sections.ContainsKey((x.Group ?? "").Trim()) ? sections[(x.Group ?? "").Trim()] : "" })
-                    .Where(x => (SalesAll(section) || SalesSame(x.Section, section)) && (SalesAll(warehouse) || SalesSame(x.Line.Warehouse, warehouse)))
+                    .Where(x => (IsAll(section) || SalesSame(x.Section, section)) && (IsAll(warehouse) || SalesSame(x.Line.Warehouse, warehouse)))
                     .GroupBy(x => new { x.Section, Item = (x.Line.ItemCode ?? "").Trim().ToUpper(), Warehouse = (x.Line.Warehouse ?? "").Trim() })
                     .Select(g =>
                     {

@@ -15,21 +15,6 @@ namespace VeldeVex
     {
         #region Reading
 
-        private static double SoNum(object o)
-        {
-            return o == null || o == DBNull.Value ? 0 : Convert.ToDouble(o);
-        }
-
-        private static string SoText(object o)
-        {
-            return o == null || o == DBNull.Value ? "" : Convert.ToString(o).Trim();
-        }
-
-        private static bool SoAll(string value)
-        {
-            return string.IsNullOrWhiteSpace(value) || value.Trim() == "*";
-        }
-
         private const string SoInvoiceLines =
             "SELECT h.InvoiceDate AS DocDate, h.SalesPerson, h.PaymentType, h.IsWholesale, h.BranchCode, l.Warehouse, " +
             "ISNULL(l.Total, 0) AS Total, ISNULL(l.Exclusive, 0) AS Exclusive, ISNULL(l.VAT, 0) AS VAT, " +
@@ -73,18 +58,18 @@ namespace VeldeVex
         public static List<SalesByInvoicesAnalysis> GetSalesAnalysis(DateTime from, DateTime to, string division, string salesperson)
         {
             return SoLines(false, from, to, WRCOptions.Combined)
-                .Where(r => SoAll(division) || string.Equals(SoText(r["Warehouse"]), division.Trim(), StringComparison.OrdinalIgnoreCase))
-                .Where(r => SoAll(salesperson) || string.Equals(SoText(r["SalesPerson"]), salesperson.Trim(), StringComparison.OrdinalIgnoreCase))
-                .GroupBy(r => new { SalesPerson = SoText(r["SalesPerson"]).ToUpper(), Division = SoText(r["Warehouse"]), PaymentType = SoText(r["PaymentType"]) })
+                .Where(r => IsAll(division) || string.Equals(TextOf(r["Warehouse"]), division.Trim(), StringComparison.OrdinalIgnoreCase))
+                .Where(r => IsAll(salesperson) || string.Equals(TextOf(r["SalesPerson"]), salesperson.Trim(), StringComparison.OrdinalIgnoreCase))
+                .GroupBy(r => new { SalesPerson = TextOf(r["SalesPerson"]).ToUpper(), Division = TextOf(r["Warehouse"]), PaymentType = TextOf(r["PaymentType"]) })
                 .OrderBy(g => g.Key.SalesPerson).ThenBy(g => g.Key.Division).ThenBy(g => g.Key.PaymentType)
                 .Select(g => new SalesByInvoicesAnalysis
                 {
                     SalesPerson = g.Key.SalesPerson,
                     Division = g.Key.Division,
                     PaymentType = g.Key.PaymentType,
-                    Amount = Math.Round(g.Sum(r => SoNum(r["Total"])), 2),
-                    AmountExcl = Math.Round(g.Sum(r => SoNum(r["Exclusive"])), 2),
-                    Cost = Math.Round(g.Sum(r => SoNum(r["Cost"])), 2)
+                    Amount = Math.Round(g.Sum(r => Num(r["Total"])), 2),
+                    AmountExcl = Math.Round(g.Sum(r => Num(r["Exclusive"])), 2),
+                    Cost = Math.Round(g.Sum(r => Num(r["Cost"])), 2)
                 }).ToList();
         }
 
@@ -119,11 +104,11 @@ namespace VeldeVex
             DataRow s = SharedSql.Table("SELECT SUM(Ageing01), SUM(Ageing02), SUM(Ageing03), SUM(Ageing04), SUM(Ageing05) FROM Supplier").Rows[0];
             return new OtherStats
             {
-                CAgeing1 = SoNum(c[0]), CAgeing2 = SoNum(c[1]), CAgeing3 = SoNum(c[2]), CAgeing4 = SoNum(c[3]), CAgeing5 = SoNum(c[4]),
-                DAgeing1 = SoNum(s[0]), DAgeing2 = SoNum(s[1]), DAgeing3 = SoNum(s[2]), DAgeing4 = SoNum(s[3]), DAgeing5 = SoNum(s[4]),
-                StockVal = Math.Round(SoNum(SharedSql.Scalar(
+                CAgeing1 = Num(c[0]), CAgeing2 = Num(c[1]), CAgeing3 = Num(c[2]), CAgeing4 = Num(c[3]), CAgeing5 = Num(c[4]),
+                DAgeing1 = Num(s[0]), DAgeing2 = Num(s[1]), DAgeing3 = Num(s[2]), DAgeing4 = Num(s[3]), DAgeing5 = Num(s[4]),
+                StockVal = Math.Round(Num(SharedSql.Scalar(
                     "SELECT SUM(ISNULL(OnHandQty, 0) * ISNULL(LastReceivedCost, 0)) FROM Inventory WHERE NonStockItem = 0 AND Deleted = 0")), 2),
-                TotalPuchase = Math.Round(SoNum(SharedSql.Scalar(
+                TotalPuchase = Math.Round(Num(SharedSql.Scalar(
                     "SELECT SUM(ISNULL(Exclusive, 0)) FROM GRVHeader WHERE GRVDate >= @from AND GRVDate < @to", "@from", from, "@to", to)), 2)
             };
         }
@@ -132,7 +117,7 @@ namespace VeldeVex
         private static double[] SoTotalAndVat(bool credits, DateTime from, DateTime to, WRCOptions rwc)
         {
             List<DataRow> lines = SoLines(credits, from, to, rwc);
-            return new[] { lines.Sum(r => SoNum(r["Total"])), lines.Sum(r => SoNum(r["VAT"])) };
+            return new[] { lines.Sum(r => Num(r["Total"])), lines.Sum(r => Num(r["VAT"])) };
         }
 
         public static double[] GetRetailSales(DateTime from, DateTime to) { return SoTotalAndVat(false, from, to, WRCOptions.Retail); }
@@ -140,10 +125,10 @@ namespace VeldeVex
         public static double[] GetRetailCredits(DateTime from, DateTime to) { return SoTotalAndVat(true, from, to, WRCOptions.Retail); }
         public static double[] GetWSCredits(DateTime from, DateTime to) { return SoTotalAndVat(true, from, to, WRCOptions.Wholesale); }
 
-        public static double GetRetailCost(DateTime from, DateTime to) { return SoLines(false, from, to, WRCOptions.Retail).Sum(r => SoNum(r["Cost"])); }
-        public static double GetWSCost(DateTime from, DateTime to) { return SoLines(false, from, to, WRCOptions.Wholesale).Sum(r => SoNum(r["Cost"])); }
-        public static double GetRetailCreditsCost(DateTime from, DateTime to) { return SoLines(true, from, to, WRCOptions.Retail).Sum(r => SoNum(r["Cost"])); }
-        public static double GetWSCreditsCost(DateTime from, DateTime to) { return SoLines(true, from, to, WRCOptions.Wholesale).Sum(r => SoNum(r["Cost"])); }
+        public static double GetRetailCost(DateTime from, DateTime to) { return SoLines(false, from, to, WRCOptions.Retail).Sum(r => Num(r["Cost"])); }
+        public static double GetWSCost(DateTime from, DateTime to) { return SoLines(false, from, to, WRCOptions.Wholesale).Sum(r => Num(r["Cost"])); }
+        public static double GetRetailCreditsCost(DateTime from, DateTime to) { return SoLines(true, from, to, WRCOptions.Retail).Sum(r => Num(r["Cost"])); }
+        public static double GetWSCreditsCost(DateTime from, DateTime to) { return SoLines(true, from, to, WRCOptions.Wholesale).Sum(r => Num(r["Cost"])); }
 
         /// <summary>The figures of the statistics report (rptStats).</summary>
         public class StatsReport
@@ -215,13 +200,13 @@ namespace VeldeVex
         public static List<FinStats> GetMonthlyFinStatsByBranch(DateTime from, DateTime to, WRCOptions rwc, string[] branches)
         {
             return SoMonthlyFinStats(from, to, rwc, r => branches == null || branches.Length == 0
-                || branches.Any(b => string.Equals(b.Trim(), SoText(r["BranchCode"]), StringComparison.OrdinalIgnoreCase)));
+                || branches.Any(b => string.Equals(b.Trim(), TextOf(r["BranchCode"]), StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>Sales, cost of sales, GP and GP % of one division (the lines' warehouse).</summary>
         public static List<FinStats> GetMonthlyFinStatsDiv(DateTime from, DateTime to, WRCOptions rwc, string division)
         {
-            return SoMonthlyFinStats(from, to, rwc, r => string.Equals(SoText(r["Warehouse"]), (division ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
+            return SoMonthlyFinStats(from, to, rwc, r => string.Equals(TextOf(r["Warehouse"]), (division ?? "").Trim(), StringComparison.OrdinalIgnoreCase));
         }
 
         /// <summary>
@@ -242,8 +227,8 @@ namespace VeldeVex
                     int m = (d.Year - first.Year) * 12 + d.Month - first.Month;
                     if (m < 0 || m > 11) continue;
                     double sign = credits ? -1 : 1;
-                    sales[m] += sign * SoNum(r["Exclusive"]);
-                    cost[m] += sign * SoNum(r["Cost"]);
+                    sales[m] += sign * Num(r["Exclusive"]);
+                    cost[m] += sign * Num(r["Cost"]);
                 }
             }
             sales[12] = sales.Take(12).Sum();
@@ -297,12 +282,12 @@ namespace VeldeVex
             return SharedSql.Table(sql, new object[] { "@from", from, "@to", to }.Concat(args).ToArray()).Rows.Cast<DataRow>()
                 .Select(r => new T
                 {
-                    DocNumber = SoText(r[0]),
+                    DocNumber = TextOf(r[0]),
                     DocDate = Convert.ToDateTime(r[1]),
-                    Name = SoText(r[2]),
-                    Exclusive = SoNum(r[3]),
-                    VAT = SoNum(r[4]),
-                    Inclusive = SoNum(r[5])
+                    Name = TextOf(r[2]),
+                    Exclusive = Num(r[3]),
+                    VAT = Num(r[4]),
+                    Inclusive = Num(r[5])
                 }).ToList();
         }
 

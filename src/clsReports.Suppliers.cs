@@ -156,8 +156,8 @@ namespace VeldeVex
             List<SupplierAccPayable> list = new List<SupplierAccPayable>();
             foreach (DataRow r in t.Rows)
             {
-                double[] ageing = Enumerable.Range(3, 5).Select(i => SupplierAmount(r[i])).ToArray();
-                int terms = (int)SupplierAmount(r["PaymentTerms"]);
+                double[] ageing = Enumerable.Range(3, 5).Select(i => Num(r[i])).ToArray();
+                int terms = (int)Num(r["PaymentTerms"]);
                 double balance = Math.Round(ageing.Sum(), 2);
                 if (balance <= 0) continue;
                 list.Add(new SupplierAccPayable
@@ -190,9 +190,9 @@ namespace VeldeVex
             {
                 SupplierNumber = Convert.ToString(r["SupplierNumber"]),
                 SupplierName = Convert.ToString(r["SupplierName"]),
-                PaymentTerms = (int)SupplierAmount(r["PaymentTerms"]),
-                SettlementTerms = (int)SupplierAmount(r["SettlementTerms"]),
-                Discount = SupplierAmount(r["Discount"])
+                PaymentTerms = (int)Num(r["PaymentTerms"]),
+                SettlementTerms = (int)Num(r["SettlementTerms"]),
+                Discount = Num(r["Discount"])
             }).ToList();
         }
 
@@ -221,7 +221,7 @@ namespace VeldeVex
             List<OutstandingOrder> list = new List<OutstandingOrder>();
             foreach (DataRow r in t.Rows)
             {
-                double ordered = SupplierAmount(r["Quantity"]), received = SupplierAmount(r["QtyReceived"]), price = SupplierAmount(r["Price"]);
+                double ordered = Num(r["Quantity"]), received = Num(r["QtyReceived"]), price = Num(r["Price"]);
                 if (ordered - received <= 0) continue;
                 list.Add(new OutstandingOrder
                 {
@@ -291,11 +291,6 @@ namespace VeldeVex
                     LastPayment = payments.Where(p => p.Key == s.SupplierNumber).Select(p => p.Last).FirstOrDefault()
                 }).ToList();
             }
-        }
-
-        private static double SupplierAmount(object o)
-        {
-            return o == null || o == DBNull.Value ? 0 : Convert.ToDouble(o);
         }
 
         #endregion

@@ -10,6 +10,18 @@ namespace VeldeVex
     /// </summary>
     public partial class clsReports
     {
+        /// <summary>A database value as a number; 0 when it is NULL.</summary>
+        internal static double Num(object o) { return o == null || o == DBNull.Value ? 0 : Convert.ToDouble(o); }
+
+        /// <summary>A database value as trimmed text; "" when it is NULL.</summary>
+        internal static string TextOf(object o) { return o == null || o == DBNull.Value ? "" : Convert.ToString(o).Trim(); }
+
+        /// <summary>A database bit; false when it is NULL.</summary>
+        internal static bool Flag(object o) { return o != null && o != DBNull.Value && Convert.ToBoolean(o); }
+
+        /// <summary>A filter that takes everything: empty or "*".</summary>
+        internal static bool IsAll(string value) { return string.IsNullOrWhiteSpace(value) || value.Trim() == "*"; }
+
         /// <summary>Which sales a report covers: retail, wholesale, or both.</summary>
         public enum WRCOptions
         {

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace VeldeVex
 {
@@ -33,20 +32,12 @@ namespace VeldeVex
 namespace VeldeVex.dsPriceListTableAdapters
 {
     /// <summary>Fill runs SelectCommand[0] as it stands; FillByWhere adds " WHERE " and the caller's condition.</summary>
-    public class rptPriceList : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
+    public class rptPriceList : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT Inventory.PartNumber, Inventory.Description, Inventory.Barcode, Inventory.InventoryGroup, Inventory.UnitPrice, Inventory.SpecialPrice, " +
+        public rptPriceList() : base("SELECT Inventory.PartNumber, Inventory.Description, Inventory.Barcode, Inventory.InventoryGroup, Inventory.UnitPrice, Inventory.SpecialPrice, " +
             "Inventory.InventoryType, Inventory.InventoryCategory, Inventory.WholesalePrice, Codes.CodeText AS WareHouse, Inventory.Specifications, Inventory.Picture, Inventory.Thumbnail " +
-            "FROM Inventory INNER JOIN Codes ON Inventory.InventoryGroup = Codes.Code") };
-
-        public int Fill(dsPriceList.rptPriceListDataTable table)
+            "FROM Inventory INNER JOIN Codes ON Inventory.InventoryGroup = Codes.Code")
         {
-            return FillWith(table, SelectCommand[0].CommandText);
-        }
-
-        public int FillByWhere(dsPriceList.rptPriceListDataTable table, string where)
-        {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 }

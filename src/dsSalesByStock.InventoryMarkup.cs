@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace VeldeVex
 {
@@ -39,18 +38,16 @@ namespace VeldeVex.dsSalesByStockTableAdapters
     /// The select text is set by the caller (SelectCommand[0]); Fill runs it as it stands and
     /// FillByWhere appends the caller's clause, which brings its own WHERE, GROUP BY and ORDER BY.
     /// </summary>
-    public class taInventoryMarkup : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
+    public class taInventoryMarkup : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT Inventory.PartNumber, Inventory.Description, Inventory.Barcode, Inventory.StandardCost, Inventory.UnitPrice, Inventory.WholesalePrice, " +
+        public taInventoryMarkup() : base("SELECT Inventory.PartNumber, Inventory.Description, Inventory.Barcode, Inventory.StandardCost, Inventory.UnitPrice, Inventory.WholesalePrice, " +
             "0.0 AS RMUP, 0.0 AS WMUP, 0.0 AS WRMUP, Inventory.InventoryGroup, Inventory.InventoryType, Inventory.InventoryCategory, Codes.CodeText, Parameters.VATPercentage, Inventory.IsWholesale, Inventory.OnHandQty " +
-            "FROM Inventory LEFT OUTER JOIN Codes ON Inventory.InventoryGroup = Codes.Code CROSS JOIN Parameters ") };
-
-        public int Fill(dsSalesByStock.InventoryMarkupDataTable table)
+            "FROM Inventory LEFT OUTER JOIN Codes ON Inventory.InventoryGroup = Codes.Code CROSS JOIN Parameters ")
         {
-            return FillWith(table, SelectCommand[0].CommandText);
         }
 
-        public int FillByWhere(dsSalesByStock.InventoryMarkupDataTable table, string where)
+        /// <summary>The caller's clause brings its own WHERE, GROUP BY and ORDER BY.</summary>
+        public override int FillByWhere(DataTable table, string where)
         {
             return FillWith(table, SelectCommand[0].CommandText + where);
         }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace VeldeVex
 {
@@ -36,18 +35,10 @@ namespace VeldeVex
 namespace VeldeVex.dsSalesByStockTableAdapters
 {
     /// <summary>The select text is set by the caller (SelectCommand[0]); FillByWhere adds " WHERE " and the condition.</summary>
-    public class taStockMovementCredit : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
+    public class taStockMovementCredit : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, Total, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, IsWholeSale, Warehouse FROM StockMovementCredit ") };
-
-        public int Fill(dsSalesByStock.StockMovementCreditDataTable table)
+        public taStockMovementCredit() : base("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, Total, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, IsWholeSale, Warehouse FROM StockMovementCredit ")
         {
-            return FillWith(table, SelectCommand[0].CommandText);
-        }
-
-        public int FillByWhere(dsSalesByStock.StockMovementCreditDataTable table, string where)
-        {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace VeldeVex
 {
@@ -34,18 +33,10 @@ namespace VeldeVex
 namespace VeldeVex.dsSalesByStockTableAdapters
 {
     /// <summary>The select text is set by the caller (SelectCommand[0]); FillByWhere adds " WHERE " and the condition.</summary>
-    public class taStockMovementGRV : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
+    public class taStockMovementGRV : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, Warehouse FROM StockMovementGRV ") };
-
-        public int Fill(dsSalesByStock.StockMovementGRVDataTable table)
+        public taStockMovementGRV() : base("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, Warehouse FROM StockMovementGRV ")
         {
-            return FillWith(table, SelectCommand[0].CommandText);
-        }
-
-        public int FillByWhere(dsSalesByStock.StockMovementGRVDataTable table, string where)
-        {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Data.SqlClient;
 
 namespace VeldeVex
 {
@@ -36,18 +35,10 @@ namespace VeldeVex
 namespace VeldeVex.dsSalesByStockTableAdapters
 {
     /// <summary>The select text is set by the caller (SelectCommand[0]); FillByWhere adds " WHERE " and the condition.</summary>
-    public class taStockMovementSales : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
+    public class taStockMovementSales : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, Selling, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, IsWholesale, Warehouse FROM StockMovementSales ") };
-
-        public int Fill(dsSalesByStock.StockMovementSalesDataTable table)
+        public taStockMovementSales() : base("SELECT RYEAR, RMonth, PartNumber, Description, Barcode, SumOfQuantity, Cost, Selling, InventoryGroup, InventoryType, InventoryCategory, NonStockItem, UnitPrice, IsWholesale, Warehouse FROM StockMovementSales ")
         {
-            return FillWith(table, SelectCommand[0].CommandText);
-        }
-
-        public int FillByWhere(dsSalesByStock.StockMovementSalesDataTable table, string where)
-        {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 }

@@ -110,15 +110,31 @@ namespace VeldeVex.dsSuppliersTableAdapters
 
         protected int FillWith(DataTable table, string sql, params object[] args)
         {
-            using (SqlConnection con = new SqlConnection(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString))
-            {
-                SqlCommand cmd = new SqlCommand(sql, con);
-                for (int i = 0; i + 1 < args.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)args[i], args[i + 1] ?? DBNull.Value);
-                if (ClearBeforeFill)
-                    table.Clear();
-                return new SqlDataAdapter(cmd).Fill(table);
-            }
+            return MelvinixDataLib.SharedSql.Fill(table, ClearBeforeFill, sql, args);
+        }
+    }
+
+    /// <summary>
+    /// Fill runs SelectCommand[0] as it stands (callers may set its text first); FillByWhere adds
+    /// " WHERE " and the caller's condition.
+    /// </summary>
+    public class SelectFillAdapter : SqlFillAdapter
+    {
+        public SqlCommand[] SelectCommand { get; }
+
+        protected SelectFillAdapter(string select)
+        {
+            SelectCommand = new[] { new SqlCommand(select) };
+        }
+
+        public int Fill(DataTable table)
+        {
+            return FillWith(table, SelectCommand[0].CommandText);
+        }
+
+        public virtual int FillByWhere(DataTable table, string where)
+        {
+            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 
@@ -145,24 +161,18 @@ namespace VeldeVex.dsSuppliersTableAdapters
     }
 
     /// <summary>The select text is set by the caller (SelectCommand[0]); FillByWhere adds " WHERE " and the condition.</summary>
-    public class taSupplierPurchasesByGroupType : SqlFillAdapter
+    public class taSupplierPurchasesByGroupType : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT SupplierNumber, SupplierName, RYEAR, RMonth, Total, InventoryGroup, InventoryType, InventoryCategory, PartNumber, Description, Qty FROM SupplierPurchasesByGroupType ") };
-
-        public int FillByWhere(dsSuppliers.SupplierPurchasesByGroupTypeDataTable table, string where)
+        public taSupplierPurchasesByGroupType() : base("SELECT SupplierNumber, SupplierName, RYEAR, RMonth, Total, InventoryGroup, InventoryType, InventoryCategory, PartNumber, Description, Qty FROM SupplierPurchasesByGroupType ")
         {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 
     /// <summary>The select text is set by the caller (SelectCommand[0]); FillByWhere adds " WHERE " and the condition.</summary>
-    public class taPurchaseHistoryByYMGroupType : SqlFillAdapter
+    public class taPurchaseHistoryByYMGroupType : VeldeVex.dsSuppliersTableAdapters.SelectFillAdapter
     {
-        public SqlCommand[] SelectCommand { get; } = { new SqlCommand("SELECT RYEAR, RMonth, InventoryGroup, InventoryType, Total, InventoryCategory, PartNumber, Description, Qty FROM PurchaseHistoryByYMGroupType ") };
-
-        public int FillByWhere(dsSuppliers.PurchaseHistoryByYMGroupTypeDataTable table, string where)
+        public taPurchaseHistoryByYMGroupType() : base("SELECT RYEAR, RMonth, InventoryGroup, InventoryType, Total, InventoryCategory, PartNumber, Description, Qty FROM PurchaseHistoryByYMGroupType ")
         {
-            return FillWith(table, SelectCommand[0].CommandText + " WHERE " + where);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -78,12 +79,8 @@ namespace VeldeVex
         {
             deFrom.DateTime = ReportsClass.GetFirstDayOfMonth(DateTime.Now);
             deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(DateTime.Now);
-            cmbSection.Properties.Items.Add("*");
-            foreach (string s in clsReports.GetMSPSectionList()) cmbSection.Properties.Items.Add(s);
-            cmbSection.SelectedIndex = 0;
-            cmbWarehouse.Properties.Items.Add("*");
-            foreach (clsReports.WarehouseList w in clsReports.GetWarehouseList()) cmbWarehouse.Properties.Items.Add(w.Warehouse);
-            cmbWarehouse.SelectedIndex = 0;
+            MelvinixCore.ctrInvDGTB.Fill(cmbSection, clsReports.GetMSPSectionList());
+            MelvinixCore.ctrInvDGTB.Fill(cmbWarehouse, clsReports.GetWarehouseList().Select(w => w.Warehouse));
         }
 
         private void btnGetData_Click(object sender, EventArgs e)

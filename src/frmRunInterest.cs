@@ -37,7 +37,7 @@ namespace VeldeVex
             // The next run falls one calendar month after the previous one. AddMonths clamps to
             // the month's last day, so a run on 31 Jan is next due on 28 or 29 Feb.
             NextStatementRun = previousDate.AddMonths(1);
-            ThisStatementDate = new DateTime(ThisYear, ThisMonth, Math.Max(1, Math.Min(StatementDay, DateTime.DaysInMonth(ThisYear, ThisMonth))), 23, 59, 59);
+            ThisStatementDate = new DateTime(ThisYear, ThisMonth, StatementDay, 23, 59, 59);
             TodayDay = System.DateTime.Now.Day;
 
             CalcDate = DateTime.Now;

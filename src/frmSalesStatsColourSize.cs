@@ -114,18 +114,10 @@ namespace VeldeVex
         {
             deFrom.DateTime = ReportsClass.GetFirstDayOfMonth(DateTime.Now);
             deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(DateTime.Now);
-            FillCombo(cmbGroups, InventoryDLLINQ.GetAllGroups().Select(x => x.InventoryGroup));
-            FillCombo(cmbTypes, InventoryDLLINQ.GetAllTypes().Select(x => x.InventoryType));
-            FillCombo(cmbBrands, InventoryDLLINQ.GetAllBrands().Select(x => x.InventoryCategory));
+            MelvinixCore.ctrInvDGTB.Fill(cmbGroups, InventoryDLLINQ.GetAllGroups().Select(x => x.InventoryGroup));
+            MelvinixCore.ctrInvDGTB.Fill(cmbTypes, InventoryDLLINQ.GetAllTypes().Select(x => x.InventoryType));
+            MelvinixCore.ctrInvDGTB.Fill(cmbBrands, InventoryDLLINQ.GetAllBrands().Select(x => x.InventoryCategory));
             cmbBranch.Properties.DataSource = clsReports.GetBranchIDList();
-        }
-
-        private static void FillCombo(ComboBoxEdit cmb, IEnumerable<string> values)
-        {
-            cmb.Properties.Items.Clear();
-            cmb.Properties.Items.Add("*");
-            foreach (string v in values) cmb.Properties.Items.Add(v);
-            cmb.SelectedIndex = 0;
         }
 
         /// <summary>The request as the filters stand; no branch ticked asks for every branch.</summary>

@@ -54,16 +54,16 @@ namespace VeldeVex.Classes
                 "SUM(Cost) AS Cost FROM rptMSPComb " + where + " GROUP BY ItemCode, [Group], [Type], [Brand], SupplierName ORDER BY [Group], ItemCode";
             return Task.Run(() => SharedSql.Table(sql, "@from", from, "@to", to).Rows.Cast<DataRow>().Select(r =>
             {
-                double sales = Math.Round(Number(r["Sales"]), 2), cost = Math.Round(Number(r["Cost"]), 2);
+                double sales = Math.Round(clsReports.Num(r["Sales"]), 2), cost = Math.Round(clsReports.Num(r["Cost"]), 2);
                 return new MspReport
                 {
-                    ItemCode = Text(r["ItemCode"]),
-                    Description = Text(r["Description"]),
-                    Group = Text(r["Group"]),
-                    Type = Text(r["Type"]),
-                    Brand = Text(r["Brand"]),
-                    SupplierName = Text(r["SupplierName"]),
-                    Qty = Number(r["Qty"]),
+                    ItemCode = clsReports.TextOf(r["ItemCode"]),
+                    Description = clsReports.TextOf(r["Description"]),
+                    Group = clsReports.TextOf(r["Group"]),
+                    Type = clsReports.TextOf(r["Type"]),
+                    Brand = clsReports.TextOf(r["Brand"]),
+                    SupplierName = clsReports.TextOf(r["SupplierName"]),
+                    Qty = clsReports.Num(r["Qty"]),
                     Sales = sales,
                     Cost = cost,
                     GP = Math.Round(sales - cost, 2),
@@ -99,16 +99,6 @@ namespace VeldeVex.Classes
                 GPPerc = GPPercOf(g.Sum(d => d.Sales - d.Cost), g.Sum(d => d.Sales))
             }).OrderByDescending(s => s.Sales).ThenBy(s => s.Name);
             return (itemCount > 0 ? lines.Take(itemCount) : lines).ToList();
-        }
-
-        private static string Text(object o)
-        {
-            return o == DBNull.Value ? "" : Convert.ToString(o).Trim();
-        }
-
-        private static double Number(object o)
-        {
-            return o == DBNull.Value ? 0 : Convert.ToDouble(o);
         }
     }
 }

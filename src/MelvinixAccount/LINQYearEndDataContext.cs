@@ -19,29 +19,11 @@ namespace MelvinixAccount
 		{
 		}
 
-		public LINQYearEndDataContext(string connection) :
-				base(connection, mappingSource)
-		{
-		}
-
-		public LINQYearEndDataContext(System.Data.IDbConnection connection) :
-				base(connection, mappingSource)
-		{
-		}
-
 		public System.Data.Linq.Table<ACCJournal> ACCJournals
 		{
 			get
 			{
 				return this.GetTable<ACCJournal>();
-			}
-		}
-
-		public System.Data.Linq.Table<global::MelvinixAccount.Classes.TaxTypes.TaxType> TaxTypes
-		{
-			get
-			{
-				return this.GetTable<global::MelvinixAccount.Classes.TaxTypes.TaxType>();
 			}
 		}
 	}

@@ -59,7 +59,8 @@ namespace MelvinixCore
             Fill(cmbBrands, InventoryDLLINQ.GetAllBrands().Select(b => b.InventoryCategory));
         }
 
-        private static void Fill(ComboBoxEdit cmb, IEnumerable<string> values)
+        /// <summary>Fills the combo with "*" (all) then the values, and picks "*".</summary>
+        internal static void Fill(ComboBoxEdit cmb, IEnumerable<string> values)
         {
             cmb.Properties.Items.Clear();
             cmb.Properties.Items.Add("*");

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 
 namespace MelvinixCore
 {
@@ -8,27 +7,16 @@ namespace MelvinixCore
     /// CCV: its header fields and its lines. IsNewCCV, IsFromSupplier and SupplierNumber say how it
     /// was opened; a new CCV is not written from the reports, so only CCVNum is shown.
     /// </summary>
-    public class frmCCVN : Form
+    public class frmCCVN : frmRecordView
     {
         public string CCVNum { get; set; } = "";
         public bool IsFromSupplier { get; set; }
         public bool IsNewCCV { get; set; }
         public string SupplierNumber { get; set; } = "";
 
-        private DataGridView dgvHeader;
-        private DataGridView dgvLines;
-
         public frmCCVN()
         {
-            dgvHeader = frmRecordView.Grid();
-            dgvLines = frmRecordView.Grid();
-            dgvLines.Dock = DockStyle.Bottom;
-            dgvLines.Height = 250;
-            Controls.Add(dgvHeader);
-            Controls.Add(dgvLines);
-            Width = 700;
-            Height = 600;
-            StartPosition = FormStartPosition.CenterScreen;
+            ShowLines(null);
             Text = "CCV";
             Load += frmCCVN_Load;
         }
@@ -37,8 +25,8 @@ namespace MelvinixCore
         {
             Text = "CCV " + CCVNum;
             if (IsNewCCV) return;
-            dgvHeader.DataSource = frmRecordView.FieldsOf(SqlLookup.Table("SELECT * FROM CCVHeader WHERE CCVNumber = @key", "@key", CCVNum));
-            dgvLines.DataSource = SqlLookup.Table("SELECT * FROM CCVLine WHERE CCVNumber = @key", "@key", CCVNum);
+            dgvHeader.DataSource = FieldsOf(MelvinixDataLib.SharedSql.Table("SELECT * FROM CCVHeader WHERE CCVNumber = @key", "@key", CCVNum));
+            dgvLines.DataSource = MelvinixDataLib.SharedSql.Table("SELECT * FROM CCVLine WHERE CCVNumber = @key", "@key", CCVNum);
         }
     }
 }

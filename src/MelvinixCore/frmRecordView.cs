@@ -8,15 +8,15 @@ namespace MelvinixCore
     /// A read-only view of one record: its fields and values, and under them the record's lines
     /// when it has any (an invoice's lines).
     /// </summary>
-    internal class frmRecordView : Form
+    public class frmRecordView : Form
     {
-        internal DataGridView dgvFields;
+        internal DataGridView dgvHeader;
         internal DataGridView dgvLines;
 
         internal frmRecordView()
         {
-            dgvFields = Grid();
-            Controls.Add(dgvFields);
+            dgvHeader = Grid();
+            Controls.Add(dgvHeader);
             Width = 700;
             Height = 600;
             StartPosition = FormStartPosition.CenterScreen;
@@ -60,15 +60,15 @@ namespace MelvinixCore
         {
             frmRecordView view = new frmRecordView();
             view.Text = title + " " + key;
-            DataTable fields = FieldsOf(SqlLookup.Table(sql, "@key", key));
+            DataTable fields = FieldsOf(MelvinixDataLib.SharedSql.Table(sql, "@key", key));
             if (fields == null)
             {
                 MessageBox.Show(title + " " + key + " was not found.", title, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 view.Dispose();
                 return;
             }
-            view.dgvFields.DataSource = fields;
-            if (linesSql != null) view.ShowLines(SqlLookup.Table(linesSql, "@key", key));
+            view.dgvHeader.DataSource = fields;
+            if (linesSql != null) view.ShowLines(MelvinixDataLib.SharedSql.Table(linesSql, "@key", key));
             view.Show();
             view.BringToFront();
         }

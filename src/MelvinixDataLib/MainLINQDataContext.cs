@@ -19,16 +19,6 @@ namespace MelvinixDataLib
 		{
 		}
 
-		public MainLINQDataContext(string connection) :
-				base(connection, mappingSource)
-		{
-		}
-
-		public MainLINQDataContext(System.Data.IDbConnection connection) :
-				base(connection, mappingSource)
-		{
-		}
-
 		public System.Data.Linq.Table<global::melvinix.LabelSettings> LabelSettings
 		{
 			get

@@ -24,11 +24,6 @@ namespace MelvinixDataLib
 		{
 		}
 
-		public MelvinixDataContext(System.Data.IDbConnection connection) :
-				base(connection, mappingSource)
-		{
-		}
-
 		public System.Data.Linq.Table<Inventory> Inventories
 		{
 			get
@@ -50,14 +45,6 @@ namespace MelvinixDataLib
 			get
 			{
 				return this.GetTable<InventoryWarehouse>();
-			}
-		}
-
-		public System.Data.Linq.Table<InventoryAliasWarehouse> InventoryAliasWarehouses
-		{
-			get
-			{
-				return this.GetTable<InventoryAliasWarehouse>();
 			}
 		}
 
@@ -106,14 +93,6 @@ namespace MelvinixDataLib
 			get
 			{
 				return this.GetTable<Division>();
-			}
-		}
-
-		public System.Data.Linq.Table<GroupWarehouse> GroupWarehouses
-		{
-			get
-			{
-				return this.GetTable<GroupWarehouse>();
 			}
 		}
 
@@ -173,14 +152,6 @@ namespace MelvinixDataLib
 			}
 		}
 
-		public System.Data.Linq.Table<CreditNoteLine> CreditNoteLines
-		{
-			get
-			{
-				return this.GetTable<CreditNoteLine>();
-			}
-		}
-
 		public System.Data.Linq.Table<GRVHeader> GRVHeaders
 		{
 			get
@@ -189,51 +160,11 @@ namespace MelvinixDataLib
 			}
 		}
 
-		public System.Data.Linq.Table<GRVLine> GRVLines
-		{
-			get
-			{
-				return this.GetTable<GRVLine>();
-			}
-		}
-
 		public System.Data.Linq.Table<CCVHeader> CCVHeaders
 		{
 			get
 			{
 				return this.GetTable<CCVHeader>();
-			}
-		}
-
-		public System.Data.Linq.Table<CCVLine> CCVLines
-		{
-			get
-			{
-				return this.GetTable<CCVLine>();
-			}
-		}
-
-		public System.Data.Linq.Table<TransfersIBTHeader> TransfersIBTHeaders
-		{
-			get
-			{
-				return this.GetTable<TransfersIBTHeader>();
-			}
-		}
-
-		public System.Data.Linq.Table<TransfersIBTLine> TransfersIBTLines
-		{
-			get
-			{
-				return this.GetTable<TransfersIBTLine>();
-			}
-		}
-
-		public System.Data.Linq.Table<InvoiceSerial> InvoiceSerials
-		{
-			get
-			{
-				return this.GetTable<InvoiceSerial>();
 			}
 		}
 

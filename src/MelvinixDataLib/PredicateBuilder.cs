@@ -12,8 +12,6 @@ namespace MelvinixDataLib
     {
         public static Expression<Func<T, bool>> True<T>() { return f => true; }
 
-        public static Expression<Func<T, bool>> False<T>() { return f => false; }
-
         public static Expression<Func<T, bool>> Or<T>(this Expression<Func<T, bool>> expr1, Expression<Func<T, bool>> expr2)
         {
             InvocationExpression invoked = Expression.Invoke(expr2, expr1.Parameters.Cast<Expression>());

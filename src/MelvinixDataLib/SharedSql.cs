@@ -31,11 +31,18 @@ namespace MelvinixDataLib
 
         public static DataTable Table(string sql, params object[] args)
         {
+            DataTable t = new DataTable();
+            Fill(t, false, sql, args);
+            return t;
+        }
+
+        /// <summary>Fills the table from the query (emptied first when clear is set); the rows read.</summary>
+        public static int Fill(DataTable table, bool clear, string sql, params object[] args)
+        {
             using (SqlConnection con = new SqlConnection(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString))
             {
-                DataTable t = new DataTable();
-                new SqlDataAdapter(Command(con, sql, args)).Fill(t);
-                return t;
+                if (clear) table.Clear();
+                return new SqlDataAdapter(Command(con, sql, args)).Fill(table);
             }
         }
 

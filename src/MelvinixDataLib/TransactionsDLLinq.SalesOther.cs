@@ -67,15 +67,15 @@ namespace MelvinixDataLib
             Dictionary<string, string> divisions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             foreach (DataRow r in SharedSql.Table("SELECT Code, CodeText FROM Codes").Rows)
             {
-                string code = SoText(r[0]);
-                if (code != "" && !divisions.ContainsKey(code)) divisions[code] = SoText(r[1]);
+                string code = VeldeVex.clsReports.TextOf(r[0]);
+                if (code != "" && !divisions.ContainsKey(code)) divisions[code] = VeldeVex.clsReports.TextOf(r[1]);
             }
-            Func<DataRow, string> division = r => divisions.ContainsKey(SoText(r["InventoryGroup"])) ? divisions[SoText(r["InventoryGroup"])] : "";
+            Func<DataRow, string> division = r => divisions.ContainsKey(VeldeVex.clsReports.TextOf(r["InventoryGroup"])) ? divisions[VeldeVex.clsReports.TextOf(r["InventoryGroup"])] : "";
 
             return rows
-                .Where(r => (SoAll(div) || SoSame(division(r), div)) && (SoAll(grp) || SoSame(SoText(r["InventoryGroup"]), grp))
-                    && (SoAll(type) || SoSame(SoText(r["InventoryType"]), type)) && (SoAll(brand) || SoSame(SoText(r["InventoryCategory"]), brand)))
-                .GroupBy(r => new { Customer = SoText(r["CustomerNumber"]), Item = SoText(r["PartNumber"]) })
+                .Where(r => (VeldeVex.clsReports.IsAll(div) || SoSame(division(r), div)) && (VeldeVex.clsReports.IsAll(grp) || SoSame(VeldeVex.clsReports.TextOf(r["InventoryGroup"]), grp))
+                    && (VeldeVex.clsReports.IsAll(type) || SoSame(VeldeVex.clsReports.TextOf(r["InventoryType"]), type)) && (VeldeVex.clsReports.IsAll(brand) || SoSame(VeldeVex.clsReports.TextOf(r["InventoryCategory"]), brand)))
+                .GroupBy(r => new { Customer = VeldeVex.clsReports.TextOf(r["CustomerNumber"]), Item = VeldeVex.clsReports.TextOf(r["PartNumber"]) })
                 .Select(g =>
                 {
                     DataRow r = g.First();
@@ -85,14 +85,14 @@ namespace MelvinixDataLib
                     return new SalesByCustomer
                     {
                         CustomerNumber = g.Key.Customer,
-                        CustomerName = SoText(r["CustomerName"]),
+                        CustomerName = VeldeVex.clsReports.TextOf(r["CustomerName"]),
                         ItemCode = g.Key.Item,
-                        Barcode = SoText(r["Barcode"]),
-                        Description = SoText(r["Description"]),
+                        Barcode = VeldeVex.clsReports.TextOf(r["Barcode"]),
+                        Description = VeldeVex.clsReports.TextOf(r["Description"]),
                         Division = division(r),
-                        InventoryGroup = SoText(r["InventoryGroup"]),
-                        InventoryType = SoText(r["InventoryType"]),
-                        InventoryCategory = SoText(r["InventoryCategory"]),
+                        InventoryGroup = VeldeVex.clsReports.TextOf(r["InventoryGroup"]),
+                        InventoryType = VeldeVex.clsReports.TextOf(r["InventoryType"]),
+                        InventoryCategory = VeldeVex.clsReports.TextOf(r["InventoryCategory"]),
                         SellingQty = qty,
                         SellingCost = Math.Round(cost, 2),
                         SellingPriceExcl = Math.Round(excl, 2),
@@ -101,16 +101,6 @@ namespace MelvinixDataLib
                     };
                 })
                 .OrderBy(s => s.CustomerName).ThenBy(s => s.ItemCode).ToList();
-        }
-
-        private static string SoText(object o)
-        {
-            return o == null || o == DBNull.Value ? "" : Convert.ToString(o).Trim();
-        }
-
-        private static bool SoAll(string value)
-        {
-            return string.IsNullOrWhiteSpace(value) || value.Trim() == "*";
         }
 
         private static bool SoSame(string a, string b)

@@ -1,8 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
@@ -10,36 +6,10 @@ namespace VeldeVex.Reports
     /// Core stock item list (reorder levels, cost, selling and GP) by group, type and brand.
     /// Rows come through bsData (VeldeVex.clsReports.CoreList).
     /// </summary>
-    public class rptCoreStockItemsList : XtraReport
+    public class rptCoreStockItemsList : rptGroupedList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-        public GroupHeaderBand GroupInvGroup;
-        public GroupFooterBand GroupFooterGroup;
-        public GroupHeaderBand GroupInvType;
-        public GroupFooterBand GroupFooterType;
-        public GroupHeaderBand GroupInvBrand;
-        public GroupFooterBand GroupFooterBrand;
-
-        public rptCoreStockItemsList()
+        public rptCoreStockItemsList() : base(typeof(VeldeVex.clsReports.CoreList), "Division", typeof(string), "Group", typeof(string), "Type", typeof(string), "Brand", typeof(string), "RetWS", typeof(string))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.CoreList);
-            Detail = new DetailBand();
-            GroupInvGroup = new GroupHeaderBand();
-            GroupFooterGroup = new GroupFooterBand();
-            GroupInvType = new GroupHeaderBand();
-            GroupFooterType = new GroupFooterBand();
-            GroupInvBrand = new GroupHeaderBand();
-            GroupFooterBrand = new GroupFooterBand();
-            Bands.AddRange(new Band[] { Detail, GroupInvGroup, GroupFooterGroup, GroupInvType, GroupFooterType, GroupInvBrand, GroupFooterBrand });
-            Parameters.Add(new Parameter { Name = "Division", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Group", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Type", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Brand", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "RetWS", Type = typeof(string), Visible = false });
-            DataSource = bsData;
         }
     }
 }

@@ -1,8 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
@@ -11,21 +7,10 @@ namespace VeldeVex.Reports
     /// DateFrom (Parameters[0]) to DateTo (Parameters[1]).
     /// Rows come through bsData (VeldeVex.clsReports.CreditorsLedgerSupplier).
     /// </summary>
-    public class rptCreditorsLedger : XtraReport
+    public class rptCreditorsLedger : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptCreditorsLedger()
+        public rptCreditorsLedger() : base(typeof(VeldeVex.clsReports.CreditorsLedgerSupplier), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.CreditorsLedgerSupplier);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            DataSource = bsData;
         }
     }
 }

@@ -1,8 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
@@ -11,21 +7,10 @@ namespace VeldeVex.Reports
     /// Rows come through bsData (VeldeVex.clsReports.DebtorsBalance); "DateFrom" and
     /// "DateTo" give the period.
     /// </summary>
-    public class rptDebtorsBalance : XtraReport
+    public class rptDebtorsBalance : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptDebtorsBalance()
+        public rptDebtorsBalance() : base(typeof(VeldeVex.clsReports.DebtorsBalance), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.DebtorsBalance);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            DataSource = bsData;
         }
     }
 }

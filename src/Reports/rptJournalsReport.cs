@@ -1,29 +1,14 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
     /// <summary>
     /// Debtor or creditor journal entries. Rows come through bsData (VeldeVex.clsReports.JournalReport); parameters DateFrom and DateTo give the period.
     /// </summary>
-    public class rptJournalsReport : XtraReport
+    public class rptJournalsReport : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptJournalsReport()
+        public rptJournalsReport() : base(typeof(VeldeVex.clsReports.JournalReport), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.JournalReport);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            DataSource = bsData;
         }
     }
 }

@@ -2,47 +2,13 @@ namespace VeldeVex.Reports
 {
     /// <summary>
     /// MSP summary: the top lines of the MSP figures by the chosen field (FrmMSPMain.SummaryReport),
-    /// with the filter they were taken with.
+    /// with the filter they were taken with (the rptMSPDetail layout).
     /// </summary>
-    public class rptMSPSummary : DevExpress.XtraReports.UI.XtraReport
+    public class rptMSPSummary : rptMSPDetail
     {
-        private System.ComponentModel.IContainer components = null;
-        public System.Windows.Forms.BindingSource bsData;
-        public DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.Parameters.Parameter Filter;
-
         public rptMSPSummary()
         {
-            InitializeComponent();
             this.bsData.DataSource = FrmMSPMain.SummaryReport;
-            this.Filter.Value = FrmMSPMain.FilterString;
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.bsData = new System.Windows.Forms.BindingSource(this.components);
-            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
-            this.Detail.Name = "Detail";
-            this.bsData.DataSource = typeof(VeldeVex.Classes.MspReport.MSPSummary);
-            this.Filter = new DevExpress.XtraReports.Parameters.Parameter();
-            this.Filter.Name = "Filter";
-            this.Filter.Type = typeof(string);
-            this.Filter.Visible = false;
-            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.Detail});
-            this.DataSource = this.bsData;
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] {
-            this.Filter});
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraReports.UI;
 
@@ -10,20 +8,11 @@ namespace VeldeVex.Reports
     /// Top and bottom products: each item's sales, cost, quantity and GP for the period, by group.
     /// Rows come through bsData (VeldeVex.clsReports.InventoryTopBottom).
     /// </summary>
-    public class rptProductTopBottom : XtraReport
+    public class rptProductTopBottom : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptProductTopBottom()
+        public rptProductTopBottom() : base(typeof(VeldeVex.clsReports.InventoryTopBottom))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.InventoryTopBottom);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
             AddParameters(this);
-            DataSource = bsData;
         }
 
         /// <summary>The heading parameters both top/bottom reports take.</summary>

@@ -1,29 +1,14 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
     /// <summary>
     /// Monthly sales per customer. Rows come through bsData (VeldeVex.clsReports.SalesByCustFin); parameters DateFrom and DateTo give the period.
     /// </summary>
-    public class rptSRSalesByCust : XtraReport
+    public class rptSRSalesByCust : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptSRSalesByCust()
+        public rptSRSalesByCust() : base(typeof(VeldeVex.clsReports.SalesByCustFin), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.clsReports.SalesByCustFin);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            DataSource = bsData;
         }
     }
 }

@@ -1,51 +1,14 @@
+using System;
+
 namespace VeldeVex.Reports
 {
     /// <summary>
     /// Sales by stock item, flat export layout.
     /// </summary>
-    public class rptSalesByStockExport : DevExpress.XtraReports.UI.XtraReport
+    public class rptSalesByStockExport : rptList
     {
-        private System.ComponentModel.IContainer components = null;
-        public System.Windows.Forms.BindingSource bsData;
-        public DevExpress.XtraReports.UI.DetailBand Detail;
-        private DevExpress.XtraReports.Parameters.Parameter DateFrom;
-        private DevExpress.XtraReports.Parameters.Parameter DateTo;
-
-        public rptSalesByStockExport()
+        public rptSalesByStockExport() : base(typeof(VeldeVex.clsReports.SalesByStock), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime))
         {
-            InitializeComponent();
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.bsData = new System.Windows.Forms.BindingSource(this.components);
-            this.Detail = new DevExpress.XtraReports.UI.DetailBand();
-            this.Detail.Name = "Detail";
-            this.bsData.DataSource = typeof(VeldeVex.clsReports.SalesByStock);
-            this.DateFrom = new DevExpress.XtraReports.Parameters.Parameter();
-            this.DateFrom.Name = "DateFrom";
-            this.DateFrom.Type = typeof(System.DateTime);
-            this.DateFrom.Visible = false;
-            this.DateTo = new DevExpress.XtraReports.Parameters.Parameter();
-            this.DateTo.Name = "DateTo";
-            this.DateTo.Type = typeof(System.DateTime);
-            this.DateTo.Visible = false;
-            this.Bands.AddRange(new DevExpress.XtraReports.UI.Band[] {
-            this.Detail});
-            this.DataSource = this.bsData;
-            this.Parameters.AddRange(new DevExpress.XtraReports.Parameters.Parameter[] {
-            this.DateFrom,
-            this.DateTo});
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

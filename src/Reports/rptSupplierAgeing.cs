@@ -1,8 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace VeldeVex.Reports
 {
@@ -10,20 +6,10 @@ namespace VeldeVex.Reports
     /// Supplier ageing: each supplier's Current, 30, 60, 90 and 120 days and balance at the "AtDAte" date.
     /// Rows come through bsData (VeldeVex.frmSuppAgeing.AgeingList).
     /// </summary>
-    public class rptSupplierAgeing : XtraReport
+    public class rptSupplierAgeing : rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptSupplierAgeing()
+        public rptSupplierAgeing() : base(typeof(VeldeVex.frmSuppAgeing.AgeingList), "AtDAte", typeof(DateTime))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.frmSuppAgeing.AgeingList);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "AtDAte", Type = typeof(DateTime), Visible = false });
-            DataSource = bsData;
         }
     }
 }

@@ -1,5 +1,3 @@
-using System.ComponentModel;
-using System.Data.SqlClient;
 
 namespace VeldeVex.dsFinancialTableAdapters
 {
@@ -7,20 +5,13 @@ namespace VeldeVex.dsFinancialTableAdapters
     /// The customers marked to be charged interest, with the balance that is 30 days and older.
     /// This database keeps no advertising account, so that amount is 0.
     /// </summary>
-    public class taRunInterest : Component
+    public class taRunInterest : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
-        public bool ClearBeforeFill { get; set; } = true;
-
         public virtual int Fill(dsFinancial.RunInterestDataTable dataTable)
         {
-            using (SqlConnection con = new SqlConnection(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString))
-            using (SqlDataAdapter adapter = new SqlDataAdapter(
+            return FillWith(dataTable,
                 "SELECT CustomerNumber, Ageing02 + Ageing03 + Ageing04 + Ageing05 AS SalesBalance, CAST(0 AS float) AS AdvertisingAmt, " +
-                "LastInterestDate FROM Customer WHERE ChargeInterest = 1 ORDER BY CustomerNumber", con))
-            {
-                if (ClearBeforeFill) dataTable.Clear();
-                return adapter.Fill(dataTable);
-            }
+                "LastInterestDate FROM Customer WHERE ChargeInterest = 1 ORDER BY CustomerNumber");
         }
     }
 }

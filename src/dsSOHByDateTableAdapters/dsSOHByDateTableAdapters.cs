@@ -5,24 +5,6 @@ using System.Data.SqlClient;
 
 namespace VeldeVex.dsSOHByDateTableAdapters
 {
-    /// <summary>Fills a dsSOHByDate table from a parameterised query on the NewDataSQL connection.</summary>
-    public abstract class SOHAdapter : Component
-    {
-        public bool ClearBeforeFill { get; set; } = true;
-
-        protected int FillWith(DataTable table, string sql, params object[] args)
-        {
-            using (SqlConnection con = new SqlConnection(global::melvinix.Properties.Settings.Default.NewDataSQLConnectionString))
-            using (SqlDataAdapter adapter = new SqlDataAdapter(sql, con))
-            {
-                for (int i = 0; i + 1 < args.Length; i += 2)
-                    adapter.SelectCommand.Parameters.AddWithValue((string)args[i], args[i + 1] ?? DBNull.Value);
-                if (ClearBeforeFill) table.Clear();
-                return adapter.Fill(table);
-            }
-        }
-    }
-
     /// <summary>The stock on hand now, valued at each item's last received cost.</summary>
     public class taSOHQuery : Component
     {
@@ -33,7 +15,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
         }
     }
 
-    public class taSOHGRVAfter : SOHAdapter
+    public class taSOHGRVAfter : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.SOHGRVAfterDataTable table, DateTime date)
         {
@@ -42,7 +24,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
         }
     }
 
-    public class taSOHCreditAfter : SOHAdapter
+    public class taSOHCreditAfter : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.SOHCreditAfterDataTable table, DateTime date)
         {
@@ -52,7 +34,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
         }
     }
 
-    public class taSOHInvoiceAfter : SOHAdapter
+    public class taSOHInvoiceAfter : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.SOHInvoiceAfterDataTable table, DateTime date)
         {
@@ -62,7 +44,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
         }
     }
 
-    public class taSOHStockAdj : SOHAdapter
+    public class taSOHStockAdj : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.SOHStockAdjDataTable table, DateTime from, DateTime to)
         {
@@ -72,7 +54,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
     }
 
     /// <summary>The customers' balances at a date (movements before it), the cash customer left out.</summary>
-    public class taCustomerAgeing : SOHAdapter
+    public class taCustomerAgeing : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.CustomerAgeingDataTable table, DateTime date, string cashCustomer)
         {
@@ -84,7 +66,7 @@ namespace VeldeVex.dsSOHByDateTableAdapters
     }
 
     /// <summary>The suppliers' balances at a date (journals before it).</summary>
-    public class taSupplierAgeing : SOHAdapter
+    public class taSupplierAgeing : VeldeVex.dsSuppliersTableAdapters.SqlFillAdapter
     {
         public int Fill(dsSOHByDate.SupplierAgeingDataTable table, DateTime date)
         {

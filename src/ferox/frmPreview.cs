@@ -1,24 +1,10 @@
-using System.Windows.Forms;
-
 namespace ferox
 {
     /// <summary>
-    /// Preview window for a Crystal report: the caller sets crView.ReportSource and shows it.
+    /// Preview window for a Crystal report: the caller sets crView.ReportSource and shows it
+    /// (the window of melvinix.frmPreview).
     /// </summary>
-    public class frmPreview : Form
+    public class frmPreview : melvinix.frmPreview
     {
-        public CrystalDecisions.Windows.Forms.CrystalReportViewer crView;
-
-        public frmPreview()
-        {
-            crView = new CrystalDecisions.Windows.Forms.CrystalReportViewer();
-            crView.Dock = DockStyle.Fill;
-            Controls.Add(crView);
-            Text = "Preview";
-            Width = 1000;
-            Height = 750;
-            StartPosition = FormStartPosition.CenterScreen;
-            WindowState = FormWindowState.Maximized;
-        }
     }
 }

@@ -1,7 +1,4 @@
-using System.Collections.Generic;
-using System.Linq;
 using VeldeVex.Classes;
-using Xunit;
 using static VeldeVex.RepRestClasses;
 
 namespace VeldeVex.Tests

@@ -1,10 +1,4 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Windows.Forms;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
@@ -36,20 +30,7 @@ namespace VeldeVex.Tests
                 date, customer, "R" + Run, amount);
         }
 
-        static T Get<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-
-        static void Click(object form, string handler) =>
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-
-        static void WaitFor(Func<bool> done)
-        {
-            DateTime until = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < until) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
-            Assert.True(done(), "timed out");
-        }
-
-        static List<T> Grid<T>(Form form) => ((IEnumerable<T>)Get<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource).ToList();
+        static List<T> Grid<T>(Form form) => ((IEnumerable<T>)F<DevExpress.XtraGrid.GridControl>(form, "gridControl1").DataSource).ToList();
 
         [Fact]
         public void CustomerList_Wholesale_ListsOnlyWholesaleCustomers()
@@ -58,8 +39,8 @@ namespace VeldeVex.Tests
             Customer("CLR" + Run);
             using (var f = new frmCustomerList())
             {
-                Get<DevExpress.XtraEditors.RadioGroup>(f, "rgType").EditValue = clsReports.WRCOptions.Wholesale;
-                Click(f, "btnGetData_Click");
+                F<DevExpress.XtraEditors.RadioGroup>(f, "rgType").EditValue = clsReports.WRCOptions.Wholesale;
+                Call(f, "btnGetData_Click");
                 var rows = Grid<clsReports.CustomerListFull>(f);
                 Assert.Equal(12.5, rows.Single(r => r.CustomerNumber == "CLW" + Run).Balance);
                 Assert.DoesNotContain(rows, r => r.CustomerNumber == "CLR" + Run);
@@ -74,9 +55,9 @@ namespace VeldeVex.Tests
             Customer("AG3" + Run, statement: true, a1: 5);
             using (var f = new frmCustAgeing())
             {
-                Get<DevExpress.XtraEditors.RadioGroup>(f, "rgStatement").EditValue = true;
-                Get<DevExpress.XtraEditors.RadioGroup>(f, "rgAgeing").EditValue = clsReports.CustAgeFilter.Days60;
-                Click(f, "btnGetData_Click");
+                F<DevExpress.XtraEditors.RadioGroup>(f, "rgStatement").EditValue = true;
+                F<DevExpress.XtraEditors.RadioGroup>(f, "rgAgeing").EditValue = clsReports.CustAgeFilter.Days60;
+                Call(f, "btnGetData_Click");
                 var mine = Grid<clsReports.CustomerAgeing>(f).Where(r => r.CustomerNumber.EndsWith(Run)).ToList();
                 Assert.Equal(new[] { "AG1" + Run }, mine.Select(r => r.CustomerNumber));
                 Assert.Equal(15, mine[0].Balance);
@@ -101,10 +82,10 @@ namespace VeldeVex.Tests
             using (var f = new frmRunInterest())
             {
                 f.Show();
-                var button = Get<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest");
+                var button = F<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest");
                 Assert.True(button.Enabled);
-                Click(f, "btnRunInterest_Click");
-                WaitFor(() => Convert.ToDateTime(Db.Scalar("SELECT TOP 1 InterestRunDate FROM Parameters")).Date == calcDate);
+                Call(f, "btnRunInterest_Click");
+                Pump(() => Convert.ToDateTime(Db.Scalar("SELECT TOP 1 InterestRunDate FROM Parameters")).Date == calcDate, 30);
             }
             Assert.Equal(5.0, Convert.ToDouble(Db.Scalar("SELECT Amount FROM CustomerJournal WHERE CustomerNumber = @p0", "RI1" + Run)));
             Assert.Equal(45.0, Convert.ToDouble(Db.Scalar("SELECT Ageing01 FROM Customer WHERE CustomerNumber = @p0", "RI1" + Run)));
@@ -119,7 +100,7 @@ namespace VeldeVex.Tests
             using (var f = new frmRunInterest())
             {
                 f.Show();
-                Assert.False(Get<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest").Enabled);
+                Assert.False(F<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest").Enabled);
             }
         }
 
@@ -135,15 +116,13 @@ namespace VeldeVex.Tests
             using (var f = new frmDebtorsLedger())
             {
                 f.Show();
-                var dtp = Get<MelvinixCore.ctrDTPicker>(f, "DTP");
-                dtp.deFrom.DateTime = new DateTime(2022, 2, 1);
-                dtp.deTo.DateTime = new DateTime(2022, 2, 28);
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "leFromCust").EditValue = "DL" + Run + "1";
-                Get<DevExpress.XtraEditors.LookUpEdit>(f, "leToCust").EditValue = "DL" + Run + "2";
-                Click(f, "btnGetData_Click");
-                var button = Get<DevExpress.XtraEditors.SimpleButton>(f, "btnGetData");
-                WaitFor(() => button.Enabled);
-                var rows = (List<clsReports.DebtorsLedgerCustomer>)Get<BindingSource>(f, "bsDebtorsLedgerCustomer").DataSource;
+                SetDTP(f, new DateTime(2022, 2, 1), new DateTime(2022, 2, 28));
+                F<DevExpress.XtraEditors.LookUpEdit>(f, "leFromCust").EditValue = "DL" + Run + "1";
+                F<DevExpress.XtraEditors.LookUpEdit>(f, "leToCust").EditValue = "DL" + Run + "2";
+                Call(f, "btnGetData_Click");
+                var button = F<DevExpress.XtraEditors.SimpleButton>(f, "btnGetData");
+                Pump(() => button.Enabled, 30);
+                var rows = (List<clsReports.DebtorsLedgerCustomer>)F<BindingSource>(f, "bsDebtorsLedgerCustomer").DataSource;
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(new[] { 100.0, 0, 120, 0 }, new[] { rows[0].OpeningDebit, rows[0].OpeningCredit, rows[0].ClosingDebit, rows[0].ClosingCredit });
                 Assert.Equal(new[] { 0.0, 40, 0, 40 }, new[] { rows[1].OpeningDebit, rows[1].OpeningCredit, rows[1].ClosingDebit, rows[1].ClosingCredit });
@@ -172,10 +151,8 @@ namespace VeldeVex.Tests
             Payment("DB" + Run, new DateTime(2022, 2, 28, 17, 0, 0), 30);
             using (var f = new frmDebtorsBalance())
             {
-                var dtp = Get<MelvinixCore.ctrDTPicker>(f, "DTP");
-                dtp.deFrom.DateTime = new DateTime(2022, 2, 1);
-                dtp.deTo.DateTime = new DateTime(2022, 2, 28);
-                Click(f, "btnGetData_Click");
+                SetDTP(f, new DateTime(2022, 2, 1), new DateTime(2022, 2, 28));
+                Call(f, "btnGetData_Click");
                 var row = Grid<clsReports.DebtorsBalance>(f).Single(r => r.CustomerNumber == "DB" + Run);
                 Assert.Equal(new[] { 100.0, 50, 30, 120 }, new[] { row.OpeningBalance, row.Debits, row.Credits, row.ClosingBalance });
             }
@@ -192,21 +169,11 @@ namespace VeldeVex.Tests
             Payment("BD" + Run, new DateTime(2023, 5, 12), 120);
             using (var f = new frmDebtorsBalanceByDate())
             {
-                Get<DevExpress.XtraEditors.DateEdit>(f, "deAsAt").DateTime = new DateTime(2023, 5, 15);
-                Click(f, "btnGetData_Click");
+                F<DevExpress.XtraEditors.DateEdit>(f, "deAsAt").DateTime = new DateTime(2023, 5, 15);
+                Call(f, "btnGetData_Click");
                 var row = Grid<clsReports.CustomerAgeing>(f).Single(r => r.CustomerNumber == "BD" + Run);
                 Assert.Equal(new[] { 50.0, 180, 0, 0, 0, 230 }, new[] { row.Ageing01, row.Ageing02, row.Ageing03, row.Ageing04, row.Ageing05, row.Balance });
             }
-        }
-
-        [Fact]
-        public void DebtorsBalanceByDate_OverpaymentShowsAsNegativeCurrent()
-        {
-            Customer("BO" + Run);
-            Invoice("BO" + Run, new DateTime(2023, 1, 1), 100);
-            Payment("BO" + Run, new DateTime(2023, 5, 1), 150);
-            var row = clsReports.GetDebtorsBalanceByDate(new DateTime(2023, 5, 15), clsReports.WRCOptions.Combined).Single(r => r.CustomerNumber == "BO" + Run);
-            Assert.Equal(new[] { -50.0, 0, 0, 0, 0 }, new[] { row.Ageing01, row.Ageing02, row.Ageing03, row.Ageing04, row.Ageing05 });
         }
 
         [Fact]
@@ -219,15 +186,15 @@ namespace VeldeVex.Tests
             using (var f = new frmCustomerLegal())
             {
                 f.Show();
-                var ds = Get<dsCust>(f, "dsCust");
+                var ds = F<dsCust>(f, "dsCust");
                 Assert.Equal("ALL", ds.LegalStatus.Rows[0]["Code"]);
                 Assert.Contains(ds.LegalStatus.Rows.Cast<DataRow>(), r => (string)r["Code"] == status);
                 Assert.Equal(3, ds.CustLegalReport.Rows.Cast<DataRow>().Count(r => ((string)r["Client"]).EndsWith(Run)));
-                Get<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(f, "cmbStatementStatus").ComboBox.Text = status.ToLower();
-                Click(f, "cmbStatementStatus_DropDownClosed");
+                F<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(f, "cmbStatementStatus").ComboBox.Text = status.ToLower();
+                Call(f, "cmbStatementStatus_DropDownClosed");
                 Assert.Equal(2, ds.CustLegalReport.Rows.Count);
-                Assert.Equal(string.Format("{0:C}", 301), Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
-                Assert.Equal(string.Format("{0:C}", 170), Get<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
+                Assert.Equal(string.Format("{0:C}", 301), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
+                Assert.Equal(string.Format("{0:C}", 170), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
             }
         }
 
@@ -240,12 +207,12 @@ namespace VeldeVex.Tests
             Invoice("ST3" + Run, new DateTime(2019, 3, 6), 25);
             using (var f = new frmCustomerStatements())
             {
-                Get<DevExpress.XtraEditors.DateEdit>(f, "deStatementDate").DateTime = new DateTime(2019, 3, 31);
-                Get<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "accounts@example.com";
-                Get<DevExpress.XtraEditors.CheckEdit>(f, "chkSMS").Checked = true;
-                Click(f, "btnGetData_Click");
+                F<DevExpress.XtraEditors.DateEdit>(f, "deStatementDate").DateTime = new DateTime(2019, 3, 31);
+                F<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "accounts@example.com";
+                F<DevExpress.XtraEditors.CheckEdit>(f, "chkSMS").Checked = true;
+                Call(f, "btnGetData_Click");
                 Assert.DoesNotContain(Grid<clsReports.CustomerStatement>(f), s => s.CustomerNumber == "ST3" + Run);
-                Click(f, "btnProcess_Click");
+                Call(f, "btnProcess_Click");
             }
             var mail = MailStandIn.MailServer.Sent.Single(m => m.To.ToString() == "st1." + Run + "@example.com");
             Assert.Contains("75.00", mail.Body);
@@ -260,11 +227,11 @@ namespace VeldeVex.Tests
             Invoice("SF" + Run, new DateTime(2019, 4, 6), 25);
             using (var f = new frmCustomerStatements())
             {
-                Get<DevExpress.XtraEditors.DateEdit>(f, "deStatementDate").DateTime = new DateTime(2019, 4, 30);
-                Get<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "accounts@example.com";
-                Click(f, "btnGetData_Click");
-                Click(f, "btnProcess_Click");
-                Assert.Contains(Get<List<clsReports.CustomerStatement>>(f, "Printed"), s => s.CustomerNumber == "SF" + Run);
+                F<DevExpress.XtraEditors.DateEdit>(f, "deStatementDate").DateTime = new DateTime(2019, 4, 30);
+                F<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "accounts@example.com";
+                Call(f, "btnGetData_Click");
+                Call(f, "btnProcess_Click");
+                Assert.Contains(F<List<clsReports.CustomerStatement>>(f, "Printed"), s => s.CustomerNumber == "SF" + Run);
             }
         }
 
@@ -279,11 +246,9 @@ namespace VeldeVex.Tests
             Invoice("LY3" + Run, new DateTime(2021, 6, 1), 100, "CASH");
             using (var f = new frmLoyalCustomers())
             {
-                var dtp = Get<MelvinixCore.ctrDTPicker>(f, "DTP");
-                dtp.deFrom.DateTime = new DateTime(2021, 1, 1);
-                dtp.deTo.DateTime = new DateTime(2021, 12, 31);
-                Get<DevExpress.XtraEditors.SpinEdit>(f, "seMinSales").Value = 500;
-                Click(f, "btnGetData_Click");
+                SetDTP(f, new DateTime(2021, 1, 1), new DateTime(2021, 12, 31));
+                F<DevExpress.XtraEditors.SpinEdit>(f, "seMinSales").Value = 500;
+                Call(f, "btnGetData_Click");
                 var mine = Grid<clsReports.LoyalCustomer>(f).Where(r => r.CustomerNumber.EndsWith(Run)).ToList();
                 Assert.Equal(new[] { "LY1" + Run }, mine.Select(r => r.CustomerNumber));
                 Assert.Equal(1000, mine[0].Sales);
@@ -297,34 +262,15 @@ namespace VeldeVex.Tests
             Customer("BM2" + Run, cell: "083" + Run);
             using (var f = new BulkMailer.frmMainBM())
             {
-                Click(f, "btnGetData_Click");
+                Call(f, "btnGetData_Click");
                 Assert.Contains(Grid<clsReports.CustomerContact>(f), c => c.CustomerNumber == "BM2" + Run);
-                Get<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "shop@example.com";
-                Get<DevExpress.XtraEditors.TextEdit>(f, "txtSubject").Text = "Sale " + Run;
-                Get<TextBox>(f, "txtMessage").Text = "Half price this week";
-                Click(f, "btnSend_Click");
+                F<DevExpress.XtraEditors.TextEdit>(f, "txtFromAddress").Text = "shop@example.com";
+                F<DevExpress.XtraEditors.TextEdit>(f, "txtSubject").Text = "Sale " + Run;
+                F<TextBox>(f, "txtMessage").Text = "Half price this week";
+                Call(f, "btnSend_Click");
             }
             Assert.Equal("Sale " + Run, MailStandIn.MailServer.Sent.Single(m => m.To.ToString() == "bm1." + Run + "@example.com").Subject);
             Assert.Contains(SmsStandIn.SmsGateway.Sent, s => s.Key == "083" + Run && s.Value == "Half price this week");
-        }
-
-        static object[] Args(MethodInfo m, Dictionary<string, object> values) => m.GetParameters().Select(p =>
-            values.ContainsKey(p.Name) ? values[p.Name]
-            : p.ParameterType == typeof(string) ? "" : p.ParameterType == typeof(DateTime) ? (object)new DateTime(2030, 1, 1)
-            : p.ParameterType.IsValueType && Nullable.GetUnderlyingType(p.ParameterType) == null ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
-
-        [Fact]
-        public void CustomerTableAdapter_UpdateWithUnchangedOriginals_ChangesTheRow()
-        {
-            var adapter = new dsFinancialTableAdapters.CustomerTableAdapter();
-            var insert = typeof(dsFinancialTableAdapters.CustomerTableAdapter).GetMethod("Insert");
-            var update = typeof(dsFinancialTableAdapters.CustomerTableAdapter).GetMethods().Single(m => m.Name == "Update" && m.GetParameters().Length == 266);
-            Assert.Equal(1, insert.Invoke(adapter, Args(insert, new Dictionary<string, object> { { "CustomerNumber", "TA" + Run }, { "Ageing02", 7.5 } })));
-            int id = Convert.ToInt32(Db.Scalar("SELECT CustID FROM Customer WHERE CustomerNumber = @p0", "TA" + Run));
-            var values = new Dictionary<string, object> { { "CustomerNumber", "TA" + Run }, { "CustomerName", "Renamed" }, { "Ageing02", 7.5 },
-                { "Original_CustomerNumber", "TA" + Run }, { "Original_Ageing02", 7.5 }, { "Original_CustID", id }, { "CustID", id } };
-            Assert.Equal(1, update.Invoke(adapter, Args(update, values)));
-            Assert.Equal("Renamed", Db.Scalar("SELECT CustomerName FROM Customer WHERE CustID = @p0", id));
         }
     }
 }

@@ -17,6 +17,18 @@ namespace VeldeVex.Tests
                 try { return cmd.ExecuteScalar(); } finally { cmd.Connection.Dispose(); }
         }
 
+        /// <summary>
+        /// Points the WSUrls rows (RepRestService reads the first) at the branch web service stand-in,
+        /// on the database server's host and the port servers.sh gives it (BRANCHPORT, 8095).
+        /// </summary>
+        public static void UseBranchService()
+        {
+            string host = new SqlConnectionStringBuilder(melvinix.Properties.Settings.Default.NewDataSQLConnectionString).DataSource.Split(',')[0];
+            string url = "http://" + host + ":" + (System.Environment.GetEnvironmentVariable("BRANCHPORT") ?? "8095") + "/api/";
+            Exec("UPDATE WSUrls SET BranchwebServiceLocal = @p0, BranchwebServiceNet = @p0", url);
+            Exec("INSERT INTO WSUrls (BranchwebServiceLocal, BranchwebServiceNet) SELECT @p0, @p0 WHERE NOT EXISTS (SELECT 1 FROM WSUrls)", url);
+        }
+
         static SqlCommand Command(string sql, object[] args)
         {
             var con = new SqlConnection(melvinix.Properties.Settings.Default.NewDataSQLConnectionString);

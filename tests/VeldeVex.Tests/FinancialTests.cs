@@ -1,26 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using MelvinixDataLib;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
-    public class FinancialTests : IDisposable
+    public class FinancialTests : FormTests
     {
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
-        public FinancialTests() { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); }
-        public void Dispose() { SynchronizationContext.SetSynchronizationContext(saved); }
-
         #region helpers
         static readonly Random Rnd = new Random();
-        static string Code() => "F" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
         /// <summary>A day of its own, so rows other tests insert don't fall in the range.</summary>
         static DateTime Day() { lock (Rnd) return new DateTime(1950, 1, 1).AddDays(Rnd.Next(0, 365 * 40)); }
 
@@ -29,29 +17,6 @@ namespace VeldeVex.Tests
             Db.Exec("INSERT INTO Payments (PaymentDate, InvoiceNumber, CustomerName, [User], AmountDue, Cash, Cheque, CreditCard, Voucher, BankTransfer, Change, " +
                 "Payment_Type, TillNo) VALUES (@p0, @p1, 'Cash Sale', @p2, @p3, @p4, 0, @p5, 0, 0, @p6, @p7, @p8)",
                 date, Code(), user, due, cash, card, change, type, till);
-        }
-
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void Call(object o, string name, EventArgs e = null) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, new object[] { null, e ?? EventArgs.Empty });
-
-        static void Pump(Func<bool> until, int seconds = 60)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        static void SetDTP(object form, DateTime from, DateTime to)
-        {
-            var dtp = F<MelvinixCore.ctrDTPicker>(form, "DTP");
-            dtp.deFrom.DateTime = from;
-            dtp.deTo.DateTime = to;
         }
         #endregion
 
@@ -111,7 +76,7 @@ namespace VeldeVex.Tests
                 F<ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker>(frm, "dtpDateTo").Value = day;
                 Call(frm, "btnOK_Click");
                 var t = F<dsFinancial>(frm, "dsFinancial").CashupSummary;
-                var row = Assert.Single(t.Rows.Cast<System.Data.DataRow>());
+                var row = Assert.Single(t.Rows.Cast<DataRow>());
                 Assert.Equal(day, row["PDate"]);
                 Assert.Equal(160.0, row["AMD"]);
                 Assert.Equal(120.0, row["Cash"]);
@@ -212,7 +177,7 @@ namespace VeldeVex.Tests
                 Call(ctrl, "ctrlSRCashUp_Load");
                 SetDTP(ctrl, day, day);
                 Call(ctrl, "btnProcess_Click");
-                Pump(() => !F<BackgroundWorker>(ctrl, "bgwGetData").IsBusy && F<BindingSource>(ctrl, "bsCashUpSR").DataSource is List<CashUpSR>);
+                Pump(() => Idle(ctrl, "bgwGetData") && F<BindingSource>(ctrl, "bsCashUpSR").DataSource is List<CashUpSR>);
                 var row = Assert.Single((List<CashUpSR>)F<BindingSource>(ctrl, "bsCashUpSR").DataSource);
                 Assert.Equal(-10, row.Variance);
                 Assert.Equal("short", row.Notes);
@@ -235,7 +200,7 @@ namespace VeldeVex.Tests
                 Call(ctrl, "ctrlSRSalesByCust_Load");
                 SetDTP(ctrl, from, from.AddYears(1).AddDays(-1));
                 Call(ctrl, "btnProcess_Click");
-                Pump(() => !F<BackgroundWorker>(ctrl, "bgwLoad").IsBusy && F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource is List<clsReports.SalesByCustFin>);
+                Pump(() => Idle(ctrl, "bgwLoad") && F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource is List<clsReports.SalesByCustFin>);
                 var row = ((List<clsReports.SalesByCustFin>)F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource).Single(s => s.CustomerNumber == cust);
                 Assert.Equal(70, row.AmountM1);     // retail only: 100 less the 30 credit
                 Assert.Equal(40, row.AmountM3);

@@ -1,34 +1,21 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
 using System.IO;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
     /// <summary>Stock markup, stock movement, price list, serial status, top & bottom products and the three list forms.</summary>
-    public class InventoryOtherTests : IDisposable
+    public class InventoryOtherTests : FormTests
     {
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
         public InventoryOtherTests()
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             if (Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Parameters")) == 0)
                 Db.Exec("INSERT INTO Parameters (CompanyName, VATPercentage) VALUES ('Test', 15)");
         }
-        public void Dispose() { SynchronizationContext.SetSynchronizationContext(saved); }
 
         #region helpers
-        static string Code() => "X" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-
         static void Item(string code, string grp, double cost, double price, double wholesale = 0, bool isWholesale = false,
             bool discontinued = false, bool nonStock = false, bool core = false)
         {
@@ -69,42 +56,6 @@ namespace VeldeVex.Tests
             Db.Exec("INSERT INTO InventorySerialNumber (PartNumber, SerialNumber, Objecttype, Objectnumber, FARegID, GRVNumber, Dispatched) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                 part, serial, type, doc, faRegID, grv, type == "DISPATCHED");
             return Convert.ToInt32(Db.Scalar("SELECT ISID FROM InventorySerialNumber WHERE SerialNumber = @p0", serial));
-        }
-
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void SetF(object o, string name, object v) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, v);
-        /// <summary>Runs a private event handler (menu item handlers get null event args).</summary>
-        static void Call(object o, string name)
-        {
-            MethodInfo m = o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance);
-            m.Invoke(o, new object[] { null, m.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null });
-        }
-
-        static void Pump(Func<bool> until)
-        {
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Answers every message box shown while the action runs; gives how many there were.</summary>
-        static int Answering(DialogResult answer, Action action)
-        {
-            var shown = new HashSet<Form>();
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.GetType().Name.Contains("MessageBox")) { f.DialogResult = answer; shown.Add(f); }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-            return shown.Count;
         }
 
         static string Status(int isid) => Convert.ToString(Db.Scalar("SELECT Objecttype FROM InventorySerialNumber WHERE ISID = @p0", isid));
@@ -368,7 +319,7 @@ namespace VeldeVex.Tests
             frm.Show();
             try
             {
-                Pump(() => !F<BackgroundWorker>(frm, "bgwLoadGTB").IsBusy && F<ComboBoxEdit>(frm, "cmbGroups").Properties.Items.Count > 1);
+                Pump(() => Idle(frm, "bgwLoadGTB") && F<ComboBoxEdit>(frm, "cmbGroups").Properties.Items.Count > 1);
                 Application.DoEvents();
                 var groups = F<ComboBoxEdit>(frm, "cmbGroups");
                 groups.SelectedIndex = groups.Properties.Items.IndexOf(grp);
@@ -376,7 +327,7 @@ namespace VeldeVex.Tests
                 F<DateEdit>(frm, "deTo").DateTime = new DateTime(2025, 5, 31);
                 F<CheckEdit>(frm, "chkAll").Checked = true;
                 Call(frm, "btnGetList_Click");
-                Pump(() => !F<BackgroundWorker>(frm, "bgwLists").IsBusy && F<SimpleButton>(frm, "btnGetList").Enabled);
+                Pump(() => Idle(frm, "bgwLists") && F<SimpleButton>(frm, "btnGetList").Enabled);
 
                 var all = (List<clsReports.InventoryTopBottom>)F<BindingSource>(frm, "bsInventoryTopBottom").DataSource;
                 Assert.Equal(6, all.Count);

@@ -1,28 +1,14 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Linq;
-using System.Reflection;
 using System.Threading;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using MelvinixDataLib;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
-    public class InventoryTests : IDisposable
+    public class InventoryTests : FormTests
     {
-        // The forms' background workers report back through the UI thread's context, which the
-        // test thread pumps while it waits.
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
-        public InventoryTests() { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); }
-        public void Dispose() { SynchronizationContext.SetSynchronizationContext(saved); }
-
         #region helpers
-        static string Code() => "I" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-
         static void Item(string code, string grp, double oh, double cost, double price, string supp = null, bool core = false,
             double rol = 0, double roq = 0, double onOrder = 0, DateTime? sold = null, DateTime? received = null)
         {
@@ -42,38 +28,6 @@ namespace VeldeVex.Tests
             Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Quantity, Exclusive, CostPrice) VALUES (@p0, @p1, @p2, @p3, 1)", no, item, qty, excl);
         }
 
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void SetF(object o, string name, object v) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, v);
-        static void Call(object o, string name) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-
-        /// <summary>Runs the message loop until the condition holds.</summary>
-        static void Pump(Func<bool> until, int seconds = 60)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Answers every message box shown while the action runs.</summary>
-        static void Answering(DialogResult answer, Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.GetType().Name.Contains("MessageBox")) f.DialogResult = answer;
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-        }
-
-        static bool Idle(object form, string worker) => !F<BackgroundWorker>(form, worker).IsBusy;
         #endregion
 
         [Fact]
@@ -109,6 +63,7 @@ namespace VeldeVex.Tests
             Db.Exec("INSERT INTO Supplier (SupplierNumber, SupplierName, Vatable, IsInternational) VALUES (@p0, @p1, @p2, @p2)", supp, "Supplier " + g, false);
             Item(g + "A", g, 2, 3.5, 9, supp, rol: 5, roq: 10);
             Item(g + "B", g, 9, 3.5, 9, supp, rol: 5, roq: 10);
+            Item(g + "C", g, 2, 3.5, 9, supp, rol: 5, roq: 10, onOrder: 5);   // on order counts against the reorder level
             using (var f = new frmCoreStockItems())
             {
                 f.Show();
@@ -175,7 +130,7 @@ namespace VeldeVex.Tests
                 Call(f, "btnGetItemsToOrder_Click");
                 var gv = F<GridView>(f, "gvOrders");
                 gv.FocusedRowHandle = 0;
-                f.GetType().GetMethod("bbtnShowOrder_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                Call(f, "bbtnShowOrder_ItemClick");
                 Assert.Equal(supp, F<SupplierLINQ.SupplierHeaderInfo>(f, "SuppHeaderInfo").SupplierNumber);
                 F<TextEdit>(f, "txtSuppNumber").Text = supp;
                 for (int i = 0; i < 10; i++) { Application.DoEvents(); Thread.Sleep(10); }
@@ -189,6 +144,8 @@ namespace VeldeVex.Tests
             }
         }
 
+        static bool AgedStockShown(frmAgedStock f) => Idle(f, "bgwGetAgedStock") && F<BindingSource>(f, "bsAgedStock").DataSource == F(f, "AgeList");
+
         static frmAgedStock AgedStockFor(string g)
         {
             var f = new frmAgedStock();
@@ -199,7 +156,7 @@ namespace VeldeVex.Tests
             dgtb.cmbGroups.EditValue = g;
             F<DateEdit>(f, "deLastSellingDate").DateTime = DateTime.Now.AddMonths(-6);
             Call(f, "btnGetStock_Click");
-            Pump(() => Idle(f, "bgwGetAgedStock") && F<BindingSource>(f, "bsAgedStock").DataSource == F(f, "AgeList"));
+            Pump(() => AgedStockShown(f));
             return f;
         }
 
@@ -230,7 +187,7 @@ namespace VeldeVex.Tests
                 F<SpinEdit>(f, "seDiscount").Value = 25;
                 F<GridView>(f, "gvAgedStock").FocusedRowHandle = 0;
                 Answering(DialogResult.Yes, () => Call(f, "btnAddToClearance_Click"));
-                Pump(() => Idle(f, "bgwGetAgedStock") && F<BindingSource>(f, "bsAgedStock").DataSource == F(f, "AgeList"));
+                Pump(() => AgedStockShown(f));
             }
             Assert.True(Convert.ToBoolean(Db.Scalar("SELECT Clearance FROM Inventory WHERE PartNumber = @p0", g + "A")));
             Assert.Equal(60.0, Convert.ToDouble(Db.Scalar("SELECT SpecialPrice FROM Inventory WHERE PartNumber = @p0", g + "A")));
@@ -248,7 +205,7 @@ namespace VeldeVex.Tests
                 F<SpinEdit>(f, "seDiscount").Value = 50;
                 F<GridView>(f, "gvAgedStock").FocusedRowHandle = 0;
                 Answering(DialogResult.Yes, () => Call(f, "btnAddToClearance_Click"));
-                Pump(() => Idle(f, "bgwGetAgedStock") && F<BindingSource>(f, "bsAgedStock").DataSource == F(f, "AgeList"));
+                Pump(() => AgedStockShown(f));
             }
             // 80 less 50% is 40, below the cost of 50 (plus VAT at the Parameters rate): the cost wins.
             double vat = Parameters.GetVAT();
@@ -312,19 +269,6 @@ namespace VeldeVex.Tests
             Assert.Equal(13, row.OHQty);   // 10 now, 4 sold and 1 received since
             var red = Assert.Single(RedundantStockService.GetRedundantStockByAgingWindows(DateTime.Now.Date.AddDays(-5), g, "*", "*", true, ""));
             Assert.Equal(13, red.OnHand);
-        }
-
-        [Fact]
-        public void OrderList_CountsStockOnOrderAgainstReorderLevel()
-        {
-            string g = Code();
-            Group(g);
-            Item(g + "A", g, 3, 1, 2, rol: 5, roq: 8);
-            Item(g + "B", g, 3, 1, 2, rol: 5, roq: 8, onOrder: 5);
-            Item(g + "C", g, 0, 1, 2, rol: 0, roq: 0);
-            var list = clsReports.GetOrderListAll(g, "*", "*");
-            Assert.Equal(new[] { g + "A" }, list.Select(x => x.Itemcode).ToArray());
-            Assert.Equal("WH" + g, list[0].WareHouse);
         }
 
         [Fact]

@@ -1,32 +1,33 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using MelvinixDataLib;
 using VeldeVex.Classes;
 using VeldeVex.UserControls.MSPReport;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
     /// <summary>Sales reports beside General Sales: analysis, by customer, annual, statistics, profitability, monthly GP, VAT, MSP.</summary>
-    public class SalesOtherTests : IDisposable
+    public class SalesOtherTests : FormTests
     {
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
-        public SalesOtherTests() { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); }
-        public void Dispose() { SynchronizationContext.SetSynchronizationContext(saved); }
-
         #region helpers
         static readonly Random Rnd = new Random();
-        static string Code() => "O" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
 
         /// <summary>The first day of a month of its own, so sums over the month see only this test's rows.</summary>
-        static DateTime Month() { lock (Rnd) return new DateTime(2200 + Rnd.Next(0, 700), Rnd.Next(1, 13), 1); }
+        /// <summary>A month of its own: no document of another test falls in it or in the month after.</summary>
+        static DateTime Month()
+        {
+            while (true)
+            {
+                DateTime m;
+                lock (Rnd) m = new DateTime(2200 + Rnd.Next(0, 700), Rnd.Next(1, 13), 1);
+                if (Convert.ToInt32(Db.Scalar("SELECT (SELECT COUNT(*) FROM InvoiceHeader WHERE InvoiceDate >= @p0 AND InvoiceDate < @p1)" +
+                    " + (SELECT COUNT(*) FROM CreditNoteHeader WHERE CreditNoteDate >= @p0 AND CreditNoteDate < @p1)" +
+                    " + (SELECT COUNT(*) FROM GRVHeader WHERE GRVDate >= @p0 AND GRVDate < @p1)" +
+                    " + (SELECT COUNT(*) FROM CCVHeader WHERE CCVDate >= @p0 AND CCVDate < @p1)" +
+                    " + (SELECT COUNT(*) FROM SupplierJournal WHERE InvDate >= @p0 AND InvDate < @p1)", m, m.AddMonths(2))) == 0)
+                    return m;
+            }
+        }
 
         static void Item(string code, string grp = "GRP", string description = null)
         {
@@ -54,32 +55,6 @@ namespace VeldeVex.Tests
             return no;
         }
 
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void SetF(object o, string name, object v) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, v);
-        static void Call(object o, string name) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-
-        static void Pump(Func<bool> until)
-        {
-            DateTime end = DateTime.Now.AddSeconds(120);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Answers every modal window (message boxes) with the result given while the action runs.</summary>
-        static void Answering(DialogResult answer, Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) if (f.Modal) f.DialogResult = answer; };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); }
-        }
-
         static double Num(string text) => double.Parse(text, System.Globalization.NumberStyles.Any);
         #endregion
 
@@ -99,7 +74,7 @@ namespace VeldeVex.Tests
             SetF(frm, "SelectedSalesperson", "*");
 
             Call(frm, "btnGetSBDiv_Click");
-            Pump(() => !F<BackgroundWorker>(frm, "bgwProcessSalesPerson").IsBusy && F<SimpleButton>(frm, "btnGetSBDiv").Enabled);
+            Pump(() => Idle(frm, "bgwProcessSalesPerson") && F<SimpleButton>(frm, "btnGetSBDiv").Enabled, 120);
 
             var rows = F<List<clsReports.SalesByInvoicesAnalysis>>(frm, "SalesAnalysis");
             Assert.Equal(new[] { "ACCOUNT", "CASH" }, rows.Select(r => r.PaymentType));
@@ -119,15 +94,12 @@ namespace VeldeVex.Tests
             Doc(true, m.AddDays(2), item, 1, 25, 10, cust: cust);
             Doc(false, m.AddDays(2), item, 9, 25, 10, cust: "OTHER" + cust);
             var frm = new frmSalesByCustomer();
-            var dtp = F<MelvinixCore.ctrDTPicker>(frm, "DTP");
-            dtp.deFrom.EditValue = m;
-            dtp.deTo.EditValue = m.AddMonths(1).AddDays(-1);
-            FieldInfo option = frm.GetType().GetField("COption", BindingFlags.NonPublic | BindingFlags.Instance);
-            option.SetValue(frm, Enum.Parse(option.FieldType, "Single"));
+            SetDTP(frm, m, m.AddMonths(1).AddDays(-1));
+            SetF(frm, "COption", Enum.Parse(F(frm, "COption").GetType(), "Single"));
             SetF(frm, "SelectedCustomer", cust);
 
             Call(frm, "btnProcess_Click");
-            Pump(() => !F<BackgroundWorker>(frm, "bgwLoadBO").IsBusy && ReferenceEquals(F<BindingSource>(frm, "bsSalesByCustomer").DataSource, F(frm, "SBC")));
+            Pump(() => Idle(frm, "bgwLoadBO") && ReferenceEquals(F<BindingSource>(frm, "bsSalesByCustomer").DataSource, F(frm, "SBC")), 120);
 
             var row = Assert.Single(F<List<TransactionsDLLinq.SalesByCustomer>>(frm, "SBC"));
             Assert.Equal(item, row.ItemCode);
@@ -195,7 +167,7 @@ namespace VeldeVex.Tests
             gpPerc.Text = "x";
 
             Call(frm, "btnGetData_Click");
-            Pump(() => !F<BackgroundWorker>(frm, "bgwProcess").IsBusy && gpPerc.Text != "x");
+            Pump(() => Idle(frm, "bgwProcess") && gpPerc.Text != "x", 120);
 
             Assert.Equal(300.0.ToString("c2"), F<TextEdit>(frm, "txtExcl").Text);            // 115 + 230 - 30 + 15
             Assert.Equal(160.0.ToString("c2"), F<TextEdit>(frm, "txtTotalCost").Text);       // (120 - 60) + 100
@@ -237,13 +209,11 @@ namespace VeldeVex.Tests
             Doc(true, m.AddMonths(2).AddDays(1), item, 1, 100, 60, wh);
             Doc(false, m.AddDays(1), item, 5, 100, 60, wh, ws: true);
             var frm = new frmFinancialStats();
-            var dtp = F<MelvinixCore.ctrDTPicker>(frm, "DTP");
-            dtp.deFrom.EditValue = m;
-            dtp.deTo.EditValue = m.AddMonths(3).AddDays(-1);
+            SetDTP(frm, m, m.AddMonths(3).AddDays(-1));
             SetF(frm, "DivS", wh);
 
             Call(frm, "btnGetSBSPerson_Click");
-            Pump(() => !F<BackgroundWorker>(frm, "bgwLists").IsBusy && F<SimpleButton>(frm, "btnGetSBSPerson").Enabled);
+            Pump(() => Idle(frm, "bgwLists") && F<SimpleButton>(frm, "btnGetSBSPerson").Enabled, 120);
 
             var data = F<List<clsReports.FinStats>>(frm, "FinData");
             Assert.Equal(new[] { "Sales", "Cost of Sales", "GP", "GP %" }, data.Select(d => d.StatsType));
@@ -277,6 +247,8 @@ namespace VeldeVex.Tests
             Item(item);
             Doc(false, m.AddDays(1), item, 1, 100, 50);                                       // VAT 15
             Doc(true, m.AddDays(2), item, 1, 20, 10);                                         // VAT 3
+            Doc(false, m.AddMonths(1), item, 1, 100, 50);                                     // after the period
+            Doc(false, m.AddDays(1), item, 1, 100, 50, cancelled: true);                      // cancelled
             Db.Exec("INSERT INTO Supplier (SupplierNumber, SupplierName) VALUES (@p0, @p0)", supp);
             Db.Exec("INSERT INTO GRVHeader (GRVNumber, GRVDate, SupplierNumber, SupplierName, Exclusive, VAT, Total) VALUES (@p0, @p1, @p2, @p2, 50, 7.5, 57.5)", Code(), m.AddDays(3), supp);
             Db.Exec("INSERT INTO CCVHeader (CCVNumber, CCVDate, SupplierNumber, SupplierName, Exclusive, VAT, Total) VALUES (@p0, @p1, @p2, @p2, 10, 1.5, 11.5)", Code(), m.AddDays(4), supp);
@@ -293,22 +265,6 @@ namespace VeldeVex.Tests
             Assert.Equal(12, Num(F<TextEdit>(frm, "txtTotalOutVAT").Text), 2);                 // 15 - 3
             Assert.Equal(5.25, Num(F<TextEdit>(frm, "txtAmountDue").Text), 2);
             Assert.Equal(10, Num(F<TextEdit>(frm, "txtTDExcl").Text), 2);                      // discount 11.5 incl less 1.5 VAT
-        }
-
-        [Fact]
-        public void VATReport_SalesOfThePeriodOnly_CancelledLeftOut()
-        {
-            DateTime m = Month();
-            string item = Code();
-            Item(item);
-            string last = Doc(false, m.AddMonths(1).AddMinutes(-1), item, 1, 100, 50);
-            Doc(false, m.AddMonths(1), item, 1, 100, 50);
-            Doc(false, m.AddDays(1), item, 1, 100, 50, cancelled: true);
-
-            var sales = clsReports.GetAllSales(m, m.AddMonths(1));
-
-            Assert.Equal(last, Assert.Single(sales).DocNumber);
-            Assert.Equal(115, sales[0].Inclusive, 2);
         }
 
         [Fact]
@@ -356,7 +312,7 @@ namespace VeldeVex.Tests
             Answering(DialogResult.OK, () =>
             {
                 Call(frm, "btnReportSummary_Click");
-                Pump(() => FrmMSPMain.SummaryReport != null && frm.Enabled);
+                Pump(() => FrmMSPMain.SummaryReport != null && frm.Enabled, 120);
             });
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Text.StartsWith("Preview")).ToList()) f.Close();
 
@@ -380,7 +336,7 @@ namespace VeldeVex.Tests
             Answering(DialogResult.OK, () =>
             {
                 Call(frm, "btnReportDetail_Click");
-                Pump(() => FrmMSPMain.DetailReport != null && frm.Enabled);
+                Pump(() => FrmMSPMain.DetailReport != null && frm.Enabled, 120);
             });
 
             Form preview = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Text == "Preview - rptMSPDetail");

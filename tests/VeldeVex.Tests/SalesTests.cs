@@ -1,27 +1,17 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Threading.Tasks;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
-    public class SalesTests : IDisposable
+    public class SalesTests : FormTests
     {
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
         readonly System.Windows.Forms.Timer boxes = new System.Windows.Forms.Timer { Interval = 100 };
         readonly List<string> shown = new List<string>();   // captions of the message boxes answered
 
         public SalesTests()
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             boxes.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -30,18 +20,16 @@ namespace VeldeVex.Tests
             boxes.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             boxes.Dispose();
-            SynchronizationContext.SetSynchronizationContext(saved);
+            base.Dispose();
         }
 
         #region helpers
         static readonly DateTime Day = new DateTime(2021, 3, 10, 10, 0, 0);
         static readonly DateTime From = new DateTime(2021, 3, 1);
         static readonly DateTime To = new DateTime(2021, 4, 1);
-
-        static string Code() => "S" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
 
         static void Item(string code, string grp, string supplier = null)
         {
@@ -73,27 +61,6 @@ namespace VeldeVex.Tests
             return no;
         }
 
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void SetF(object o, string name, object v) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, v);
-        static object Call(object o, string name) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-        static object Run(object o, string name) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, null);
-
-        static void Pump(Func<bool> until, int seconds = 60)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        static void Wait(Task task) => Pump(() => task.IsCompleted, 120);
-
         /// <summary>A General Sales window with the period set, not shown (its Load is not run).</summary>
         static frmSalesNew SalesForm()
         {
@@ -106,7 +73,7 @@ namespace VeldeVex.Tests
         static void RunWorker(frmSalesNew frm, string button, string worker)
         {
             Call(frm, button);
-            Pump(() => !F<BackgroundWorker>(frm, worker).IsBusy && F<SimpleButton>(frm, button.Replace("_Click", "")).Enabled);
+            Pump(() => Idle(frm, worker) && F<SimpleButton>(frm, button.Replace("_Click", "")).Enabled);
         }
         #endregion
 
@@ -210,7 +177,7 @@ namespace VeldeVex.Tests
             melvinix.PubClass.ReportingM = false;
             Call(frm, "btnGetSalesByBranch_Click");
             Assert.Equal("Error", Assert.Single(shown));
-            Assert.False(F<BackgroundWorker>(frm, "bgwSalesByBranch").IsBusy);
+            Assert.True(Idle(frm, "bgwSalesByBranch"));
             Assert.True(F<SimpleButton>(frm, "btnGetSalesByBranch").Enabled);
         }
 
@@ -299,7 +266,7 @@ namespace VeldeVex.Tests
         [Fact]
         public void SalesBySupplier_ShowsTheSellOutTheBranchServiceAnswers()
         {
-            BranchServiceTests.UseBranchService();
+            Db.UseBranchService();
             string supp = Code(), item = Code();
             Item(item, "G" + supp, supp);
             Invoice(item, "WH", 4, 10, 5);
@@ -318,7 +285,7 @@ namespace VeldeVex.Tests
         [Fact]
         public void SalesColourSize_CombinesTheBranchesPerColour()
         {
-            BranchServiceTests.UseBranchService();
+            Db.UseBranchService();
             var frm = new frmSalesStatsColourSize();
             Call(frm, "frmSalesStatsColourSize_Load");
             F<CheckEdit>(frm, "chkCombine").Checked = true;
@@ -396,7 +363,7 @@ namespace VeldeVex.Tests
             try
             {
                 Call(frm, "frmSalesNew_Load");
-                Pump(() => !F<BackgroundWorker>(frm, "bgwLoadGTB").IsBusy);
+                Pump(() => Idle(frm, "bgwLoadGTB"));
             }
             finally { melvinix.PubClass.PUserName = user; }
             Assert.Equal("CLERK", F<string>(frm, "SelectedSalesperson"));

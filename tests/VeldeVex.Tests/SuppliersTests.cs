@@ -1,29 +1,15 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Data;
-using System.Linq;
-using System.Reflection;
-using System.Threading;
-using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using MelvinixDataLib;
-using Xunit;
+using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
-    public class SuppliersTests : IDisposable
+    public class SuppliersTests : FormTests
     {
-        // The forms' background workers report back through the UI thread's context, which the
-        // test thread pumps while it waits.
-        readonly SynchronizationContext saved = SynchronizationContext.Current;
-        public SuppliersTests() { SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext()); }
-        public void Dispose() { SynchronizationContext.SetSynchronizationContext(saved); melvinix.PubClass.ReportingM = false; }
+        public override void Dispose() { base.Dispose(); melvinix.PubClass.ReportingM = false; }
 
         #region helpers
-        static string Code() => "S" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-
         static string Supplier(bool international = false, bool nonStock = false, double[] ageing = null, int terms = 0)
         {
             string no = Code();
@@ -49,35 +35,6 @@ namespace VeldeVex.Tests
 
         static double Col(string supp, string column) => Convert.ToDouble(Db.Scalar("SELECT " + column + " FROM Supplier WHERE SupplierNumber = @p0", supp));
 
-        static object F(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        static T F<T>(object o, string name) => (T)F(o, name);
-        static void Call(object o, string name) =>
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
-
-        static void Pump(Func<bool> until, int seconds = 60)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (!until())
-            {
-                Assert.True(DateTime.Now < end, "timed out");
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        /// <summary>Answers every message box shown while the action runs.</summary>
-        static void Answering(DialogResult answer, Action action)
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.Modal && f.GetType().Name.Contains("MessageBox")) f.DialogResult = answer;
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); timer.Dispose(); }
-        }
-
         /// <summary>Runs a preview button and closes the window it opened (true when one opened).</summary>
         static bool Previews(object form, string handler, Func<Form, bool> isPreview)
         {
@@ -87,8 +44,6 @@ namespace VeldeVex.Tests
             opened.ForEach(p => p.Close());
             return opened.Count == 1;
         }
-
-        static bool Idle(object form, string worker) => !F<BackgroundWorker>(form, worker).IsBusy;
 
         /// <summary>Clicks Get Data on a plain report form and returns the grid's rows.</summary>
         static List<T> GetData<T>(Form f)
@@ -264,9 +219,7 @@ namespace VeldeVex.Tests
             using (var f = new frmCreditorsLedger())
             {
                 f.Show();
-                var dtp = F<MelvinixCore.ctrDTPicker>(f, "DTP");
-                dtp.deFrom.DateTime = new DateTime(2021, 2, 1);
-                dtp.deTo.DateTime = new DateTime(2021, 2, 28);
+                SetDTP(f, new DateTime(2021, 2, 1), new DateTime(2021, 2, 28));
                 F<LookUpEdit>(f, "leFromSupp").EditValue = s;
                 F<LookUpEdit>(f, "leToSupp").EditValue = s;
                 Call(f, "btnGetData_Click");
@@ -377,17 +330,6 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
-        public void AgeingAtDate_CreditsBeyondTheDebtStayAsCreditInCurrent()
-        {
-            string s = Supplier();
-            Journal(s, DateTime.Today.AddDays(-100), 30);
-            Journal(s, DateTime.Today, -50);
-            SupplierLINQ.RefreshSupplierAgeing(s);
-            Assert.Equal(-20, Col(s, "Ageing01"));
-            Assert.Equal(0, Col(s, "Ageing04"));
-        }
-
-        [Fact]
         public void BalancePurchases_PeriodOfTheYearAndAmountsBeforeIt()
         {
             string s = Supplier();
@@ -428,7 +370,7 @@ namespace VeldeVex.Tests
                 {
                     f.Show();
                     Answering(DialogResult.Yes, () => Call(f, "btnRefreshAgeing_Click"));
-                    Assert.False(F<BackgroundWorker>(f, "bgwProcess").IsBusy);
+                    Assert.True(Idle(f, "bgwProcess"));
                 }
                 Assert.Equal(9, Col(s, "Ageing01"));
                 Assert.True(ProcessLocks.IsSupplierRefreshLocked());

@@ -23,7 +23,7 @@ namespace MelvinixCore.Classes
 
         public static List<BranchList> GetBranchList()
         {
-            DataTable t = SqlLookup.Table("SELECT BranchCode FROM Branches WHERE BranchCode IS NOT NULL ORDER BY BranchCode");
+            DataTable t = MelvinixDataLib.SharedSql.Table("SELECT BranchCode FROM Branches WHERE BranchCode IS NOT NULL ORDER BY BranchCode");
             return t.Rows.Cast<DataRow>().Select(r => new BranchList { BranchCode = Convert.ToString(r[0]) }).ToList();
         }
 
@@ -41,7 +41,7 @@ namespace MelvinixCore.Classes
         /// <summary>The branch of the logged-in user ("" when none is set).</summary>
         public static string GetUserDefaultBranchCode()
         {
-            DataTable t = SqlLookup.Table("SELECT BranchCode FROM Users WHERE Username = @user", "@user", melvinix.PubClass.PUserName);
+            DataTable t = MelvinixDataLib.SharedSql.Table("SELECT BranchCode FROM Users WHERE Username = @user", "@user", melvinix.PubClass.PUserName);
             return t.Rows.Count == 0 ? "" : Convert.ToString(t.Rows[0][0]);
         }
     }

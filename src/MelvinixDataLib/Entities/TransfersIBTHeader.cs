@@ -14,13 +14,7 @@ namespace MelvinixDataLib
 
 		private System.DateTime _TransferDate;
 
-		private string _FromBranch;
-
-		private string _ToBranch;
-
 		private string _FromWarehouse;
-
-		private string _ToWarehouse;
 
 		private bool _TransactionClosed;
 
@@ -62,38 +56,6 @@ namespace MelvinixDataLib
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromBranch", DbType="NVarChar(10)")]
-		public string FromBranch
-		{
-			get
-			{
-				return this._FromBranch;
-			}
-			set
-			{
-				if ((this._FromBranch != value))
-				{
-					this._FromBranch = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToBranch", DbType="NVarChar(10)")]
-		public string ToBranch
-		{
-			get
-			{
-				return this._ToBranch;
-			}
-			set
-			{
-				if ((this._ToBranch != value))
-				{
-					this._ToBranch = value;
-				}
-			}
-		}
-
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FromWarehouse", DbType="NVarChar(50)")]
 		public string FromWarehouse
 		{
@@ -106,22 +68,6 @@ namespace MelvinixDataLib
 				if ((this._FromWarehouse != value))
 				{
 					this._FromWarehouse = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ToWarehouse", DbType="NVarChar(50)")]
-		public string ToWarehouse
-		{
-			get
-			{
-				return this._ToWarehouse;
-			}
-			set
-			{
-				if ((this._ToWarehouse != value))
-				{
-					this._ToWarehouse = value;
 				}
 			}
 		}

@@ -1,8 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
 
 namespace MelvinixInvMan.Reports
 {
@@ -10,25 +6,10 @@ namespace MelvinixInvMan.Reports
     /// Redundant stock per age band and group: cost, share of the group and share of all stock.
     /// Rows come through bsData (VeldeVex.RedundantStockService.RedundantReportItem).
     /// </summary>
-    public class rptRedundantStock : XtraReport
+    public class rptRedundantStock : VeldeVex.Reports.rptList
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptRedundantStock()
+        public rptRedundantStock() : base(typeof(VeldeVex.RedundantStockService.RedundantReportItem), "CompanyName", typeof(string), "DateFrom", typeof(DateTime), "DateTo", typeof(DateTime), "Group", typeof(string), "Type", typeof(string), "Brand", typeof(string))
         {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.RedundantStockService.RedundantReportItem);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "CompanyName", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "Group", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Type", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Brand", Type = typeof(string), Visible = false });
-            DataSource = bsData;
         }
     }
 }

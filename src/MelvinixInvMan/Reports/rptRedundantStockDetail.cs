@@ -1,34 +1,9 @@
-using System;
-using System.ComponentModel;
-using System.Windows.Forms;
-using DevExpress.XtraReports.Parameters;
-using DevExpress.XtraReports.UI;
-
 namespace MelvinixInvMan.Reports
 {
     /// <summary>
-    /// Redundant stock item by item within each age band.
-    /// Rows come through bsData (VeldeVex.RedundantStockService.RedundantReportItem).
+    /// Redundant stock item by item within each age band (the rows and parameters of rptRedundantStock).
     /// </summary>
-    public class rptRedundantStockDetail : XtraReport
+    public class rptRedundantStockDetail : rptRedundantStock
     {
-        private IContainer components = new Container();
-        public BindingSource bsData;
-        public DetailBand Detail;
-
-        public rptRedundantStockDetail()
-        {
-            bsData = new BindingSource(components);
-            bsData.DataSource = typeof(VeldeVex.RedundantStockService.RedundantReportItem);
-            Detail = new DetailBand();
-            Bands.AddRange(new Band[] { Detail });
-            Parameters.Add(new Parameter { Name = "CompanyName", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateFrom", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "DateTo", Type = typeof(DateTime), Visible = false });
-            Parameters.Add(new Parameter { Name = "Group", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Type", Type = typeof(string), Visible = false });
-            Parameters.Add(new Parameter { Name = "Brand", Type = typeof(string), Visible = false });
-            DataSource = bsData;
-        }
     }
 }

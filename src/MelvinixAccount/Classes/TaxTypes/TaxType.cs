@@ -14,8 +14,6 @@ namespace MelvinixAccount.Classes.TaxTypes
 
 		private string _TaxCode;
 
-		private string _TaxDescription;
-
 		private double _TaxPercentage;
 
 		public TaxType()
@@ -50,22 +48,6 @@ namespace MelvinixAccount.Classes.TaxTypes
 				if ((this._TaxCode != value))
 				{
 					this._TaxCode = value;
-				}
-			}
-		}
-
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxDescription", DbType="NVarChar(50)")]
-		public string TaxDescription
-		{
-			get
-			{
-				return this._TaxDescription;
-			}
-			set
-			{
-				if ((this._TaxDescription != value))
-				{
-					this._TaxDescription = value;
 				}
 			}
 		}
