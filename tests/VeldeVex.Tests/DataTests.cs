@@ -34,6 +34,15 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void EveryContext_ReadsEachOfItsTablesAndViews()
+        {
+            foreach (var db in new System.Data.Linq.DataContext[] { new LINQRepDataContext(), new MelvinixDataContext(), new MainLINQDataContext(), new MelvinixAccount.LINQYearEndDataContext() })
+                using (db)
+                    foreach (var table in db.GetType().GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Linq.Table<>)))
+                        Assert.NotNull(((IQueryable<object>)table.GetValue(db)).Take(1).ToList());
+        }
+
+        [Fact]
         public void TableAdapter_FillsItsTable_AndASqlErrorReachesTheCaller()
         {
             var legal = new dsCust.LegalStatusDataTable();
