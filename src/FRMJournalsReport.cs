@@ -111,9 +111,8 @@ namespace VeldeVex
         }
         private void btnGetSBSPerson_Click(object sender, EventArgs e)
         {
-            // The upper bound passed here is one day later than the picker's; the preview's DateTo
-            // parameter keeps the picker's value.
-            JR = clsReports.GetJournalReport(DTP.DateFrom, DTP.DateTo.AddDays(1), lueJournal.SelectedText, luUserList.SelectedText, RT);
+            // DTP.DateTo is already the day after the last day, the exclusive upper bound.
+            JR = clsReports.GetJournalReport(DTP.DateFrom, DTP.DateTo, lueJournal.SelectedText, luUserList.SelectedText, RT);
             bsJournalReport.DataSource = JR;
         }
         private void gvJournalReport_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e)
@@ -149,7 +148,7 @@ namespace VeldeVex
             // JR is empty until Process has run.
             report.bsData.DataSource = JR;
             report.Parameters["DateFrom"].Value = DTP.DateFrom;
-            report.Parameters["DateTo"].Value = DTP.DateTo;
+            report.Parameters["DateTo"].Value = DTP.DateTo.AddDays(-1);
 
             // Show the report's preview.
             ReportPrintTool printTool = new ReportPrintTool(report);

@@ -134,6 +134,7 @@ namespace VeldeVex.Tests
             string cust = Code();
             Db.Exec("INSERT INTO Customer (CustomerNumber, CustomerName, LegalDocExpiryDate, LegalActionDate) VALUES (@p0, @p1, @p2, @p2)", cust, "Name " + cust, day);
             FinancialDLLinq.InsertCustJournal(cust, day.AddHours(11), "Interest", "Journal", 12.5, "REF1", "monthly", 0, "U1", false, null);
+            FinancialDLLinq.InsertCustJournal(cust, day.AddDays(1).AddHours(9), "Interest", "Journal", 50, "REF2", "next day", 0, "U1", false, null);
 
             using (var frm = new frmJournalsReport())
             {
@@ -145,6 +146,11 @@ namespace VeldeVex.Tests
                 Assert.Equal(12.5, row.Amount);
                 Assert.Equal("Interest", row.JournalDescr);
                 Assert.Contains(F<List<MelvinixAccount.ACCJournal>>(frm, "FJournals"), j => j.JournalDescription == "Interest");
+                Call(frm, "btnPreview_Click");
+                Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Preview - rptJournalsReport");
+                var parms = ((ListView)preview.Controls.Find("parameters", true)[0]).Items.Cast<ListViewItem>().ToList();
+                preview.Close();
+                Assert.Contains(parms, i => i.Text == "DateTo" && i.SubItems[1].Text == day.ToString());   // heading ends on the last day
             }
         }
 
