@@ -73,9 +73,8 @@ namespace VeldeVex.Financial
         private void btnProcess_Click(object sender, EventArgs e)
         {
             this.FromDate = this.DTP.deFrom.DateTime;
-            // Moves the end bound a day less a minute later so the inclusive filter below keeps
-            // payments made during the chosen end day.
-            this.ToDate = this.DTP.deTo.DateTime.Date.AddDays(1).AddMinutes(-1);
+            // The start of the day after the chosen end day, so the filter below keeps the whole end day.
+            this.ToDate = this.DTP.DateTo;
             this.CashOut = new List<Payment>();
             switch (this.BD)
             {
@@ -85,7 +84,7 @@ namespace VeldeVex.Financial
                     this.CashOut = this.FDB.Payments.Where(x => x.Payment_Type == "CASHOUT").ToList();
                     break;
                 case ByDate.Bydate:
-                    this.CashOut = this.FDB.Payments.Where(x => x.Payment_Type == "CASHOUT" && x.PaymentDate >= this.FromDate && x.PaymentDate <= this.ToDate).ToList();
+                    this.CashOut = this.FDB.Payments.Where(x => x.Payment_Type == "CASHOUT" && x.PaymentDate >= this.FromDate && x.PaymentDate < this.ToDate).ToList();
                     break;
                 default:
                     break;

@@ -93,6 +93,7 @@ namespace VeldeVex.Tests
             Payment(day.AddHours(9), till, "U1", 200, 200, type: "CASHOUT");
             Payment(day.AddDays(1).AddHours(15), till, "U1", 300, 300, type: "CASHOUT");   // next day
             Payment(day.AddHours(10), till, "U1", 50, 50);                                 // not a cash out
+            Payment(day.AddDays(1).AddSeconds(-30), till, "U1", 10, 10, type: "CASHOUT");    // 23:59:30 of the end day
 
             using (var frm = new Financial.frmCashOut())
             {
@@ -100,7 +101,7 @@ namespace VeldeVex.Tests
                 SetDTP(frm, day, day.AddDays(1).AddMinutes(-1));   // as Load sets it: the end day at 23:59
                 Call(frm, "btnProcess_Click");
                 var rows = F<List<Payment>>(frm, "CashOut").Where(p => p.TillNo == till).ToList();
-                Assert.Equal(200, Assert.Single(rows).AmountDue);
+                Assert.Equal(210, rows.Sum(p => p.AmountDue));
             }
         }
 
