@@ -25,6 +25,7 @@ namespace VeldeVex
 
         private void btnCloseCustForm_Click(object sender, EventArgs e)
         {
+            FindForm().Close();
         }
 
         private void ctrlSRSalesByCust_Load(object sender, EventArgs e)
@@ -75,8 +76,9 @@ namespace VeldeVex
             MonthNames = new List<string>();
             DateFrom = DTP.DateFrom;
             DateTo = DTP.DateTo;
-            // Capped at twelve because there are only twelve month columns.
-            int iMonths = General.YearMonthDiff(DateFrom, DateTo).TotalMonths;
+            // Every month the period touches (DateTo is the day after its last day), capped at
+            // twelve because there are only twelve month columns.
+            int iMonths = (DateTo.AddDays(-1).Year - DateFrom.Year) * 12 + DateTo.AddDays(-1).Month - DateFrom.Month + 1;
             if (iMonths > 12)
             {
                 iMonths = 12;

@@ -205,13 +205,25 @@ namespace VeldeVex.Tests
             {
                 var ctrl = frm.ctrlSalesByCust;
                 Call(ctrl, "ctrlSRSalesByCust_Load");
-                SetDTP(ctrl, from, from.AddYears(1).AddDays(-1));
+                SetDTP(ctrl, from, from.AddMonths(2).AddDays(14));    // the last month partial: 1 Mar to 15 May
                 Call(ctrl, "btnProcess_Click");
                 Pump(() => Idle(ctrl, "bgwLoad") && F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource is List<clsReports.SalesByCustFin>);
                 var row = ((List<clsReports.SalesByCustFin>)F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource).Single(s => s.CustomerNumber == cust);
                 Assert.Equal(70, row.AmountM1);     // retail only: 100 less the 30 credit
                 Assert.Equal(40, row.AmountM3);
                 Assert.Equal(110, row.AmountMTotal);
+                Assert.Equal("5/" + from.Year, F<DevExpress.XtraGrid.Columns.GridColumn>(ctrl, "colAmountM3").Caption);
+            }
+        }
+
+        [Fact]
+        public void FinancialReports_SalesByCustomerCloseClosesTheWindow()
+        {
+            using (var frm = new frmSRMain())
+            {
+                frm.Show();
+                Call(frm.ctrlSalesByCust, "btnCloseCustForm_Click");
+                Assert.True(frm.IsDisposed);
             }
         }
 
