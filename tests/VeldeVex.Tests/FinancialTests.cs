@@ -93,6 +93,7 @@ namespace VeldeVex.Tests
             Payment(day.AddHours(9), till, "U1", 200, 200, type: "CASHOUT");
             Payment(day.AddDays(1).AddHours(15), till, "U1", 300, 300, type: "CASHOUT");   // next day
             Payment(day.AddHours(10), till, "U1", 50, 50);                                 // not a cash out
+            Payment(day.AddDays(1).AddSeconds(-30), till, "U1", 10, 10, type: "CASHOUT");    // 23:59:30 of the end day
 
             using (var frm = new Financial.frmCashOut())
             {
@@ -100,7 +101,7 @@ namespace VeldeVex.Tests
                 SetDTP(frm, day, day.AddDays(1).AddMinutes(-1));   // as Load sets it: the end day at 23:59
                 Call(frm, "btnProcess_Click");
                 var rows = F<List<Payment>>(frm, "CashOut").Where(p => p.TillNo == till).ToList();
-                Assert.Equal(200, Assert.Single(rows).AmountDue);
+                Assert.Equal(210, rows.Sum(p => p.AmountDue));
             }
         }
 
@@ -134,6 +135,7 @@ namespace VeldeVex.Tests
             string cust = Code();
             Db.Exec("INSERT INTO Customer (CustomerNumber, CustomerName, LegalDocExpiryDate, LegalActionDate) VALUES (@p0, @p1, @p2, @p2)", cust, "Name " + cust, day);
             FinancialDLLinq.InsertCustJournal(cust, day.AddHours(11), "Interest", "Journal", 12.5, "REF1", "monthly", 0, "U1", false, null);
+            FinancialDLLinq.InsertCustJournal(cust, day.AddDays(1).AddHours(9), "Interest", "Journal", 50, "REF2", "next day", 0, "U1", false, null);
 
             using (var frm = new frmJournalsReport())
             {
@@ -145,6 +147,11 @@ namespace VeldeVex.Tests
                 Assert.Equal(12.5, row.Amount);
                 Assert.Equal("Interest", row.JournalDescr);
                 Assert.Contains(F<List<MelvinixAccount.ACCJournal>>(frm, "FJournals"), j => j.JournalDescription == "Interest");
+                Call(frm, "btnPreview_Click");
+                Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Preview - rptJournalsReport");
+                var parms = ((ListView)preview.Controls.Find("parameters", true)[0]).Items.Cast<ListViewItem>().ToList();
+                preview.Close();
+                Assert.Contains(parms, i => i.Text == "DateTo" && i.SubItems[1].Text == day.ToString());   // heading ends on the last day
             }
         }
 
@@ -198,13 +205,25 @@ namespace VeldeVex.Tests
             {
                 var ctrl = frm.ctrlSalesByCust;
                 Call(ctrl, "ctrlSRSalesByCust_Load");
-                SetDTP(ctrl, from, from.AddYears(1).AddDays(-1));
+                SetDTP(ctrl, from, from.AddMonths(2).AddDays(14));    // the last month partial: 1 Mar to 15 May
                 Call(ctrl, "btnProcess_Click");
                 Pump(() => Idle(ctrl, "bgwLoad") && F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource is List<clsReports.SalesByCustFin>);
                 var row = ((List<clsReports.SalesByCustFin>)F<BindingSource>(ctrl, "bsSalesByCustFin").DataSource).Single(s => s.CustomerNumber == cust);
                 Assert.Equal(70, row.AmountM1);     // retail only: 100 less the 30 credit
                 Assert.Equal(40, row.AmountM3);
                 Assert.Equal(110, row.AmountMTotal);
+                Assert.Equal("5/" + from.Year, F<DevExpress.XtraGrid.Columns.GridColumn>(ctrl, "colAmountM3").Caption);
+            }
+        }
+
+        [Fact]
+        public void FinancialReports_SalesByCustomerCloseClosesTheWindow()
+        {
+            using (var frm = new frmSRMain())
+            {
+                frm.Show();
+                Call(frm.ctrlSalesByCust, "btnCloseCustForm_Click");
+                Assert.True(frm.IsDisposed);
             }
         }
 
