@@ -108,12 +108,10 @@ namespace VeldeVex
                 }
 
                 TotalBalance = Math.Round(TotalBalance, 2);
-                // Convert.ToInt32 drops the cents before formatting, so 1234.56 shows as 1235 in
-                // the current culture's currency format, and 2.5 rounds to even as 2.
-                txtTotal.Text = string.Format("{0:C}", Convert.ToInt32(TotalBalance));
+                txtTotal.Text = string.Format("{0:C}", TotalBalance);
 
                 TotalAmount = Math.Round(TotalAmount, 2);
-                txtTotalAmount.Text = string.Format("{0:C}", Convert.ToInt32(TotalAmount));
+                txtTotalAmount.Text = string.Format("{0:C}", TotalAmount);
                 
             }
             else

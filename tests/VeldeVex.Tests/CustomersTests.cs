@@ -177,11 +177,11 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
-        public void CustomerLegal_StatusFilter_ShowsThatStatusAndItsTotals()
+        public void CustomerLegal_StatusFilter_ShowsThatStatusAndItsTotalsToTheCent()
         {
             string status = "SUMMONS" + Run;
-            Customer("LG1" + Run, a1: 100.4, legalStatus: status, legalAmount: 80);
-            Customer("LG2" + Run, a2: 200.3, legalStatus: status, legalAmount: 90);
+            Customer("LG1" + Run, a1: 500.1, a2: 25.2, legalStatus: status, legalAmount: 400);
+            Customer("LG2" + Run, legalStatus: status, legalAmount: 120.75);
             Customer("LG3" + Run, a2: 55, legalStatus: "Handed over " + Run);
             using (var f = new frmCustomerLegal())
             {
@@ -193,8 +193,8 @@ namespace VeldeVex.Tests
                 F<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(f, "cmbStatementStatus").ComboBox.Text = status.ToLower();
                 Call(f, "cmbStatementStatus_DropDownClosed");
                 Assert.Equal(2, ds.CustLegalReport.Rows.Count);
-                Assert.Equal(string.Format("{0:C}", 301), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
-                Assert.Equal(string.Format("{0:C}", 170), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
+                Assert.Equal(string.Format("{0:C}", 525.30), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
+                Assert.Equal(string.Format("{0:C}", 520.75), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
             }
         }
 
