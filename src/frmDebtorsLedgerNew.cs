@@ -177,9 +177,10 @@ namespace VeldeVex
         {
             VeldeVex.Reports.rptDebtorsLedger rpt = new VeldeVex.Reports.rptDebtorsLedger();
             rpt.bsData.DataSource = this.DebtorsList;
-            // The report gets the dates from the last Get Data, not the current picker values.
+            // The report gets the dates from the last Get Data, not the current picker values;
+            // DateTo is the day after the last day.
             rpt.Parameters[0].Value = this.DateFrom;
-            rpt.Parameters[1].Value = this.DateTo;
+            rpt.Parameters[1].Value = this.DateTo.AddDays(-1);
             ReportPrintTool report = new ReportPrintTool(rpt);
             report.PreviewForm.TopMost = false;
             report.ShowPreview();
@@ -190,7 +191,7 @@ namespace VeldeVex
             VeldeVex.Reports.rptDebtorsLedger rpt = new VeldeVex.Reports.rptDebtorsLedger();
             rpt.bsData.DataSource = this.DebtorsList;
             rpt.Parameters[0].Value = this.DateFrom;
-            rpt.Parameters[1].Value = this.DateTo;
+            rpt.Parameters[1].Value = this.DateTo.AddDays(-1);
             ReportPrintTool report = new ReportPrintTool(rpt);
             report.Print(melvinix.PubClass.PMyDefaultPrinter);
         }

@@ -105,7 +105,7 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
-        public void DebtorsLedger_Range_GivesOpeningAndClosingSides()
+        public void DebtorsLedger_Range_GivesOpeningAndClosingSidesAndPreviewsThatPeriod()
         {
             Customer("DL" + Run + "1");
             Customer("DL" + Run + "2");
@@ -126,6 +126,10 @@ namespace VeldeVex.Tests
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(new[] { 100.0, 0, 120, 0 }, new[] { rows[0].OpeningDebit, rows[0].OpeningCredit, rows[0].ClosingDebit, rows[0].ClosingCredit });
                 Assert.Equal(new[] { 0.0, 40, 0, 40 }, new[] { rows[1].OpeningDebit, rows[1].OpeningCredit, rows[1].ClosingDebit, rows[1].ClosingCredit });
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Call(f, "btnPreview_Click");
+                using (Form preview = Application.OpenForms.Cast<Form>().Except(before).Single())
+                    Assert.Equal(Convert.ToString(new DateTime(2022, 2, 28)), ((ListView)preview.Controls["parameters"]).Items[1].SubItems[1].Text);
             }
         }
 
