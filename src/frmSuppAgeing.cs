@@ -303,18 +303,16 @@ namespace VeldeVex
 				{
 					string[] array = SelectedBranches;
 					// Each iteration of a C# foreach gets a fresh variable, so each lambda
-					// captures its own branch code. A single selected branch is added with And,
-					// several are added with Or, and an empty selection adds no branch condition.
+					// captures its own branch code. The selected branches are Or'ed together and
+					// And'ed onto the rest; an empty selection adds no branch condition.
+					System.Linq.Expressions.Expression<Func<Supplier, bool>> branches = (Supplier I) => false;
 					foreach (string item in array)
 					{
-						if (SelectedBranches.Length > 1)
-						{
-							expression = PredicateBuilder.Or(expression, (Supplier I) => I.BranchCode == item);
-						}
-						else
-						{
-							expression = PredicateBuilder.And(expression, (Supplier I) => I.BranchCode == item);
-						}
+						branches = PredicateBuilder.Or(branches, (Supplier I) => I.BranchCode == item);
+					}
+					if (array.Length > 0)
+					{
+						expression = PredicateBuilder.And(expression, branches);
 					}
 				}
 				// ALL adds no condition. The other values keep suppliers whose chosen bucket is
@@ -700,6 +698,7 @@ namespace VeldeVex
 			{
 				SelectedBranches[i] = list[i].ToString();
 			}
+			ByBranch = SelectedBranches.Length > 0;
 		}
 
 		private void chkIncludeCredits_CheckedChanged(object sender, EventArgs e)

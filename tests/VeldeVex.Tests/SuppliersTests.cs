@@ -91,6 +91,30 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void SupplierAgeing_TwoBranchesTicked_KeepsTheirSuppliersThatPassTheOtherFilters()
+        {
+            double[] owed = { 10, 0, 0, 0, 0 };
+            string b1 = Code(), b2 = Code(), b3 = Code(), s1 = Supplier(ageing: owed), s2 = Supplier(international: true, ageing: owed), s3 = Supplier(ageing: owed);
+            foreach (var (b, s) in new[] { (b1, s1), (b2, s2), (b3, s3) })
+            {
+                Db.Exec("INSERT INTO Branches (BranchCode) VALUES (@p0)", b);
+                Db.Exec("UPDATE Supplier SET BranchCode = @p0 WHERE SupplierNumber = @p1", b, s);
+            }
+            using (var f = new frmSuppAgeing())
+            {
+                f.Show();
+                F<RadioGroup>(f, "rgOptions").SelectedIndex = 1;
+                Pump(() => Idle(f, "bgwLoadAgeing"));
+                F<CheckedComboBoxEdit>(f, "cmbBranch").SetEditValue(b1 + ", " + b2);
+                Call(f, "cmbBranch_Closed");
+                Call(f, "btnRunStatement_Click");
+                Pump(() => Idle(f, "bgwLoadAgeing"));
+                var mine = F<List<frmSuppAgeing.AgeingList>>(f, "AgeList").Select(r => r.SupplierNumber).Where(n => n == s1 || n == s2 || n == s3);
+                Assert.Equal(new[] { s1 }, mine);
+            }
+        }
+
+        [Fact]
         public void SupplierAgeing_RefreshAgeing_RebuildsFromJournalsUnlocksAndAudits()
         {
             string s = Supplier(nonStock: true, ageing: new double[] { 9, 9, 9, 9, 9 });
