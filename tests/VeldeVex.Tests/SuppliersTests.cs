@@ -206,6 +206,21 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void PurchaseHistoryGT_DefaultAllSuppliers_ListsEverySuppliersPurchases()
+        {
+            string s = Supplier(), item = Code();
+            Db.Exec("INSERT INTO Inventory (PartNumber, Description, InventoryGroup, InventoryType, InventoryCategory, LastActionDate) VALUES (@p0, 'Item', @p0, @p0, @p0, @p1)", item, DateTime.Now);
+            Grv(s, item, DateTime.Today, 2350);
+            using (var f = new frmPurchaseHistoryGT())
+            {
+                f.Show();
+                Call(f, "btnProcess_Click");
+                var rows = F<dsSuppliers>(f, "dsSuppliers").SupplierPurchasesByGroupType.Rows.Cast<DataRow>();
+                Assert.Equal(2350, Convert.ToDouble(Assert.Single(rows, r => r["SupplierNumber"].Equals(s))["Total"]));
+            }
+        }
+
+        [Fact]
         public void AccountsPayable_OwedSupplier_ShowsOverduePastTerms()
         {
             string s = Supplier(ageing: new double[] { 100, 40, 20, 0, 5 }, terms: 30), none = Supplier();

@@ -151,6 +151,14 @@ namespace ComponentFactory.Krypton.Toolkit
         public ComboBox ComboBox => this;
         public void BeginInit() { }
         public void EndInit() { }
+
+        /// <summary>After the bound list is refilled, the chosen item follows the list's current item,
+        /// as in WinForms (Mono's ComboBox leaves none chosen), hidden or not.</summary>
+        protected override void SetItemsCore(System.Collections.IList value)
+        {
+            base.SetItemsCore(value);
+            if (DataManager != null) SelectedIndex = DataManager.Position;
+        }
     }
 
     public class KryptonNumericUpDown : NumericUpDown
