@@ -45,44 +45,9 @@ namespace VeldeVex
                 cmbGroup.Items.Add(xCodeGroup);
             }
 
+            // Choosing "*" fills the type list (FillTypes), and choosing its "*" the brand list (FillBrands).
             cmbGroup.SelectedIndex = 0;
 
-
-            #endregion
-
-
-
-            #region Type of Stock
-
-            cmbType.Items.Add(sPick1);
-
-            taWHTypeList.Fill(dsSalesByStock.WHTypeList);
-
-            foreach (DataRow drt in dsSalesByStock.WHTypeList.Rows)
-            {
-                string xType = drt.ItemArray[0].ToString();
-                cmbType.Items.Add(xType);
-            }
-
-            cmbType.SelectedIndex = 0;
-
-
-            #endregion
-
-
-            #region Brand of Stock
-
-            cmbBrand.Items.Add(sPick1);
-
-            taInvBrandList.Fill(dsSalesByStock.InvBrandList);
-
-            foreach (DataRow drt in dsSalesByStock.InvBrandList.Rows)
-            {
-                string xType = drt.ItemArray[0].ToString();
-                cmbBrand.Items.Add(xType);
-            }
-
-            cmbBrand.SelectedIndex = 0;
 
             #endregion
 

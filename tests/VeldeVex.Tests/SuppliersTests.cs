@@ -221,6 +221,20 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void PurchaseHistoryGT_Load_ListsEachTypeAndBrandOnce()
+        {
+            using (var f = new frmPurchaseHistoryGT())
+            {
+                f.Show();
+                foreach (string combo in new[] { "cmbType", "cmbBrand" })
+                {
+                    var items = F<ComboBox>(f, combo).Items.Cast<object>().ToList();
+                    Assert.Equal(items.Distinct(), items);
+                }
+            }
+        }
+
+        [Fact]
         public void AccountsPayable_OwedSupplier_ShowsOverduePastTerms()
         {
             string s = Supplier(ageing: new double[] { 100, 40, 20, 0, 5 }, terms: 30), none = Supplier();
