@@ -105,7 +105,7 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
-        public void DebtorsLedger_Range_GivesOpeningAndClosingSides()
+        public void DebtorsLedger_Range_GivesOpeningAndClosingSidesAndPreviewsThatPeriod()
         {
             Customer("DL" + Run + "1");
             Customer("DL" + Run + "2");
@@ -126,6 +126,10 @@ namespace VeldeVex.Tests
                 Assert.Equal(2, rows.Count);
                 Assert.Equal(new[] { 100.0, 0, 120, 0 }, new[] { rows[0].OpeningDebit, rows[0].OpeningCredit, rows[0].ClosingDebit, rows[0].ClosingCredit });
                 Assert.Equal(new[] { 0.0, 40, 0, 40 }, new[] { rows[1].OpeningDebit, rows[1].OpeningCredit, rows[1].ClosingDebit, rows[1].ClosingCredit });
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Call(f, "btnPreview_Click");
+                using (Form preview = Application.OpenForms.Cast<Form>().Except(before).Single())
+                    Assert.Equal(Convert.ToString(new DateTime(2022, 2, 28)), ((ListView)preview.Controls["parameters"]).Items[1].SubItems[1].Text);
             }
         }
 
@@ -177,11 +181,11 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
-        public void CustomerLegal_StatusFilter_ShowsThatStatusAndItsTotals()
+        public void CustomerLegal_StatusFilter_ShowsThatStatusAndItsTotalsToTheCent()
         {
             string status = "SUMMONS" + Run;
-            Customer("LG1" + Run, a1: 100.4, legalStatus: status, legalAmount: 80);
-            Customer("LG2" + Run, a2: 200.3, legalStatus: status, legalAmount: 90);
+            Customer("LG1" + Run, a1: 500.1, a2: 25.2, legalStatus: status, legalAmount: 400);
+            Customer("LG2" + Run, legalStatus: status, legalAmount: 120.75);
             Customer("LG3" + Run, a2: 55, legalStatus: "Handed over " + Run);
             using (var f = new frmCustomerLegal())
             {
@@ -193,8 +197,8 @@ namespace VeldeVex.Tests
                 F<ComponentFactory.Krypton.Toolkit.KryptonComboBox>(f, "cmbStatementStatus").ComboBox.Text = status.ToLower();
                 Call(f, "cmbStatementStatus_DropDownClosed");
                 Assert.Equal(2, ds.CustLegalReport.Rows.Count);
-                Assert.Equal(string.Format("{0:C}", 301), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
-                Assert.Equal(string.Format("{0:C}", 170), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
+                Assert.Equal(string.Format("{0:C}", 525.30), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotal").Text);
+                Assert.Equal(string.Format("{0:C}", 520.75), F<ComponentFactory.Krypton.Toolkit.KryptonTextBox>(f, "txtTotalAmount").Text);
             }
         }
 

@@ -91,6 +91,30 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void SupplierAgeing_TwoBranchesTicked_KeepsTheirSuppliersThatPassTheOtherFilters()
+        {
+            double[] owed = { 10, 0, 0, 0, 0 };
+            string b1 = Code(), b2 = Code(), b3 = Code(), s1 = Supplier(ageing: owed), s2 = Supplier(international: true, ageing: owed), s3 = Supplier(ageing: owed);
+            foreach (var (b, s) in new[] { (b1, s1), (b2, s2), (b3, s3) })
+            {
+                Db.Exec("INSERT INTO Branches (BranchCode) VALUES (@p0)", b);
+                Db.Exec("UPDATE Supplier SET BranchCode = @p0 WHERE SupplierNumber = @p1", b, s);
+            }
+            using (var f = new frmSuppAgeing())
+            {
+                f.Show();
+                F<RadioGroup>(f, "rgOptions").SelectedIndex = 1;
+                Pump(() => Idle(f, "bgwLoadAgeing"));
+                F<CheckedComboBoxEdit>(f, "cmbBranch").SetEditValue(b1 + ", " + b2);
+                Call(f, "cmbBranch_Closed");
+                Call(f, "btnRunStatement_Click");
+                Pump(() => Idle(f, "bgwLoadAgeing"));
+                var mine = F<List<frmSuppAgeing.AgeingList>>(f, "AgeList").Select(r => r.SupplierNumber).Where(n => n == s1 || n == s2 || n == s3);
+                Assert.Equal(new[] { s1 }, mine);
+            }
+        }
+
+        [Fact]
         public void SupplierAgeing_RefreshAgeing_RebuildsFromJournalsUnlocksAndAudits()
         {
             string s = Supplier(nonStock: true, ageing: new double[] { 9, 9, 9, 9, 9 });
@@ -178,6 +202,35 @@ namespace VeldeVex.Tests
                 Assert.Equal(150, Convert.ToDouble(row["Total"]));
                 Assert.Equal(150.ToString("N2"), F<Control>(f, "txtTotal").Text);
                 Assert.True(Previews(f, "btnPreview_Click", p => p is melvinix.frmPreview && p.Text == "Supplier Purchase History"));
+            }
+        }
+
+        [Fact]
+        public void PurchaseHistoryGT_DefaultAllSuppliers_ListsEverySuppliersPurchases()
+        {
+            string s = Supplier(), item = Code();
+            Db.Exec("INSERT INTO Inventory (PartNumber, Description, InventoryGroup, InventoryType, InventoryCategory, LastActionDate) VALUES (@p0, 'Item', @p0, @p0, @p0, @p1)", item, DateTime.Now);
+            Grv(s, item, DateTime.Today, 2350);
+            using (var f = new frmPurchaseHistoryGT())
+            {
+                f.Show();
+                Call(f, "btnProcess_Click");
+                var rows = F<dsSuppliers>(f, "dsSuppliers").SupplierPurchasesByGroupType.Rows.Cast<DataRow>();
+                Assert.Equal(2350, Convert.ToDouble(Assert.Single(rows, r => r["SupplierNumber"].Equals(s))["Total"]));
+            }
+        }
+
+        [Fact]
+        public void PurchaseHistoryGT_Load_ListsEachTypeAndBrandOnce()
+        {
+            using (var f = new frmPurchaseHistoryGT())
+            {
+                f.Show();
+                foreach (string combo in new[] { "cmbType", "cmbBrand" })
+                {
+                    var items = F<ComboBox>(f, combo).Items.Cast<object>().ToList();
+                    Assert.Equal(items.Distinct(), items);
+                }
             }
         }
 
