@@ -13,7 +13,7 @@ namespace VeldeVex
 {
     public partial class frmPriceList : KryptonForm
     {
-        public string SelectedWarehouse = "";
+        public string SelectedWarehouse = "*";
         public bool ChangedByWH = false;
         public bool ChangedByGroup = false;
         public bool ChangedByType = false;
@@ -175,9 +175,8 @@ namespace VeldeVex
 
             cmbBrand.Items.Clear();
 
-            // The current brand text is captured so it can be shown again once the list is
+            // iBrand, kept by the brand combo's own handlers, is shown again once the list is
             // rebuilt.
-            iBrand = cmbBrand.Text;
             SelectedType = cmbType.Text;
             SelectedGroup = cmbGroup.Text;
 
@@ -435,8 +434,8 @@ namespace VeldeVex
                 }
                 else
                 {
-                    // Group, type and brand pieces each begin with " AND ", so they are always
-                    // placed after the division and wholesale parts. Example: division North,
+                    // Group, type and brand pieces each begin with " AND ", so they are placed
+                    // after the division and wholesale parts; with neither, that first AND is dropped. Example: division North,
                     // group G1, Wholesale ticked gives "Codes.CodeText = 'North' AND
                     // Inventory.IsWholesale = 1 AND Inventory.InventoryGroup = 'G1' AND
                     // Inventory.Discontinued = 0".
@@ -473,7 +472,7 @@ namespace VeldeVex
                         }
                         else
                         {
-                            strWhere = tmpStrWhere + strWhere;
+                            strWhere = tmpStrWhere == "" ? strWhere.Substring(" AND ".Length) : tmpStrWhere + strWhere;
                         }
                     }
 

@@ -214,6 +214,49 @@ namespace VeldeVex.Tests
             }
             finally { frm.Close(); }
         }
+
+        /// <summary>Process on a fresh form lists every division; then with a group chosen, that group's items.</summary>
+        [Fact]
+        public void PriceList_Process_AllDivisions_ListsEveryItemThenTheChosenGroupsItems()
+        {
+            string ga = Code(), gb = Code(), a1 = Code(), a2 = Code(), b1 = Code();
+            Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, @p1), (@p2, @p3)", ga, Code(), gb, Code());
+            Item(a1, ga, 10, 20);
+            Item(a2, ga, 10, 20);
+            Item(b1, gb, 10, 20);
+            var frm = new frmPriceList();
+            frm.Show();
+            try
+            {
+                Func<IEnumerable<string>> ours = () => F<dsPriceList>(frm, "dsPriceList").rptPriceList.Rows.Cast<DataRow>()
+                    .Select(r => (string)r["PartNumber"]).Where(x => x == a1 || x == a2 || x == b1).OrderBy(x => x);
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a1, a2, b1 }.OrderBy(x => x), ours());
+                frm.iGroup = ga;
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a1, a2 }.OrderBy(x => x), ours());
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void PriceList_Process_AfterChoosingADivision_ListsItsItemsOfEveryBrand()
+        {
+            string grp = Code(), div = Code(), a = Code();
+            Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, @p1)", grp, div);
+            Db.Exec("INSERT INTO Division (Division) VALUES (@p0)", div);
+            Item(a, grp, 10, 20);
+            var frm = new frmPriceList();
+            frm.Show();
+            try
+            {
+                var box = F<ComboBox>(frm, "cmbWarehouse");
+                box.SelectedIndex = box.Items.IndexOf(div);
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a }, F<dsPriceList>(frm, "dsPriceList").rptPriceList.Rows.Cast<DataRow>().Select(r => (string)r["PartNumber"]));
+            }
+            finally { frm.Close(); }
+        }
         #endregion
 
         #region Serial items status
