@@ -38,6 +38,7 @@ namespace VeldeVex
         {
             // The used firearms option is shown only when the firearm control module is on.
             chkUsedFirearms.Visible = melvinix.PubClass.FirearmControlM;
+            SetButtons();
             deTo.DateTime = DateTime.Now;
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
             // Branch selection is always shown on this screen.

@@ -213,8 +213,9 @@ namespace VeldeVex.Tests
             Assert.Equal(DateTime.Now.Date.AddDays(1), Convert.ToDateTime(Db.Scalar("SELECT SpecialDateTo FROM Inventory WHERE PartNumber = @p0", g + "A")));
         }
 
+        /// <summary>A fresh form: the division box holds no division, so every division is valued.</summary>
         [Fact]
-        public void StockValuation_ValuesWarehouseStockAtLastCost()
+        public void StockValuation_FreshForm_ValuesWarehouseStockAtLastCost()
         {
             string g = Code();
             Group(g);
@@ -224,13 +225,32 @@ namespace VeldeVex.Tests
                 f.Show();
                 Pump(() => Idle(f, "bgwLoadGTB"));
                 F<ComboBoxEdit>(f, "cmbGroups").EditValue = g;
-                F<LookUpEdit>(f, "leDivisions").EditValue = "*";
                 Call(f, "btnGetValuation_Click");
                 Pump(() => Idle(f, "bgwProcessInventory") && F<BindingSource>(f, "bsStockValuation").DataSource == F(f, "FilteredList"));
                 var row = Assert.Single(F<List<clsReports.StockValuation>>(f, "FilteredList"));
                 Assert.Equal("WH" + g, row.Division);
                 Assert.Equal(4, row.OHQty);
                 Assert.Equal(50, row.TotalCost);
+            }
+        }
+
+        [Fact]
+        public void StockValuation_CreatePromotion_ShownOnlyWithMyBonusAndAdvancedInventory()
+        {
+            foreach (bool on in new[] { false, true })
+            {
+                melvinix.PubClass.MyBonusM = melvinix.PubClass.AdvancedInventory = on;
+                try
+                {
+                    using (var f = new frmStockValuation())
+                    {
+                        f.Show();
+                        Pump(() => Idle(f, "bgwLoadGTB"));
+                        F<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(f, "xtraTabPage2");
+                        Assert.Equal(on, F<SimpleButton>(f, "btnCreatePromotion").Visible);
+                    }
+                }
+                finally { melvinix.PubClass.MyBonusM = melvinix.PubClass.AdvancedInventory = false; }
             }
         }
 

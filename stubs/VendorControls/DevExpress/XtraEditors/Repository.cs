@@ -229,7 +229,8 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
     }
 
-    /// <summary>Settings of list editors bound to a DataSource (DisplayMember shown, ValueMember is the EditValue).</summary>
+    /// <summary>Settings of list editors bound to a DataSource (DisplayMember shown, ValueMember is the EditValue;
+    /// a value not in the list shows no text, a null value the NullText).</summary>
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
     {
         object dataSource; string displayMember = "", valueMember = "";
@@ -266,7 +267,7 @@ namespace DevExpress.XtraEditors.Repository
         public override string GetDisplayText(object value)
         {
             var rows = GetRows(); int i = IndexOfValue(value);
-            return i >= 0 ? GetDisplay(rows[i]) : (value == null || value is DBNull ? NullText : Convert.ToString(value));
+            return i >= 0 ? GetDisplay(rows[i]) : (value == null || value is DBNull ? NullText : "");
         }
     }
 
