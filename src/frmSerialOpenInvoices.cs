@@ -15,9 +15,9 @@ namespace VeldeVex
     {
         /// <summary>
         /// Status changes are written with raw ExecuteCommand SQL, and the grid is then re-queried
-        /// through this same context.
+        /// through this same context; it keeps no rows, so each query reads them afresh.
         /// </summary>
-        private MelvinixDataContext DB = new MelvinixDataContext();
+        private MelvinixDataContext DB = new MelvinixDataContext { ObjectTrackingEnabled = false };
         /// <summary>
         /// DevExpress row handle of the row the buttons and menu act on. Focus changes and clicks
         /// all write it, and whichever event fires last wins.
@@ -170,10 +170,11 @@ namespace VeldeVex
 
             if (result == DialogResult.Yes)
             {
-                // These unboxing casts need ISID and FARegID to be non-null ints in the row.
+                // ISID is never null. FARegID is NULL for a serial with no register row; it reads
+                // as 0 then, which no FIREARMSALL ID (from 1) matches.
                 int ISID = (int)gvStatus.GetRowCellValue(SelectedRow, "ISID");
                 object DocNumber = gvStatus.GetRowCellValue(SelectedRow, "Objectnumber");
-                int FARegID = (int)gvStatus.GetRowCellValue(SelectedRow, "FARegID");
+                int FARegID = Convert.ToInt32(gvStatus.GetRowCellValue(SelectedRow, "FARegID"));
                 
                 switch (RepOp)
                 {

@@ -51,7 +51,7 @@ namespace VeldeVex.Tests
             return no;
         }
 
-        static int Serial(string part, string serial, string type, string doc, int faRegID = 0, string grv = null)
+        static int Serial(string part, string serial, string type, string doc, int? faRegID = 0, string grv = null)
         {
             Db.Exec("INSERT INTO InventorySerialNumber (PartNumber, SerialNumber, Objecttype, Objectnumber, FARegID, GRVNumber, Dispatched) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                 part, serial, type, doc, faRegID, grv, type == "DISPATCHED");
@@ -261,7 +261,7 @@ namespace VeldeVex.Tests
 
         #region Serial items status
         [Fact]
-        public void SerialStatus_MakeAvailable_ReleasesTheSerialOfACancelledInvoice()
+        public void SerialStatus_MakeAvailable_ReleasesTheSerialOfACancelledInvoiceIntoTheAvailableList()
         {
             string a = Code(), s = Code();
             int isid = Serial(a, s, "OPENINVOICE", Invoice(null, 0, 0, DateTime.Today, cancelled: true));
@@ -270,7 +270,24 @@ namespace VeldeVex.Tests
             {
                 Answering(DialogResult.Yes, () => Call(frm, "bbtnChangeStatus_ItemClick"));
                 Assert.Equal("NONE", Status(isid));
-                Assert.DoesNotContain(F<BindingSource>(frm, "bsInventorySerialNumber").List.Cast<MelvinixDataLib.InventorySerialNumber>(), x => x.ISID == isid);
+                var rows = F<BindingSource>(frm, "bsInventorySerialNumber");
+                Assert.DoesNotContain(rows.List.Cast<MelvinixDataLib.InventorySerialNumber>(), x => x.ISID == isid);
+                F<RadioGroup>(frm, "rgOptions").SelectedIndex = 2;
+                var row = rows.List.Cast<MelvinixDataLib.InventorySerialNumber>().Single(x => x.ISID == isid);
+                Assert.Equal(new[] { "NONE", "" }, new[] { row.Objecttype, row.Objectnumber });
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void SerialStatus_MakeAvailable_OfADispatchedSerialWithNoRegisterRow_ReleasesIt()
+        {
+            int isid = Serial(Code(), Code(), "DISPATCHED", "DISP", faRegID: null);
+            var frm = SerialForm(4, isid);
+            try
+            {
+                Answering(DialogResult.Yes, () => Call(frm, "bbtnChangeStatus_ItemClick"));
+                Assert.Equal("NONE", Status(isid));
             }
             finally { frm.Close(); }
         }
