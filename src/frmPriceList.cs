@@ -427,10 +427,10 @@ namespace VeldeVex
                 }
 
                 // With no division, group, type or brand filter and Wholesale unticked, the
-                // adapter's own Fill is used instead of FillByWhere.
+                // discontinued condition below is the whole clause.
                 if (tmpStrWhere == "" && strWhere == "" && !chkWholesale.Checked)
                 {
-                    rptPriceList.Fill(dsPriceList.rptPriceList);
+                    rptPriceList.FillByWhere(dsPriceList.rptPriceList, " Inventory.Discontinued = 0 ");
                 }
                 else
                 {

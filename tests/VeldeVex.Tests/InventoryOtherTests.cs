@@ -215,21 +215,22 @@ namespace VeldeVex.Tests
             finally { frm.Close(); }
         }
 
-        /// <summary>Process on a fresh form lists every division; then with a group chosen, that group's items.</summary>
+        /// <summary>Process on a fresh form lists every division's items not discontinued; then with a group chosen, that group's.</summary>
         [Fact]
-        public void PriceList_Process_AllDivisions_ListsEveryItemThenTheChosenGroupsItems()
+        public void PriceList_Process_AllDivisions_ListsEveryItemNotDiscontinuedThenTheChosenGroupsItems()
         {
-            string ga = Code(), gb = Code(), a1 = Code(), a2 = Code(), b1 = Code();
+            string ga = Code(), gb = Code(), a1 = Code(), a2 = Code(), b1 = Code(), d = Code();
             Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, @p1), (@p2, @p3)", ga, Code(), gb, Code());
             Item(a1, ga, 10, 20);
             Item(a2, ga, 10, 20);
             Item(b1, gb, 10, 20);
+            Item(d, gb, 10, 20, discontinued: true);
             var frm = new frmPriceList();
             frm.Show();
             try
             {
                 Func<IEnumerable<string>> ours = () => F<dsPriceList>(frm, "dsPriceList").rptPriceList.Rows.Cast<DataRow>()
-                    .Select(r => (string)r["PartNumber"]).Where(x => x == a1 || x == a2 || x == b1).OrderBy(x => x);
+                    .Select(r => (string)r["PartNumber"]).Where(x => new[] { a1, a2, b1, d }.Contains(x)).OrderBy(x => x);
                 Call(frm, "btnProcess_Click");
                 Assert.Equal(new[] { a1, a2, b1 }.OrderBy(x => x), ours());
                 frm.iGroup = ga;
