@@ -51,7 +51,7 @@ namespace VeldeVex.Tests
             return no;
         }
 
-        static int Serial(string part, string serial, string type, string doc, int faRegID = 0, string grv = null)
+        static int Serial(string part, string serial, string type, string doc, int? faRegID = 0, string grv = null)
         {
             Db.Exec("INSERT INTO InventorySerialNumber (PartNumber, SerialNumber, Objecttype, Objectnumber, FARegID, GRVNumber, Dispatched) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
                 part, serial, type, doc, faRegID, grv, type == "DISPATCHED");
@@ -214,11 +214,55 @@ namespace VeldeVex.Tests
             }
             finally { frm.Close(); }
         }
+
+        /// <summary>Process on a fresh form lists every division's items not discontinued; then with a group chosen, that group's.</summary>
+        [Fact]
+        public void PriceList_Process_AllDivisions_ListsEveryItemNotDiscontinuedThenTheChosenGroupsItems()
+        {
+            string ga = Code(), gb = Code(), a1 = Code(), a2 = Code(), b1 = Code(), d = Code();
+            Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, @p1), (@p2, @p3)", ga, Code(), gb, Code());
+            Item(a1, ga, 10, 20);
+            Item(a2, ga, 10, 20);
+            Item(b1, gb, 10, 20);
+            Item(d, gb, 10, 20, discontinued: true);
+            var frm = new frmPriceList();
+            frm.Show();
+            try
+            {
+                Func<IEnumerable<string>> ours = () => F<dsPriceList>(frm, "dsPriceList").rptPriceList.Rows.Cast<DataRow>()
+                    .Select(r => (string)r["PartNumber"]).Where(x => new[] { a1, a2, b1, d }.Contains(x)).OrderBy(x => x);
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a1, a2, b1 }.OrderBy(x => x), ours());
+                frm.iGroup = ga;
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a1, a2 }.OrderBy(x => x), ours());
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void PriceList_Process_AfterChoosingADivision_ListsItsItemsOfEveryBrand()
+        {
+            string grp = Code(), div = Code(), a = Code();
+            Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, @p1)", grp, div);
+            Db.Exec("INSERT INTO Division (Division) VALUES (@p0)", div);
+            Item(a, grp, 10, 20);
+            var frm = new frmPriceList();
+            frm.Show();
+            try
+            {
+                var box = F<ComboBox>(frm, "cmbWarehouse");
+                box.SelectedIndex = box.Items.IndexOf(div);
+                Call(frm, "btnProcess_Click");
+                Assert.Equal(new[] { a }, F<dsPriceList>(frm, "dsPriceList").rptPriceList.Rows.Cast<DataRow>().Select(r => (string)r["PartNumber"]));
+            }
+            finally { frm.Close(); }
+        }
         #endregion
 
         #region Serial items status
         [Fact]
-        public void SerialStatus_MakeAvailable_ReleasesTheSerialOfACancelledInvoice()
+        public void SerialStatus_MakeAvailable_ReleasesTheSerialOfACancelledInvoiceIntoTheAvailableList()
         {
             string a = Code(), s = Code();
             int isid = Serial(a, s, "OPENINVOICE", Invoice(null, 0, 0, DateTime.Today, cancelled: true));
@@ -227,7 +271,24 @@ namespace VeldeVex.Tests
             {
                 Answering(DialogResult.Yes, () => Call(frm, "bbtnChangeStatus_ItemClick"));
                 Assert.Equal("NONE", Status(isid));
-                Assert.DoesNotContain(F<BindingSource>(frm, "bsInventorySerialNumber").List.Cast<MelvinixDataLib.InventorySerialNumber>(), x => x.ISID == isid);
+                var rows = F<BindingSource>(frm, "bsInventorySerialNumber");
+                Assert.DoesNotContain(rows.List.Cast<MelvinixDataLib.InventorySerialNumber>(), x => x.ISID == isid);
+                F<RadioGroup>(frm, "rgOptions").SelectedIndex = 2;
+                var row = rows.List.Cast<MelvinixDataLib.InventorySerialNumber>().Single(x => x.ISID == isid);
+                Assert.Equal(new[] { "NONE", "" }, new[] { row.Objecttype, row.Objectnumber });
+            }
+            finally { frm.Close(); }
+        }
+
+        [Fact]
+        public void SerialStatus_MakeAvailable_OfADispatchedSerialWithNoRegisterRow_ReleasesIt()
+        {
+            int isid = Serial(Code(), Code(), "DISPATCHED", "DISP", faRegID: null);
+            var frm = SerialForm(4, isid);
+            try
+            {
+                Answering(DialogResult.Yes, () => Call(frm, "bbtnChangeStatus_ItemClick"));
+                Assert.Equal("NONE", Status(isid));
             }
             finally { frm.Close(); }
         }
