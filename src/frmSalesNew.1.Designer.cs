@@ -37,9 +37,9 @@ namespace VeldeVex
         private bool ByBranch;
         private bool SBSIsFiltered;
         private bool SalesByStockGroupByDate;
-        private bool DivRetail;
-        private bool SPersAll;
-        private bool SPersRetail;
+        private bool DivRetail = true;
+        private bool SPersAll = true;
+        private bool SPersRetail = true;
 
         private string Div = "";
         private string Grp = "";

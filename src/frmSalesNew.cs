@@ -281,6 +281,7 @@ namespace VeldeVex
                                 RWCOptions = clsReports.WRCOptions.Combined;
                                 break;
                         }
+                    DivRetail = RWCOptions == clsReports.WRCOptions.Retail;
                 }
 
                 private void chkAllDivsSBDiv_CheckedChanged(object sender, EventArgs e)
@@ -415,6 +416,7 @@ namespace VeldeVex
                                 RWCOptions = clsReports.WRCOptions.Combined;
                                 break;
                         }
+                    SPersRetail = RWCOptions == clsReports.WRCOptions.Retail;
                 }
 
                 /// <summary>
@@ -432,6 +434,7 @@ namespace VeldeVex
                     {
                         SalesPersonOnly = true;
                     }
+                    SPersAll = chkSBSalesPAll.Checked;
                 }
 
                 private void luUserList_EditValueChanged(object sender, EventArgs e)

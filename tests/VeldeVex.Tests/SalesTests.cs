@@ -182,6 +182,29 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void GeneralSales_PreviewsHeadTheChosenChannelAndAll()
+        {
+            var frm = SalesForm();
+            Func<string, string> heading = report =>
+            {
+                Call(frm, report == "rptSalesBySP" ? "btnPreviewSalesByDSP_Click" : "btnPreviewSalesByDiv_Click");
+                Form preview = Application.OpenForms.Cast<Form>().Last(f => f.Text == "Preview - " + report);
+                var parms = ((ListView)preview.Controls.Find("parameters", true)[0]).Items.Cast<ListViewItem>().ToDictionary(i => i.Text, i => i.SubItems[1].Text);
+                preview.Close();
+                return parms["Division"] + " " + parms["RetWS"];
+            };
+            Assert.Equal("All Retail", heading("rptSalesByDiv"));
+            Assert.Equal("All Retail", heading("rptSalesBySP"));
+
+            F<RadioGroup>(frm, "rgRetailWSDiv").SelectedIndex = 1;
+            F<RadioGroup>(frm, "rgRetailWSSBySalesP").SelectedIndex = 1;
+            F<CheckEdit>(frm, "chkSBSalesPAll").Checked = false;
+            SetF(frm, "SelectedSalesperson", "ANN");
+            Assert.Equal("All Wholesale", heading("rptSalesByDiv"));
+            Assert.Equal("ANN Wholesale", heading("rptSalesBySP"));
+        }
+
+        [Fact]
         public void SalesInvoiceList_ListsTheCreditNotesOfTheDivision()
         {
             string wh = Code(), item = Code();
