@@ -6,7 +6,7 @@ namespace VeldeVex
     {
         public AllYearsListDataTable AllYearsList => (AllYearsListDataTable)Tables["AllYearsList"];
 
-        /// <summary>The calendar years that have sales or goods received.</summary>
+        /// <summary>The financial years (by the year they start in) that have sales or goods received.</summary>
         public class AllYearsListDataTable : DataTable
         {
             public AllYearsListDataTable() : base("AllYearsList")
@@ -23,7 +23,9 @@ namespace VeldeVex.dsSalesTableAdapters
     {
         public int Fill(dsSales.AllYearsListDataTable table)
         {
-            return FillWith(table, "SELECT RYEAR FROM (SELECT YEAR(InvoiceDate) AS RYEAR FROM InvoiceHeader UNION SELECT YEAR(GRVDate) FROM GRVHeader) y ORDER BY RYEAR");
+            return FillWith(table, "SELECT RYEAR FROM (SELECT YEAR(InvoiceDate) - CASE WHEN MONTH(InvoiceDate) < @first THEN 1 ELSE 0 END AS RYEAR FROM InvoiceHeader " +
+                "UNION SELECT YEAR(GRVDate) - CASE WHEN MONTH(GRVDate) < @first THEN 1 ELSE 0 END FROM GRVHeader) y ORDER BY RYEAR",
+                "@first", MelvinixDataLib.FinancialDL.GetFirstFinancialPeriodThis().Month);
         }
     }
 }

@@ -152,6 +152,32 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void AnnualSalesData_AJanuarySaleFallsInTheFinancialYearBegunTheMarchBefore()
+        {
+            int y;
+            do y = Month().Year;                                    // no documents of other tests from January y to February y+1
+            while (Convert.ToInt32(Db.Scalar("SELECT (SELECT COUNT(*) FROM InvoiceHeader WHERE InvoiceDate >= @p0 AND InvoiceDate < @p1) + " +
+                "(SELECT COUNT(*) FROM CreditNoteHeader WHERE CreditNoteDate >= @p0 AND CreditNoteDate < @p1) + " +
+                "(SELECT COUNT(*) FROM GRVHeader WHERE GRVDate >= @p0 AND GRVDate < @p1)", new DateTime(y, 1, 1), new DateTime(y + 1, 3, 1))) > 0);
+            string item = Code();
+            Item(item);
+            Doc(false, new DateTime(y + 1, 1, 20), item, 1, 80, 40);
+            Db.Exec("INSERT INTO Parameters (CompanyName) SELECT 'Company' WHERE NOT EXISTS (SELECT 1 FROM Parameters)");
+            object old = Db.Scalar("SELECT TOP 1 FirstPeriodThis FROM Parameters");
+            var frm = new frmAnnualSalesData();
+            try
+            {
+                Db.Exec("UPDATE Parameters SET FirstPeriodThis = @p0", new DateTime(2025, 3, 1));
+                Call(frm, "frmAnnualSalesData_Load");
+            }
+            finally { Db.Exec("UPDATE Parameters SET FirstPeriodThis = @p0", old); }
+
+            var row = F<dsSales>(frm, "dsSales").Sales.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Series"]) == y + "/" + (y + 1));
+            Assert.Equal(80, Convert.ToDouble(row["Sales11"]), 2);                          // January, the 11th month from March
+            Assert.Equal(80, Convert.ToDouble(row["Total"]), 2);
+        }
+
+        [Fact]
         public void StatsReport_RetailAndWholesaleSalesCostAndGP()
         {
             DateTime m = Month();
@@ -397,5 +423,6 @@ namespace VeldeVex.Tests
             Assert.Equal(5.0, Convert.ToDouble(Db.Scalar("SELECT SUM(OnHandQty) FROM InventoryWarehouse WHERE PartNumber = @p0", item)));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Inventory WHERE PartNumber = @p0", import)));
         }
+
     }
 }
