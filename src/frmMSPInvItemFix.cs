@@ -216,7 +216,6 @@ namespace VeldeVex
         /// </summary>
         private void btnClose_Click(object sender, EventArgs e)
         {
-            Dispose();
             Close();
         }
 

@@ -48,7 +48,6 @@ namespace VeldeVex
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            Dispose();
             Close();
         }
 

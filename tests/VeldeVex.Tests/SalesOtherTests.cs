@@ -424,5 +424,32 @@ namespace VeldeVex.Tests
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Inventory WHERE PartNumber = @p0", import)));
         }
 
+        [Fact]
+        public void VATDetailAndMSPItemFix_ClosingGivesTheOwnerBack()
+        {
+            DateTime m = Month();
+            string item = Code();
+            Item(item);
+            Doc(false, m.AddDays(1), item, 1, 10, 5);
+            var msp = new frmMSPReport();
+            F<DateEdit>(msp, "deFrom").DateTime = m;
+            F<DateEdit>(msp, "deTo").DateTime = m.AddDays(27);
+            Call(msp, "btnGetData_Click");
+
+            foreach (var (owner, open) in new[] { ((Form)new frmVATax(), "btnDetailreport_Click"), (msp, "btnFixItem_Click") })
+            {
+                owner.Show();
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dialog != null) { timer.Stop(); Call(dialog, "btnClose_Click"); }
+                };
+                timer.Start();
+                try { Call(owner, open); } finally { timer.Dispose(); }
+                Assert.True(owner.Enabled, owner.Text);
+                owner.Close();
+            }
+        }
     }
 }
