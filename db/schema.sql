@@ -797,24 +797,24 @@ GO
 -- MSP report sources: sales lines, credit note lines, and both combined (credits negative).
 CREATE VIEW dbo.rptMSP1 AS
 SELECT h.InvoiceDate AS TransDate, YEAR(h.InvoiceDate) AS RYEAR, MONTH(h.InvoiceDate) AS RMonth, h.InvoiceNumber AS DocNumber,
-       l.PartNumber AS ItemCode, i.Description, i.InventoryGroup AS [Group], i.InventoryType AS [Type], i.InventoryCategory AS [Brand],
+       l.PartNumber AS ItemCode, ISNULL(i.Description, l.Description) AS Description, i.InventoryGroup AS [Group], i.InventoryType AS [Type], i.InventoryCategory AS [Brand],
        i.Supplier AS SupplierNumber, s.SupplierName, l.Warehouse, ISNULL(l.Quantity, 0) AS Qty, ISNULL(l.Exclusive, 0) AS Sales,
        ISNULL(l.CostPrice, 0) * ISNULL(l.Quantity, 0) AS Cost
 FROM dbo.InvoiceLine l
 INNER JOIN dbo.InvoiceHeader h ON l.InvoiceNumber = h.InvoiceNumber
-INNER JOIN dbo.Inventory i ON l.PartNumber = i.PartNumber
+LEFT OUTER JOIN dbo.Inventory i ON l.PartNumber = i.PartNumber
 LEFT OUTER JOIN dbo.Supplier s ON i.Supplier = s.SupplierNumber
 WHERE h.Cancelled IS NULL OR h.Cancelled = 0;
 GO
 
 CREATE VIEW dbo.rptMSPCombCredit AS
 SELECT c.CreditNoteDate AS TransDate, YEAR(c.CreditNoteDate) AS RYEAR, MONTH(c.CreditNoteDate) AS RMonth, c.CreditNoteNumber AS DocNumber,
-       l.PartNumber AS ItemCode, i.Description, i.InventoryGroup AS [Group], i.InventoryType AS [Type], i.InventoryCategory AS [Brand],
+       l.PartNumber AS ItemCode, ISNULL(i.Description, l.Description) AS Description, i.InventoryGroup AS [Group], i.InventoryType AS [Type], i.InventoryCategory AS [Brand],
        i.Supplier AS SupplierNumber, s.SupplierName, l.Warehouse, ISNULL(l.Quantity, 0) AS Qty, ISNULL(l.Exclusive, 0) AS Sales,
        ISNULL(l.CostPrice, 0) * ISNULL(l.Quantity, 0) AS Cost
 FROM dbo.CreditNoteLine l
 INNER JOIN dbo.CreditNoteHeader c ON l.CreditNoteNumber = c.CreditNoteNumber
-INNER JOIN dbo.Inventory i ON l.PartNumber = i.PartNumber
+LEFT OUTER JOIN dbo.Inventory i ON l.PartNumber = i.PartNumber
 LEFT OUTER JOIN dbo.Supplier s ON i.Supplier = s.SupplierNumber
 WHERE c.Cancelled IS NULL OR c.Cancelled = 0;
 GO

@@ -287,6 +287,30 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void MSPReportOld_LinesOfUnknownItemsComeThrough_AndTheFixCreatesTheItem()
+        {
+            string wh = Code(), item = Code();
+            Item(Code(), "G" + wh);
+            Invoice(item, wh, 2, 50, 30);                                   // an item with stock in the warehouse but not in Inventory
+            Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, OnHandQty, OnOrderQty) VALUES (@p0, @p1, 4, 0)", item, wh);
+            var frm = new frmMSPReport();
+            F<DateEdit>(frm, "deFrom").DateTime = From;
+            F<DateEdit>(frm, "deTo").DateTime = To.AddDays(-1);
+            var cmb = F<ComboBoxEdit>(frm, "cmbWarehouse");
+            cmb.Properties.Items.Add(wh);
+            cmb.SelectedIndex = 0;
+            Call(frm, "btnGetData_Click");
+
+            Assert.Equal(item, Assert.Single((List<clsReports.MSPReportOld>)F<GridControl>(frm, "grdMSP").DataSource).ItemCode);
+            var fix = (frmMSPInvItemFix)Run(frm, "CreateItemFix");
+            Call(fix, "frmMSPInvItemFix_Load");
+            boxes.Stop();                                                   // this job's boxes are answered Yes
+            Assert.Equal(2, Answering(DialogResult.Yes, () => Call(fix, "btnNewInventoryItem_Click")));
+            Assert.Equal("line", Db.Scalar("SELECT Description FROM Inventory WHERE PartNumber = @p0", item));
+            Assert.Equal(30.0, Db.Scalar("SELECT StandardCost FROM Inventory WHERE PartNumber = @p0", item));
+        }
+
+        [Fact]
         public void SalesBySupplier_ShowsTheSellOutTheBranchServiceAnswers()
         {
             Db.UseBranchService();
