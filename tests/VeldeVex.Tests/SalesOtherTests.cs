@@ -152,6 +152,32 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void AnnualSalesData_AJanuarySaleFallsInTheFinancialYearBegunTheMarchBefore()
+        {
+            int y;
+            do y = Month().Year;                                    // no documents of other tests from January y to February y+1
+            while (Convert.ToInt32(Db.Scalar("SELECT (SELECT COUNT(*) FROM InvoiceHeader WHERE InvoiceDate >= @p0 AND InvoiceDate < @p1) + " +
+                "(SELECT COUNT(*) FROM CreditNoteHeader WHERE CreditNoteDate >= @p0 AND CreditNoteDate < @p1) + " +
+                "(SELECT COUNT(*) FROM GRVHeader WHERE GRVDate >= @p0 AND GRVDate < @p1)", new DateTime(y, 1, 1), new DateTime(y + 1, 3, 1))) > 0);
+            string item = Code();
+            Item(item);
+            Doc(false, new DateTime(y + 1, 1, 20), item, 1, 80, 40);
+            Db.Exec("INSERT INTO Parameters (CompanyName) SELECT 'Company' WHERE NOT EXISTS (SELECT 1 FROM Parameters)");
+            object old = Db.Scalar("SELECT TOP 1 FirstPeriodThis FROM Parameters");
+            var frm = new frmAnnualSalesData();
+            try
+            {
+                Db.Exec("UPDATE Parameters SET FirstPeriodThis = @p0", new DateTime(2025, 3, 1));
+                Call(frm, "frmAnnualSalesData_Load");
+            }
+            finally { Db.Exec("UPDATE Parameters SET FirstPeriodThis = @p0", old); }
+
+            var row = F<dsSales>(frm, "dsSales").Sales.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["Series"]) == y + "/" + (y + 1));
+            Assert.Equal(80, Convert.ToDouble(row["Sales11"]), 2);                          // January, the 11th month from March
+            Assert.Equal(80, Convert.ToDouble(row["Total"]), 2);
+        }
+
+        [Fact]
         public void StatsReport_RetailAndWholesaleSalesCostAndGP()
         {
             DateTime m = Month();
@@ -396,6 +422,34 @@ namespace VeldeVex.Tests
             Assert.Equal(item, Db.Scalar("SELECT PartNumber FROM InvoiceLine WHERE InvoiceNumber = @p0", inv));
             Assert.Equal(5.0, Convert.ToDouble(Db.Scalar("SELECT SUM(OnHandQty) FROM InventoryWarehouse WHERE PartNumber = @p0", item)));
             Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Inventory WHERE PartNumber = @p0", import)));
+        }
+
+        [Fact]
+        public void VATDetailAndMSPItemFix_ClosingGivesTheOwnerBack()
+        {
+            DateTime m = Month();
+            string item = Code();
+            Item(item);
+            Doc(false, m.AddDays(1), item, 1, 10, 5);
+            var msp = new frmMSPReport();
+            F<DateEdit>(msp, "deFrom").DateTime = m;
+            F<DateEdit>(msp, "deTo").DateTime = m.AddDays(27);
+            Call(msp, "btnGetData_Click");
+
+            foreach (var (owner, open) in new[] { ((Form)new frmVATax(), "btnDetailreport_Click"), (msp, "btnFixItem_Click") })
+            {
+                owner.Show();
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (dialog != null) { timer.Stop(); Call(dialog, "btnClose_Click"); }
+                };
+                timer.Start();
+                try { Call(owner, open); } finally { timer.Dispose(); }
+                Assert.True(owner.Enabled, owner.Text);
+                owner.Close();
+            }
         }
     }
 }
