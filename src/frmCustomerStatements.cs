@@ -140,7 +140,7 @@ namespace VeldeVex
                         MailMessage mail = new MailMessage(this.txtFromAddress.Text.Trim(), s.EmailAddress);
                         mail.Subject = "Statement " + this.StatementDate.ToShortDateString();
                         mail.Body = StatementText(s);
-                        MailStandIn.MailServer.Send(mail);
+                        using (SmtpClient smtp = new SmtpClient(melvinix.Properties.Settings.Default.SmtpHost, melvinix.Properties.Settings.Default.SmtpPort)) smtp.Send(mail);
                         mailed++;
                         sent = true;
                     }

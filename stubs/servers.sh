@@ -1,7 +1,9 @@
 #!/usr/bin/env bash
 # Starts/stops the local stand-ins for outside servers:
-#  - a private PostgreSQL cluster (loopback only, trust auth) and
-#  - the SQL Server stand-in (stubs/SqlServer, TDS on 127.0.0.1:1433) that runs the program's T-SQL on it.
+#  - a private PostgreSQL cluster (loopback only, trust auth),
+#  - the SQL Server stand-in (stubs/SqlServer, TDS on 127.0.0.1:1433) that runs the program's T-SQL on it,
+#  - the branch web service stand-in (stubs/BranchService, HTTP on 127.0.0.1:8095) and
+#  - the mail server stand-in (stubs/MailServer, SMTP on 127.0.0.1:2525) that writes each mail into $RUN/Outbox.
 # Usage: servers.sh start|stop
 set -euo pipefail
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
@@ -66,14 +68,33 @@ start_web() {
   echo "branch web service stand-in did not open port $BRANCHPORT" >&2; cat "$RUN/branchservice.log"; exit 1
 }
 
+# Mail server stand-in (stubs/MailServer): SMTP on 127.0.0.1:$SMTPPORT, each mail written into $RUN/Outbox.
+SMTPPORT="${SMTPPORT:-2525}"
+start_mail() {
+  alive "$RUN/mailserver.pid" && port_open "$SMTPPORT" && return 0
+  dotnet build "$HERE/MailServer/MailServer.csproj" -c Release -o "$RUN/mailserver-bin" \
+    --artifacts-path "$RUN/mailserver-obj" -v q -nologo >"$RUN/mailserver-build.log" 2>&1 || { cat "$RUN/mailserver-build.log"; exit 1; }
+  nohup dotnet "$RUN/mailserver-bin/MailServer.dll" --port "$SMTPPORT" --outbox "$RUN/Outbox" >"$RUN/mailserver.log" 2>&1 &
+  echo $! >"$RUN/mailserver.pid"
+  for _ in $(seq 1 60); do
+    port_open "$SMTPPORT" && return 0
+    alive "$RUN/mailserver.pid" || { cat "$RUN/mailserver.log"; exit 1; }
+    sleep 0.5
+  done
+  echo "mail server stand-in did not open port $SMTPPORT" >&2; cat "$RUN/mailserver.log"; exit 1
+}
+
 case "${1:-}" in
   start)
     start_pg
     start_tds
     start_web
-    echo "servers up: PostgreSQL 127.0.0.1:$PGPORT, SQL Server stand-in 127.0.0.1:$TDSPORT, branch web service 127.0.0.1:$BRANCHPORT (logs in $RUN)"
+    start_mail
+    echo "servers up: PostgreSQL 127.0.0.1:$PGPORT, SQL Server stand-in 127.0.0.1:$TDSPORT, branch web service 127.0.0.1:$BRANCHPORT, mail server 127.0.0.1:$SMTPPORT (logs in $RUN)"
     ;;
   stop)
+    if alive "$RUN/mailserver.pid"; then kill "$(cat "$RUN/mailserver.pid")"; fi
+    rm -f "$RUN/mailserver.pid"
     if alive "$RUN/branchservice.pid"; then kill "$(cat "$RUN/branchservice.pid")"; fi
     rm -f "$RUN/branchservice.pid"
     if alive "$RUN/sqlserver.pid"; then kill "$(cat "$RUN/sqlserver.pid")"; fi

@@ -140,7 +140,7 @@ namespace BulkMailer
                         MailMessage mail = new MailMessage(this.txtFromAddress.Text.Trim(), c.EmailAddress);
                         mail.Subject = this.txtSubject.Text;
                         mail.Body = this.txtMessage.Text;
-                        MailStandIn.MailServer.Send(mail);
+                        using (SmtpClient smtp = new SmtpClient(melvinix.Properties.Settings.Default.SmtpHost, melvinix.Properties.Settings.Default.SmtpPort)) smtp.Send(mail);
                         mailed++;
                     }
                     catch (Exception)

@@ -75,7 +75,7 @@ namespace MelvinixCore
                     mail.Attachments.Add(new Attachment(MailAttachment));
                 if (!string.IsNullOrEmpty(PDFFile) && PDFFile != MailAttachment && File.Exists(PDFFile))
                     mail.Attachments.Add(new Attachment(PDFFile));
-                MailStandIn.MailServer.Send(mail);
+                using (SmtpClient smtp = new SmtpClient(melvinix.Properties.Settings.Default.SmtpHost, melvinix.Properties.Settings.Default.SmtpPort)) smtp.Send(mail);
                 MessageBox.Show("Mail sent.", "Send Mail");
                 Close();
             }

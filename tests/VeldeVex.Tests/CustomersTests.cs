@@ -218,10 +218,9 @@ namespace VeldeVex.Tests
                 Assert.DoesNotContain(Grid<clsReports.CustomerStatement>(f), s => s.CustomerNumber == "ST3" + Run);
                 Call(f, "btnProcess_Click");
             }
-            var mail = MailStandIn.MailServer.Sent.Single(m => m.To.ToString() == "st1." + Run + "@example.com");
-            Assert.Contains("75.00", mail.Body);
+            Assert.Contains("75.00", Assert.Single(MailsTo("st1." + Run + "@example.com")));
             Assert.Contains(SmsStandIn.SmsGateway.Sent, s => s.Key == "082" + Run && s.Value.Contains("75.00"));
-            Assert.DoesNotContain(MailStandIn.MailServer.Sent, m => m.To.ToString().Contains("st3." + Run));
+            Assert.Empty(MailsTo("st3." + Run + "@example.com"));
         }
 
         [Fact]
@@ -273,7 +272,7 @@ namespace VeldeVex.Tests
                 F<TextBox>(f, "txtMessage").Text = "Half price this week";
                 Call(f, "btnSend_Click");
             }
-            Assert.Equal("Sale " + Run, MailStandIn.MailServer.Sent.Single(m => m.To.ToString() == "bm1." + Run + "@example.com").Subject);
+            Assert.Contains("\r\nSubject: Sale " + Run + "\r\n", Assert.Single(MailsTo("bm1." + Run + "@example.com")));
             Assert.Contains(SmsStandIn.SmsGateway.Sent, s => s.Key == "083" + Run && s.Value == "Half price this week");
         }
     }

@@ -202,6 +202,10 @@ namespace VeldeVex.Tests
                 {
                     Assert.Contains(a, File.ReadAllText(mail.MailAttachment));
                     Assert.Equal(mail.MailAttachment, mail.PDFFile);
+                    F<TextBox>(mail, "txtFrom").Text = "shop@example.com";
+                    F<TextBox>(mail, "txtTo").Text = "pl." + a + "@example.com";
+                    Answering(DialogResult.OK, () => Call(mail, "btnSend_Click"));
+                    Assert.Contains("filename=PriceList.pdf", Assert.Single(MailsTo("pl." + a + "@example.com")));
                 }
                 finally
                 {

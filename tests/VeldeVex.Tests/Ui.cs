@@ -49,6 +49,11 @@ namespace VeldeVex.Tests
 
         public static bool Idle(object form, string worker) => !F<BackgroundWorker>(form, worker).IsBusy;
 
+        /// <summary>The mails the mail server stand-in received for this address, as it wrote them (headers and body).</summary>
+        public static List<string> MailsTo(string address) =>
+            System.IO.Directory.GetFiles(System.IO.Path.Combine(Environment.GetEnvironmentVariable("STANDIN_RUN") ?? "/tmp/veldevex-servers", "Outbox"), "*.eml")
+                .Select(System.IO.File.ReadAllText).Where(m => m.Contains("\r\nTo: " + address + "\r\n")).ToList();
+
         /// <summary>Answers every message box shown while the action runs; gives how many there were.</summary>
         public static int Answering(DialogResult answer, Action action)
         {

@@ -31,6 +31,27 @@ namespace melvinix.Properties
             }
         }
 
+        /// <summary>The outgoing mail (SMTP) server that statements, bulk mail and report e-mails are sent through.</summary>
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("127.0.0.1")]
+        public string SmtpHost
+        {
+            get
+            {
+                return ((string)(this["SmtpHost"]));
+            }
+        }
+
+        [ApplicationScopedSetting()]
+        [DefaultSettingValue("2525")]
+        public int SmtpPort
+        {
+            get
+            {
+                return ((int)(this["SmtpPort"]));
+            }
+        }
+
         /// <summary>The user the program starts for when the command line names none.</summary>
         [ApplicationScopedSetting()]
         [DefaultSettingValue("")]
