@@ -333,14 +333,29 @@ namespace VeldeVex.Tests
         public void SalesColourSize_CombinesTheBranchesPerColour()
         {
             Db.UseBranchService();
+            string grp = Code(), item = Code(), b1 = Code(), b2 = Code();
+            Item(item, grp);
+            foreach (var b in new[] { b1, b2 })
+            {
+                Db.Exec("INSERT INTO Branches (BranchCode) VALUES (@p0)", b);
+                Db.Exec("INSERT INTO WareHouses (WareHouse, BranchCode) VALUES (@p0, @p0)", b);
+            }
+            Db.Exec("INSERT INTO InventoryAlias (Itemcode, Alias, Colour, AltSelling, LastReceivedDate, LastSellingDate) " +
+                "VALUES (@p0, @p1, 'Red', 10, @p3, @p3), (@p0, @p2, 'Blue', 10, @p3, @p3)", item, item + "R", item + "B", Day);
+            Db.Exec("INSERT INTO InventoryAliasWarehouse (Itemcode, Alias, WareHouse, OnHandQty, OnOrderQty) " +
+                "VALUES (@p0, @p1, @p3, 2, 0), (@p0, @p1, @p4, 3, 0), (@p0, @p2, @p4, 4, 0)", item, item + "R", item + "B", b1, b2);   // Red in both branches
+            Db.Exec("UPDATE InvoiceLine SET AliasItemCode = @p0 WHERE InvoiceNumber = @p1", item + "R", Invoice(item, b1, 1, 10, 5, branch: b1));
             var frm = new frmSalesStatsColourSize();
             Call(frm, "frmSalesStatsColourSize_Load");
+            F<DateEdit>(frm, "deFrom").DateTime = From;
+            F<DateEdit>(frm, "deTo").DateTime = To.AddDays(-1);
+            F<ComboBoxEdit>(frm, "cmbGroups").EditValue = grp;
             F<CheckEdit>(frm, "chkCombine").Checked = true;
             Wait((Task)Run(frm, "LoadData"));
             Assert.Empty(shown);
             var rows = (List<RepRestClasses.ColourSizeStats>)F<GridControl>(frm, "grdStats").DataSource;
-            Assert.All(rows, r => Assert.Equal("NA", r.BranchName));
-            Assert.Equal(rows.Count, rows.Select(r => r.Colour + "|" + r.InvType).Distinct().Count());
+            Assert.Equal(new[] { ("NA", "Blue", 4.0, 40.0, 0.0), ("NA", "Red", 5.0, 50.0, 1.0) },
+                rows.Select(r => (r.BranchName, r.Colour, r.OnHand, r.RetailValue, r.SalesPeriod)));
         }
 
         // Rules
