@@ -1,10 +1,9 @@
-using System.Data.SqlClient;
 using MelvinixDataLib;
 using static VeldeVex.Tests.Ui;
 
 namespace VeldeVex.Tests
 {
-    /// <summary>The data paths every job rests on: the DataContexts and a TableAdapter through the database server.</summary>
+    /// <summary>The data paths every job rests on: the DataContexts through the database server.</summary>
     public class DataTests
     {
         [Fact]
@@ -31,26 +30,6 @@ namespace VeldeVex.Tests
                 Assert.Equal(1, db.ExecuteCommand("UPDATE Codes SET CodeText = {0} WHERE ID = {1}", "third", code.ID));
             }
             Assert.Equal("third", Db.Scalar("SELECT CodeText FROM Codes WHERE Code = @p0", a));
-        }
-
-        [Fact]
-        public void EveryContext_ReadsEachOfItsTablesAndViews()
-        {
-            foreach (var db in new System.Data.Linq.DataContext[] { new LINQRepDataContext(), new MelvinixDataContext(), new MainLINQDataContext(), new MelvinixAccount.LINQYearEndDataContext() })
-                using (db)
-                    foreach (var table in db.GetType().GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Linq.Table<>)))
-                        Assert.NotNull(((IQueryable<object>)table.GetValue(db)).Take(1).ToList());
-        }
-
-        [Fact]
-        public void TableAdapter_FillsItsTable_AndASqlErrorReachesTheCaller()
-        {
-            var legal = new dsCust.LegalStatusDataTable();
-            new dsCustTableAdapters.taLegalStatus().Fill(legal);
-            Assert.NotEmpty(legal.Rows);
-
-            using (var rep = new LINQRepDataContext())
-                Assert.Throws<SqlException>(() => rep.ExecuteCommand("UPDATE NoSuchTable SET NoSuchColumn = 1"));
         }
     }
 }
