@@ -58,14 +58,11 @@ public class SalesBySupplierInfo
     public double SalesQty { get; set; }
     public double AvgDailySales { get; set; }
     public double CurrentStock { get; set; }
-    public double CurrentConsStock { get; set; }
     public double DaysStock { get; set; }
     public double StockCover { get; set; }
     public string Action { get; set; }
     public double TotalSales { get; set; }
     public double TotalCost { get; set; }
-    public double TransferQty { get; set; }
-    public int TransferToBranchID { get; set; }
     public double StockVal { get; set; }
     public List<SalesBySupplierInfoAlias> Aliases { get; set; } = new();
 }
@@ -76,7 +73,6 @@ public class SalesBySupplierInfoAlias
     public double SalesQty { get; set; }
     public double AvgDailySales { get; set; }
     public double CurrentStock { get; set; }
-    public double CurrentConsStock { get; set; }
     public double DaysStock { get; set; }
     public double StockCover { get; set; }
     public string Action { get; set; }
@@ -84,8 +80,6 @@ public class SalesBySupplierInfoAlias
     public double TotalCost { get; set; }
     public string Colour { get; set; }
     public string Size { get; set; }
-    public double TransferQty { get; set; }
-    public int TransferToBranchID { get; set; }
     public double StockVal { get; set; }
 }
 
