@@ -5,8 +5,9 @@ using System.Data.SqlClient;
 namespace MelvinixDataLib
 {
     /// <summary>
-    /// Parameterised commands on the one NewDataSQL connection, for the lookups whose tables no
-    /// DataContext maps. Parameters are given as name/value pairs: "@name", value, ...
+    /// Parameterised commands on the one NewDataSQL connection, for the queries and updates the code
+    /// writes as SQL text rather than through a DataContext, on mapped tables or not. Parameters are
+    /// given as name/value pairs: "@name", value, ...
     /// </summary>
     internal static class SharedSql
     {

@@ -1,4 +1,4 @@
-// Stands in for SQL Server: turns the T-SQL the program sends (and db/schema*.sql) into PostgreSQL.
+// Stands in for SQL Server: turns the T-SQL the program sends (and db/schema.sql) into PostgreSQL.
 // Names become lower-case (bracketed ones quoted), types are mapped, TOP becomes LIMIT, CONVERT becomes CAST;
 // the T-SQL functions themselves are PostgreSQL functions made by compat.sql.
 using System.Text;
