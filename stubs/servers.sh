@@ -17,6 +17,15 @@ mkdir -p "$RUN"
 
 port_open() { (exec 3<>"/dev/tcp/127.0.0.1/$1") 2>/dev/null; }
 alive() { [ -f "$1" ] && kill -0 "$(cat "$1")" 2>/dev/null; }
+# wait_up <name> <port> <pid file> <log>: waits for the server to open its port; fails with its log if it stops or never does.
+wait_up() {
+  for _ in $(seq 1 120); do
+    port_open "$2" && return 0
+    alive "$3" || { cat "$4"; exit 1; }
+    sleep 0.5
+  done
+  echo "$1 did not open port $2" >&2; cat "$4"; exit 1
+}
 
 start_pg() {
   if [ ! -x "$PGBIN/initdb" ]; then
@@ -43,12 +52,7 @@ start_tds() {
   nohup dotnet "$RUN/sqlserver-bin/SqlServer.dll" --port "$TDSPORT" --db "$ROOT/db" \
     --pg "Host=127.0.0.1;Port=$PGPORT;Username=postgres" >"$RUN/sqlserver.log" 2>&1 &
   echo $! >"$RUN/sqlserver.pid"
-  for _ in $(seq 1 120); do
-    port_open "$TDSPORT" && return 0
-    alive "$RUN/sqlserver.pid" || { cat "$RUN/sqlserver.log"; exit 1; }
-    sleep 0.5
-  done
-  echo "SQL Server stand-in did not open port $TDSPORT" >&2; cat "$RUN/sqlserver.log"; exit 1
+  wait_up "SQL Server stand-in" "$TDSPORT" "$RUN/sqlserver.pid" "$RUN/sqlserver.log"
 }
 
 # Branch web service stand-in (stubs/BranchService): HTTP on 127.0.0.1:$BRANCHPORT, reading the database above.
@@ -60,12 +64,7 @@ start_web() {
   nohup dotnet "$RUN/branchservice-bin/BranchService.dll" --port "$BRANCHPORT" \
     --pg "Host=127.0.0.1;Port=$PGPORT;Username=postgres" >"$RUN/branchservice.log" 2>&1 &
   echo $! >"$RUN/branchservice.pid"
-  for _ in $(seq 1 60); do
-    port_open "$BRANCHPORT" && return 0
-    alive "$RUN/branchservice.pid" || { cat "$RUN/branchservice.log"; exit 1; }
-    sleep 0.5
-  done
-  echo "branch web service stand-in did not open port $BRANCHPORT" >&2; cat "$RUN/branchservice.log"; exit 1
+  wait_up "branch web service stand-in" "$BRANCHPORT" "$RUN/branchservice.pid" "$RUN/branchservice.log"
 }
 
 # Mail server stand-in (stubs/MailServer): SMTP on 127.0.0.1:$SMTPPORT, each mail written into $RUN/Outbox.
@@ -76,12 +75,7 @@ start_mail() {
     --artifacts-path "$RUN/mailserver-obj" -v q -nologo >"$RUN/mailserver-build.log" 2>&1 || { cat "$RUN/mailserver-build.log"; exit 1; }
   nohup dotnet "$RUN/mailserver-bin/MailServer.dll" --port "$SMTPPORT" --outbox "$RUN/Outbox" >"$RUN/mailserver.log" 2>&1 &
   echo $! >"$RUN/mailserver.pid"
-  for _ in $(seq 1 60); do
-    port_open "$SMTPPORT" && return 0
-    alive "$RUN/mailserver.pid" || { cat "$RUN/mailserver.log"; exit 1; }
-    sleep 0.5
-  done
-  echo "mail server stand-in did not open port $SMTPPORT" >&2; cat "$RUN/mailserver.log"; exit 1
+  wait_up "mail server stand-in" "$SMTPPORT" "$RUN/mailserver.pid" "$RUN/mailserver.log"
 }
 
 case "${1:-}" in
