@@ -25,6 +25,7 @@ namespace VeldeVex.Tests
         {
             Db.Exec("UPDATE InventoryParameters SET AllowInterBranch = 1, AllowInterBranchWebService = 1");
             Db.Exec("INSERT INTO InventoryParameters (AllowInterBranch, AllowInterBranchWebService) SELECT 1, 1 WHERE NOT EXISTS (SELECT 1 FROM InventoryParameters)");
+            Db.Exec("UPDATE Parameters SET StatementDay = 25 WHERE StatementDay IS NULL");
             Db.Exec("INSERT INTO Parameters (CompanyName, StatementDay) SELECT 'Test', 25 WHERE NOT EXISTS (SELECT 1 FROM Parameters)");
             var problems = new List<string>();
             string at = "";
