@@ -161,6 +161,8 @@ namespace VeldeVex
                 // "0", so creating an item then reads zero quantities.
                 rgWarehouse.SelectedIndex = 1;
                 txtDefaultWarehouse.Text = "No Warehouse";
+                txtCost.Text = InventoryDLLINQ.GetLastReceivedCostInvLine(ItemCode).ToString("N2");
+                txtSelling.Text = InventoryDLLINQ.GetLastSellingInvLine(ItemCode).ToString("N2");
             }
 
             lstSearchItems.Items.Clear();

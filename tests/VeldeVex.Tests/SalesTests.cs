@@ -45,8 +45,8 @@ namespace VeldeVex.Tests
             Db.Exec("INSERT INTO InvoiceHeader (InvoiceNumber, InvoiceDate, InvoiceClosedDate, CustomerNumber, CustomerName, SalesPerson, Warehouse, BranchCode, " +
                 "IsWholesale, IsIBT, Financed, Cancelled, Exclusive, Total, Cost) VALUES (@p0, @p1, @p1, 'C1', 'Customer One', @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11)",
                 no, date ?? Day, sp, wh, branch, ws, ibt, financed, cancelled, qty * excl, qty * excl * 1.15, qty * cost);
-            Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Description, Quantity, Exclusive, Total, CostPrice, Warehouse) " +
-                "VALUES (@p0, @p1, 'line', @p2, @p3, @p4, @p5, @p6)", no, item, qty, qty * excl, qty * excl * 1.15, cost, wh);
+            Db.Exec("INSERT INTO InvoiceLine (InvoiceNumber, PartNumber, Description, Quantity, UnitPrice, Exclusive, Total, CostPrice, Warehouse) " +
+                "VALUES (@p0, @p1, 'line', @p2, @p3, @p4, @p5, @p6, @p7)", no, item, qty, excl, qty * excl, qty * excl * 1.15, cost, wh);
             return no;
         }
 
@@ -308,6 +308,29 @@ namespace VeldeVex.Tests
             Assert.Equal(2, Answering(DialogResult.Yes, () => Call(fix, "btnNewInventoryItem_Click")));
             Assert.Equal("line", Db.Scalar("SELECT Description FROM Inventory WHERE PartNumber = @p0", item));
             Assert.Equal(30.0, Db.Scalar("SELECT StandardCost FROM Inventory WHERE PartNumber = @p0", item));
+        }
+
+        [Fact]
+        public void MSPReportOld_TheFixCreatesAnItemInNoWarehouse_AtItsLinesCostAndPrice()
+        {
+            string grp = Code(), item = Code();
+            Db.Exec("INSERT INTO Codes (Code, CodeText) VALUES (@p0, 'DIV')", grp);
+            Item(Code(), grp);                                              // gives the group its type TYPE, and TYPE its brand BRAND
+            Invoice(item, "WHM", 2, 20, 6);
+            var fix = new frmMSPInvItemFix { ItemCode = item, Description = "LOOSE SCOPE CAP", Warehouse = "WHM" };
+            Call(fix, "frmMSPInvItemFix_Load");
+            foreach (var (combo, text) in new[] { ("cmbGroups", grp), ("cmbTypes", "TYPE") })
+            {
+                var cmb = F<ComboBoxEdit>(fix, combo);
+                cmb.SelectedIndex = cmb.Properties.Items.IndexOf(text);
+                Call(fix, combo + "_Closed");
+            }
+            var brands = F<ComboBoxEdit>(fix, "cmbBrands");
+            brands.SelectedIndex = brands.Properties.Items.IndexOf("BRAND");
+            boxes.Stop();
+            Answering(DialogResult.Yes, () => Call(fix, "btnNewInventoryItem_Click"));
+            Assert.Equal("6 6 20 0 0 " + grp + " TYPE BRAND", Db.Scalar("SELECT CONCAT_WS(' ', StandardCost, LastReceivedCost, UnitPrice, OnHandQty, " +
+                "OnOrderQty, InventoryGroup, InventoryType, InventoryCategory) FROM Inventory WHERE PartNumber = @p0", item));
         }
 
         [Fact]
