@@ -137,10 +137,6 @@ namespace VeldeVex
                 txtWHWarehouse.Text = WarehouseInfo.Warehouse;
                 txtOnHandQty.Text = WarehouseInfo.OHQty.ToString();
                 txtOnOrderQty.Text = WarehouseInfo.OOrderQty.ToString();
-                // N2 uses the current culture, e.g. 1234.5 shows as "1,234.50". The create handler
-                // parses this text back with the same culture.
-                txtCost.Text = InventoryDLLINQ.GetLastReceivedCostInvLine(ItemCode).ToString("N2");
-                txtSelling.Text = InventoryDLLINQ.GetLastSellingInvLine(ItemCode).ToString("N2");
             }
             else if (InventoryDLLINQ.IsItemInWarehouse(ItemCode))
             {
@@ -152,8 +148,6 @@ namespace VeldeVex
                 txtWHWarehouse.Text = WarehouseInfo.Warehouse;
                 txtOnHandQty.Text = WarehouseInfo.OHQty.ToString();
                 txtOnOrderQty.Text = WarehouseInfo.OOrderQty.ToString();
-                txtCost.Text = InventoryDLLINQ.GetLastReceivedCostInvLine(ItemCode).ToString("N2");
-                txtSelling.Text = InventoryDLLINQ.GetLastSellingInvLine(ItemCode).ToString("N2");
             }
             else
             {
@@ -161,9 +155,12 @@ namespace VeldeVex
                 // "0", so creating an item then reads zero quantities.
                 rgWarehouse.SelectedIndex = 1;
                 txtDefaultWarehouse.Text = "No Warehouse";
-                txtCost.Text = InventoryDLLINQ.GetLastReceivedCostInvLine(ItemCode).ToString("N2");
-                txtSelling.Text = InventoryDLLINQ.GetLastSellingInvLine(ItemCode).ToString("N2");
             }
+            // In each case the cost and selling come from the item's invoice lines. N2 uses the
+            // current culture, e.g. 1234.5 shows as "1,234.50"; the create handler parses this text
+            // back with the same culture.
+            txtCost.Text = InventoryDLLINQ.GetLastReceivedCostInvLine(ItemCode).ToString("N2");
+            txtSelling.Text = InventoryDLLINQ.GetLastSellingInvLine(ItemCode).ToString("N2");
 
             lstSearchItems.Items.Clear();
 
