@@ -335,7 +335,7 @@ namespace VeldeVex
             // Group totals span all bands, so PercentageofGroup is a band's share within its
             // group.
             var totalByGroup = redundantItems
-                .GroupBy(x => x.InvGroup)
+                .GroupBy(x => x.InvGroup ?? string.Empty)
                 .ToDictionary(g => g.Key, g => g.Sum(x => x.TotalCost));
 
             // Keyed by Index alone. Rows sharing an Index share this total even if StockClass or
@@ -372,10 +372,10 @@ namespace VeldeVex
                     Index = index,
                     StockClass = group.Key.StockClass,
                     StockClassDescr = group.Key.StockClassDescr,
-                    TotalGroupCost = totalByGroup[invGroup],
+                    TotalGroupCost = totalByGroup[invGroup ?? string.Empty],
                     TotalClassCost = totalByClass[index],
                     TotalInventoryCost = totalInventoryCost,
-                    PercentageofGroup = totalByGroup[invGroup] == 0 ? 0 : Math.Round((totalCost / totalByGroup[invGroup]) * 100, 2),
+                    PercentageofGroup = totalByGroup[invGroup ?? string.Empty] == 0 ? 0 : Math.Round((totalCost / totalByGroup[invGroup ?? string.Empty]) * 100, 2),
                     PercentageOfClass = totalInventoryCost == 0 ? 0 : Math.Round((totalByClass[index] / totalInventoryCost) * 100, 2),
                     Marketing = false
                 };

@@ -275,6 +275,14 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void RedundantStock_SummaryTakesAnItemWithoutAGroup()
+        {
+            var rows = RedundantStockService.GetReportSummary(new List<RedundantStockService.RedundantItem>
+                { new RedundantStockService.RedundantItem { InvGroup = null, Index = 2, TotalCost = 10 } });
+            Assert.Equal(100, Assert.Single(rows).PercentageofGroup);
+        }
+
+        [Fact]
         public void Valuation_AtPastDate_RollsStockBackOverLaterMovements()
         {
             string g = Code();
