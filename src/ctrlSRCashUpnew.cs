@@ -69,7 +69,8 @@ namespace VeldeVex
         private void lueBranches_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             // SelectedBranchID stays 0 until a branch is picked.
-            SelectedBranchID = (int)lueBranches.EditValue;
+            if (lueBranches.EditValue != null)
+                SelectedBranchID = (int)lueBranches.EditValue;
         }
 
         private void btnProcess_Click(object sender, EventArgs e)
