@@ -188,6 +188,10 @@ namespace VeldeVex
             pgpProcessSalesByStoc.Visible = false;
             // Runs on the UI thread, so the grid is rebound here and not in DoWork.
             bsSalesByCustFin.DataSource = sales;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Sales by Customer", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion Background Worker
 
