@@ -172,7 +172,7 @@ namespace VeldeVex {
 
             try {
 
-                switch (RCOption) {
+                switch (LoadingOption) {
                     case RetailClearanceOption.Retail:
                         // In Scan Only mode the scanned AgeList is kept and no retail query is
                         // run.
@@ -191,7 +191,7 @@ namespace VeldeVex {
                     default:
                         break;
                 }
-            } catch (Exception) { }
+            } catch (Exception) { throw; }
             }
 
             return retVal;
@@ -205,6 +205,16 @@ namespace VeldeVex {
             double TotalCost = 0;
             double TotalSelling = 0;
             double TotalClearance = 0;
+            if (RCOption != LoadingOption) {
+                pgpProcessStock.Visible = false;
+                Reload();
+                return;
+            }
+            if (e.Error != null) {
+                pgpProcessStock.Visible = false;
+                XtraMessageBox.Show(e.Error.Message, "Aged Stock", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             //Populate Data Gird
             switch (RCOption) {
                 case RetailClearanceOption.Retail:
@@ -515,6 +525,8 @@ namespace VeldeVex {
             }
         }
 
+        private RetailClearanceOption LoadingOption;
+
         private void Reload() {
             // A reload requested while the worker is busy is dropped.
             if (this.bgwGetAgedStock.IsBusy != true) {
@@ -531,6 +543,7 @@ namespace VeldeVex {
                 this.GrpS = InvDGTB.cmbGroups.SelectedItem.ToString();
                 this.TpeS = InvDGTB.cmbTypes.SelectedItem.ToString();
                 this.BrnS = InvDGTB.cmbBrands.SelectedItem.ToString();
+                this.LoadingOption = RCOption;
                 this.pgpProcessStock.Visible = true;
                 this.bgwGetAgedStock.RunWorkerAsync();
             }
