@@ -152,6 +152,7 @@ namespace VeldeVex
 
         private void btnCreateOrders_Click(object sender, EventArgs e)
         {
+            if (bgwProcessOrder.IsBusy) return;
             DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show("Continue to Process All Orders?", "Process", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (result == DialogResult.Yes)
             {
@@ -200,6 +201,7 @@ namespace VeldeVex
 
         private void seQty_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
+            SelectedRow = gvOrderProcessing.FocusedRowHandle;
             int Qty = Convert.ToInt32(e.NewValue);
             double Price = Convert.ToDouble(gvOrderProcessing.GetRowCellValue(SelectedRow, "Price"));
             // NewValue is used because the edit has not been committed yet. For example, a price
@@ -252,7 +254,7 @@ namespace VeldeVex
             DialogResult result = DevExpress.XtraEditors.XtraMessageBox.Show("Continue to Process This Order?", "Process", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             if (result == DialogResult.Yes)
             {
-                if (!bgwProcessOrder.IsBusy)
+                if (!bgwProcessOrder.IsBusy && !bgwProcessAllOrders.IsBusy)
                 {
                     pgpProcessOrder.Visible = true;
                     btnProcessOrder.Enabled = false;
@@ -393,6 +395,13 @@ namespace VeldeVex
 
         private void bgwProcessOrder_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                pgpProcessOrder.Visible = false;
+                btnProcessOrder.Enabled = true;
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The pool slot is marked as used only here, after the worker has returned. PoolField
             // is the slot written by the last ProcessOrder run.
             NumberPool.SetAsUsedPoolNumber(PoolField, NumberPool.NumberType.PurchaseOrder);
@@ -644,6 +653,10 @@ namespace VeldeVex
             btnGetItemsToOrder.Enabled = true;
             btnGetItemsToOrder_Click(null, null);
             pgpProcessOrder.Visible = false;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Process", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void bgwProcessAllOrders_ProgressChanged(object sender, ProgressChangedEventArgs e)
