@@ -1132,7 +1132,7 @@ namespace VeldeVex
             this.seSTR.Name = "seSTR";
             this.seSTR.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.seSTR.Properties.DisplayFormat.FormatString = "{0:1}";
+            this.seSTR.Properties.DisplayFormat.FormatString = "{0:n1}";
             this.seSTR.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             this.seSTR.Properties.Increment = new decimal(new int[] {
             1,
