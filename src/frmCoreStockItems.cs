@@ -291,7 +291,7 @@ namespace VeldeVex
             // The default range covers twelve whole months and stops before the current month. In
             // mid-June it runs from the first of June last year to the last day of May this year.
             deFrom.DateTime = ReportsClass.GetFirstDayOfMonth(DateTime.Now).AddYears(-1);
-            deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(DateTime.Now).AddMonths(-1);
+            deTo.DateTime = ReportsClass.GetFirstDayOfMonth(DateTime.Now).AddDays(-1);
 
             // Both bounds are cut to midnight with .Date, so any time part in the editors never
             // narrows the range.
@@ -658,6 +658,15 @@ namespace VeldeVex
 
         private void bgwCSI_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                btnGetSBStock.Enabled = true;
+                btnProcessCore.Enabled = true;
+                btnUpdateROLROQ.Enabled = true;
+                pgpProcessSalesByStoc.Visible = false;
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // The twelve month captions are built from DateFrom, so the columns follow the start
             // date, not the end date. The returned array must hold at least twelve names or this
             // throws.
