@@ -170,6 +170,8 @@ namespace VeldeVex
         }
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+                MessageBox.Show("Could not load the creditors ledger: " + e.Error.Message);
             bsCreditorLedger.DataSource = CreditorsList;
             this.btnGetData.Enabled = true;
             this.pgpProcessSalesByStoc.Visible = false;
