@@ -272,6 +272,7 @@ namespace VeldeVex
                 catch (Exception)
                 {
                     DataLoaded = false;
+                    throw;
                 }
             }
 
@@ -285,6 +286,11 @@ namespace VeldeVex
 
             btnGetSBSPerson.Enabled = true;
             pgpProcessSales.Visible = false;
+
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
             if (DataLoaded)
             {
