@@ -143,7 +143,7 @@ namespace VeldeVex
                 rgWarehouse.SelectedIndex = 0;
                 ExtraWarehouse = InventoryDLLINQ.GetItemWarehouse(ItemCode);
                 txtDefaultWarehouse.Text = Warehouse;
-                WarehouseInfo = InventoryDLLINQ.GetWareHouseInfo(ItemCode, Warehouse);
+                WarehouseInfo = InventoryDLLINQ.GetWareHouseInfo(ItemCode, ExtraWarehouse);
                 txtWHItemCode.Text = WarehouseInfo.ItemCode;
                 txtWHWarehouse.Text = WarehouseInfo.Warehouse;
                 txtOnHandQty.Text = WarehouseInfo.OHQty.ToString();
@@ -184,7 +184,7 @@ namespace VeldeVex
 
             cmbGroups.SelectedIndex = 0;
             cmbGroupsWH.SelectedIndex = 0;
-            SelectedGroup = cmbGroups.SelectedText.ToString();
+            SelectedGroup = cmbGroups.Text;
 
 
 
@@ -203,7 +203,7 @@ namespace VeldeVex
 
             cmbTypes.SelectedIndex = 0;
             cmbTypesWH.SelectedIndex = 0;
-            SelectedType = cmbTypes.SelectedText.ToString();
+            SelectedType = cmbTypes.Text;
 
 
 
@@ -225,12 +225,12 @@ namespace VeldeVex
         /// </summary>
         private void cmbBrands_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SelectedBrand = cmbBrands.SelectedText.ToString();
+            SelectedBrand = cmbBrands.Text;
             cmbBrandsWH.SelectedIndex = cmbBrands.SelectedIndex;
         }
         private void cmbBrandsWH_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SelectedBrand = cmbBrandsWH.SelectedText.ToString();
+            SelectedBrand = cmbBrandsWH.Text;
             cmbBrands.SelectedIndex = cmbBrandsWH.SelectedIndex;
         }
 
@@ -303,7 +303,7 @@ namespace VeldeVex
         private void cmbGroups_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             WHChanged = false;
-            SelectedGroup = cmbGroups.SelectedText.ToString();
+            SelectedGroup = cmbGroups.Text;
 
             cmbTypes.Properties.Items.Clear();
             cmbTypesWH.Properties.Items.Clear();
@@ -318,7 +318,7 @@ namespace VeldeVex
 
             cmbTypes.SelectedIndex = 0;
             cmbTypesWH.SelectedIndex = 0;
-            SelectedType = cmbTypes.SelectedText.ToString();
+            SelectedType = cmbTypes.Text;
 
             cmbBrands.Properties.Items.Clear();
             cmbBrandsWH.Properties.Items.Clear();
@@ -331,7 +331,7 @@ namespace VeldeVex
         private void cmbGroupsWH_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             WHChanged = true;
-            SelectedGroup = cmbGroupsWH.SelectedText.ToString();
+            SelectedGroup = cmbGroupsWH.Text;
 
             cmbTypes.Properties.Items.Clear();
             cmbTypesWH.Properties.Items.Clear();
@@ -346,7 +346,7 @@ namespace VeldeVex
 
             cmbTypes.SelectedIndex = 0;
             cmbTypesWH.SelectedIndex = 0;
-            SelectedType = cmbTypesWH.SelectedText.ToString();
+            SelectedType = cmbTypesWH.Text;
 
             cmbBrands.Properties.Items.Clear();
             cmbBrandsWH.Properties.Items.Clear();
@@ -358,7 +358,7 @@ namespace VeldeVex
         /// </summary>
         private void cmbTypes_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            SelectedType = cmbTypes.SelectedText.ToString();
+            SelectedType = cmbTypes.Text;
 
             cmbBrands.Properties.Items.Clear();
             cmbBrandsWH.Properties.Items.Clear();
@@ -373,12 +373,12 @@ namespace VeldeVex
 
             cmbBrands.SelectedIndex = 0;
             cmbBrandsWH.SelectedIndex = 0;
-            SelectedBrand = cmbBrands.SelectedText.ToString();
+            SelectedBrand = cmbBrands.Text;
         }
 
         private void cmbTypesWH_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            SelectedType = cmbTypesWH.SelectedText.ToString();
+            SelectedType = cmbTypesWH.Text;
 
             cmbBrands.Properties.Items.Clear();
             cmbBrandsWH.Properties.Items.Clear();
@@ -393,7 +393,7 @@ namespace VeldeVex
 
             cmbBrands.SelectedIndex = 0;
             cmbBrandsWH.SelectedIndex = 0;
-            SelectedBrand = cmbBrandsWH.SelectedText.ToString();
+            SelectedBrand = cmbBrandsWH.Text;
         }
 
 

@@ -406,6 +406,19 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void MSPInvItemFix_AnItemOnlyInAnotherWarehouseShowsThatWarehousesStock()
+        {
+            string item = Code();
+            Item(item);
+            Db.Exec("INSERT INTO InventoryWarehouse (PartNumber, WareHouse, OnHandQty, OnOrderQty) VALUES (@p0, 'WH2', 4, 1)", item);
+            var frm = new frmMSPInvItemFix { ItemCode = item, Description = "X", Warehouse = "WH" };
+            Call(frm, "frmMSPInvItemFix_Load");
+
+            Assert.Equal("WH2", F<TextEdit>(frm, "txtWHWarehouse").Text);
+            Assert.Equal("4", F<TextEdit>(frm, "txtOnHandQty").Text);
+        }
+
+        [Fact]
         public void MSPInvItemFix_MergeMovesTheLinesAndStockToTheChosenItem()
         {
             string import = Code(), item = Code();
