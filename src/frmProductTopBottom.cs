@@ -360,7 +360,7 @@ namespace VeldeVex
                     }
                     
                 }
-                catch (Exception) { }
+                catch (Exception) { throw; }
             }
 
             return FinRec;
@@ -369,7 +369,10 @@ namespace VeldeVex
         {
             // This runs on the UI thread, so binding here is the first point where the grid can
             // show the worker's result.
-            bsInventoryTopBottom.DataSource = SList;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message);
+            else
+                bsInventoryTopBottom.DataSource = SList;
             btnGetList.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
         }

@@ -25,6 +25,7 @@ namespace DevExpress.XtraEditors
     /// <summary>XtraMessageBox: shows a WinForms MessageBox.</summary>
     public static class XtraMessageBox
     {
+        public static DialogResult Show(string text) => MessageBox.Show(text);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons) => MessageBox.Show(text, caption, buttons);
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon) => MessageBox.Show(text, caption, buttons, icon);
     }
