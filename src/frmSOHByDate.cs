@@ -72,12 +72,20 @@ namespace VeldeVex
 
         private void PrintRep(string printerName)
         {
-            // The text is parsed with the current culture. Empty or non-numeric text throws
-            // FormatException, and nothing in this method catches it.
-            ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
-            ExpTo = Math.Round(Convert.ToDouble(txtExpTo.Text), 2);
-            BankF = Math.Round(Convert.ToDouble(txtBankF.Text), 2);
-            BankTo = Math.Round(Convert.ToDouble(txtBankTo.Text), 2);
+            // The text is parsed with the current culture. Empty or non-numeric text shows a
+            // message and nothing is printed.
+            try
+            {
+                ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
+                ExpTo = Math.Round(Convert.ToDouble(txtExpTo.Text), 2);
+                BankF = Math.Round(Convert.ToDouble(txtBankF.Text), 2);
+                BankTo = Math.Round(Convert.ToDouble(txtBankTo.Text), 2);
+            }
+            catch (FormatException)
+            {
+                KryptonMessageBox.Show("Please enter valid numbers for the expense and bank amounts.", "Report", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             // The table is cleared so the report always gets exactly one row.
             this.dsSOHByDate.SOHNettProf.Clear();
             DataRow row = null;
@@ -120,10 +128,18 @@ namespace VeldeVex
         {
             // The steps here match PrintRep; a change to the report row must be made in both
             // places.
-            ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
-            ExpTo = Math.Round(Convert.ToDouble(txtExpTo.Text), 2);
-            BankF = Math.Round(Convert.ToDouble(txtBankF.Text), 2);
-            BankTo = Math.Round(Convert.ToDouble(txtBankTo.Text), 2);
+            try
+            {
+                ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
+                ExpTo = Math.Round(Convert.ToDouble(txtExpTo.Text), 2);
+                BankF = Math.Round(Convert.ToDouble(txtBankF.Text), 2);
+                BankTo = Math.Round(Convert.ToDouble(txtBankTo.Text), 2);
+            }
+            catch (FormatException)
+            {
+                KryptonMessageBox.Show("Please enter valid numbers for the expense and bank amounts.", "Report", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
             this.dsSOHByDate.SOHNettProf.Clear();          
             DataRow row = null;
             row = dsSOHByDate.SOHNettProf.NewRow();
