@@ -77,8 +77,8 @@ namespace VeldeVex
         private List<BranchList> Branches = new List<BranchList>();
         private bool ByBranch;
         private string[] SelectedBranches = new string[0];
-        private string SelectedDivision = "";
-        private string SelectedSalesperson = "";
+        private string SelectedDivision = "*";
+        private string SelectedSalesperson = "*";
         private IContainer components;
 
 
@@ -147,6 +147,10 @@ namespace VeldeVex
         {
             // The dates are copied into fields here on the UI thread because the worker reads the
             // fields, not the editors.
+            if (deFrom.EditValue == null || deTo.EditValue == null)
+            {
+                return;
+            }
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
             DateTo = DateTo.AddDays(1);
@@ -188,6 +192,11 @@ namespace VeldeVex
         {
             btnGetSBDiv.Enabled = true;
             pgpProcessSalesBySPerson.Visible = false;
+            if (e.Error != null)
+            {
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             // RunWorkerCompleted runs on the thread that started the worker, here the UI thread,
             // so binding is allowed here.
             bsSalesByInvoicesAnalysis.DataSource = SalesAnalysis;
@@ -197,11 +206,13 @@ namespace VeldeVex
         {
             // The lookup uses Warehouse as both display and value member, so its text is the
             // division value.
-            SelectedDivision = luDivsSBDivs.Text;
+            if (!chkAllDivsSBDiv.Checked)
+                SelectedDivision = luDivsSBDivs.Text;
         }
         private void luUserList_Closed(object sender, ClosedEventArgs e)
         {
-            SelectedSalesperson = luUserList.Text;
+            if (!chkSBSalesPAll.Checked)
+                SelectedSalesperson = luUserList.Text;
         }
         private void chkSBSalesPAll_CheckedChanged(object sender, EventArgs e)
         {
