@@ -25,12 +25,14 @@ namespace VeldeVex
         bool IsWholesale = false;
 
         /// <summary>
-        /// The filters stay "*" until a combo closes, and then take its SelectedText.
+        /// The filters stay "*" until a combo closes, and then take its Text.
         /// </summary>
         string Div = "*";
         string Grp = "*";
         string Tpe = "*";
         string Brn = "*";
+        string QDiv = "*", QGrp = "*", QTpe = "*", QBrn = "*";
+        string PrnDiv = "*", PrnGrp = "*", PrnTpe = "*", PrnBrn = "*";
         /// <summary>
         /// Stays empty until the customer list closes, so Single with no pick passes an empty
         /// string.
@@ -111,6 +113,7 @@ namespace VeldeVex
             // A second click while a load is running is ignored, not queued.
             if (!bgwLoadBO.IsBusy)
             {
+                QDiv = Div; QGrp = Grp; QTpe = Tpe; QBrn = Brn;
                 pgpProcessSalesByStoc.Visible = true;
                 bgwLoadBO.RunWorkerAsync();
             }
@@ -123,34 +126,34 @@ namespace VeldeVex
         /// </summary>
         private void cmbDivisions_Closed(object sender, ClosedEventArgs e)
         {
-            Div = DGTB.cmbDivisions.SelectedText;
-            Grp = DGTB.cmbGroups.SelectedText;
-            Tpe = DGTB.cmbTypes.SelectedText;
-            Brn = DGTB.cmbBrands.SelectedText;
+            Div = DGTB.cmbDivisions.Text;
+            Grp = DGTB.cmbGroups.Text;
+            Tpe = DGTB.cmbTypes.Text;
+            Brn = DGTB.cmbBrands.Text;
         }
 
         private void cmbGroups_Closed(object sender, ClosedEventArgs e)
         {
-            Div = DGTB.cmbDivisions.SelectedText;
-            Grp = DGTB.cmbGroups.SelectedText;
-            Tpe = DGTB.cmbTypes.SelectedText;
-            Brn = DGTB.cmbBrands.SelectedText;
+            Div = DGTB.cmbDivisions.Text;
+            Grp = DGTB.cmbGroups.Text;
+            Tpe = DGTB.cmbTypes.Text;
+            Brn = DGTB.cmbBrands.Text;
         }
 
         private void cmbTypes_Closed(object sender, ClosedEventArgs e)
         {
-            Div = DGTB.cmbDivisions.SelectedText;
-            Grp = DGTB.cmbGroups.SelectedText;
-            Tpe = DGTB.cmbTypes.SelectedText;
-            Brn = DGTB.cmbBrands.SelectedText;
+            Div = DGTB.cmbDivisions.Text;
+            Grp = DGTB.cmbGroups.Text;
+            Tpe = DGTB.cmbTypes.Text;
+            Brn = DGTB.cmbBrands.Text;
         }
 
         private void cmbBrands_Closed(object sender, ClosedEventArgs e)
         {
-            Div = DGTB.cmbDivisions.SelectedText;
-            Grp = DGTB.cmbGroups.SelectedText;
-            Tpe = DGTB.cmbTypes.SelectedText;
-            Brn = DGTB.cmbBrands.SelectedText;
+            Div = DGTB.cmbDivisions.Text;
+            Grp = DGTB.cmbGroups.Text;
+            Tpe = DGTB.cmbTypes.Text;
+            Brn = DGTB.cmbBrands.Text;
         }
 
         private void sleCustomerList_Closed(object sender, ClosedEventArgs e)
@@ -198,13 +201,13 @@ namespace VeldeVex
                         // Only the All query takes the retail/wholesale flag, and only Single
                         // takes the chosen customer. Any uses neither.
                         case CustOption.All:
-                            SBC = TransactionsDLLinq.SalesByAllCustomers(DateFrom, DateTo, ByDate, Div, Grp, Tpe, Brn, IsWholesale);
+                            SBC = TransactionsDLLinq.SalesByAllCustomers(DateFrom, DateTo, ByDate, QDiv, QGrp, QTpe, QBrn, IsWholesale);
                             break;
                         case CustOption.Single:
-                            SBC = TransactionsDLLinq.SalesBySingleCustomer(DateFrom, DateTo, ByDate, Div, Grp, Tpe, Brn, SelectedCustomer);
+                            SBC = TransactionsDLLinq.SalesBySingleCustomer(DateFrom, DateTo, ByDate, QDiv, QGrp, QTpe, QBrn, SelectedCustomer);
                             break;
                         case CustOption.Any:
-                            SBC = TransactionsDLLinq.SalesByAnyCustomers(DateFrom, DateTo, ByDate, Div, Grp, Tpe, Brn);
+                            SBC = TransactionsDLLinq.SalesByAnyCustomers(DateFrom, DateTo, ByDate, QDiv, QGrp, QTpe, QBrn);
                             break;
                         default:
                             break;
@@ -228,7 +231,14 @@ namespace VeldeVex
         {
             // Runs on the UI thread. Print reuses this same SBC, so the report shows the last data
             // fetched.
+            if (e.Error != null)
+            {
+                pgpProcessSalesByStoc.Visible = false;
+                XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             bsSalesByCustomer.DataSource = SBC;
+            PrnDiv = QDiv; PrnGrp = QGrp; PrnTpe = QTpe; PrnBrn = QBrn;
 
             pgpProcessSalesByStoc.Visible = false;
         }
@@ -270,12 +280,11 @@ namespace VeldeVex
             // The query gets DateTo unchanged, but the report prints one day earlier; a DateTo of
             // day 10 prints as day 9.
             rep.Parameters["DateTo"].Value = DateTo.AddDays(-1);
-            // The filter fields change whenever a combo closes, not only on Get Data, so these
-            // headers show the current selection.
-            rep.Parameters["Division"].Value = Div;
-            rep.Parameters["Group"].Value = Grp;
-            rep.Parameters["Type"].Value = Tpe;
-            rep.Parameters["Brand"].Value = Brn;
+            // These headers show the filters used for the last successful Get Data.
+            rep.Parameters["Division"].Value = PrnDiv;
+            rep.Parameters["Group"].Value = PrnGrp;
+            rep.Parameters["Type"].Value = PrnTpe;
+            rep.Parameters["Brand"].Value = PrnBrn;
 
             // Ret is always true, so false prints Retail and true prints Wholesale. Any then
             // overrides this with Combined.
