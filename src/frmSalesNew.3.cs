@@ -254,8 +254,7 @@ namespace VeldeVex
                 try
                 {
                     // The results are replaced before fetching. If a call throws, the exception is
-                    // swallowed and the grids are bound to these empty results instead of the
-                    // previous run.
+                    // passed on to RunWorkerCompleted, which shows it and does not bind the grids.
                     FAList = new List<clsReports.FirearmSalesBranch>();
                     Summarylist = new List<clsReports.SalesByBranchSummary>();
                     DT = new DataTable();
@@ -277,6 +276,7 @@ namespace VeldeVex
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             return result;
@@ -284,6 +284,13 @@ namespace VeldeVex
 
         private void bgwSalesByBranch_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                btnGetSalesByBranch.Enabled = true;
+                pgpProcessSalesByBranch.Visible = false;
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             bsFirearmSalesBranch.DataSource = FAList;
             btnGetSalesByBranch.Enabled = true;
             pgpProcessSalesByBranch.Visible = false;
