@@ -212,18 +212,19 @@ namespace VeldeVex
                     {
                         try
                         {
-                            // The cleared division stays cleared after the run until the division
-                            // lookup changes it again.
-                            if (DivAll) { SelectedDivision = ""; }
+                            // The shared division field is left as it is, so the lookup's division
+                            // applies again once the box is unchecked.
+                            string division = DivAll ? "" : SelectedDivision;
                             // The four trailing arguments are fixed for this tab. The salesperson
                             // tab passes its supplier settings in the same positions.
-                            SalesByDivInvList = clsReports.GetSalesInvoices(DateFrom, DateTo, SelectedDivision, RWCOptions, IncludeIBT, IncludeBranches, BranchesOnly, SalesPersonOnly, SelectedSalesperson, false, false, "0", true);
+                            SalesByDivInvList = clsReports.GetSalesInvoices(DateFrom, DateTo, division, RWCOptions, IncludeIBT, IncludeBranches, BranchesOnly, SalesPersonOnly, SelectedSalesperson, false, false, "0", true);
                             // Credits use exactly the invoice arguments, so both lists cover the
                             // same filter.
-                            SalesByDivCredList = clsReports.GetSalesCreditNotes(DateFrom, DateTo, SelectedDivision, RWCOptions, IncludeIBT, IncludeBranches, BranchesOnly, SalesPersonOnly, SelectedSalesperson, false, false, "0", true);
+                            SalesByDivCredList = clsReports.GetSalesCreditNotes(DateFrom, DateTo, division, RWCOptions, IncludeIBT, IncludeBranches, BranchesOnly, SalesPersonOnly, SelectedSalesperson, false, false, "0", true);
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
 
@@ -232,6 +233,14 @@ namespace VeldeVex
 
                 private void bgwProcessSBDivs_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        pgpProcessSalesByDiv.Visible = false;
+                        btnGetSBDiv.Enabled = true;
+                        XtraMessageBox.Show(e.Error.Message);
+                        return;
+                    }
+
                     this.bsSalesByDivInvoices.DataSource = SalesByDivInvList;
                     this.bsSalesByDivCredits.DataSource = SalesByDivCredList;
 
@@ -249,7 +258,8 @@ namespace VeldeVex
                     // For example, invoices excl 1000 and credits excl 100 give 900 net. Costs of
                     // 600 and 60 give 540 net. GP is 900 - 540 = 360, and GP% is 360 / 900 * 100 =
                     // 40.
-                    GPPerc = ((SalesByDivInvList.Sum(x => x.AmountExcl) - SalesByDivCredList.Sum(x => x.AmountExcl) -
+                    var netExclDiv = SalesByDivInvList.Sum(x => x.AmountExcl) - SalesByDivCredList.Sum(x => x.AmountExcl);
+                    GPPerc = netExclDiv == 0 ? 0 : ((SalesByDivInvList.Sum(x => x.AmountExcl) - SalesByDivCredList.Sum(x => x.AmountExcl) -
                                         (SalesByDivInvList.Sum(x => x.Cost) - SalesByDivCredList.Sum(x => x.Cost))) / (SalesByDivInvList.Sum(x => x.AmountExcl) - SalesByDivCredList.Sum(x => x.AmountExcl))) * 100;
                     // The percentage is plain N2, while the money boxes use the currency format
                     // c2.
@@ -490,7 +500,7 @@ namespace VeldeVex
                         catch (Exception)
                         {
 
-                            // Unlike the division run, failures are rethrown here, and they reach
+                            // As in the division run, failures are rethrown here, and they reach
                             // RunWorkerCompleted through e.Error.
                             throw;
                         }
@@ -501,6 +511,14 @@ namespace VeldeVex
 
                 private void bgwProcessSBSalesPerson_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
                 {
+                    if (e.Error != null)
+                    {
+                        pgpProcessSalesBySPerson.Visible = false;
+                        btnGetSBSPerson.Enabled = true;
+                        XtraMessageBox.Show(e.Error.Message);
+                        return;
+                    }
+
                     // These totals use the same formulas as the division tab, applied to the
                     // salesperson lists.
                     this.bsSalesBySPInvoices.DataSource = SalesBySPInvList;
@@ -517,7 +535,8 @@ namespace VeldeVex
                     txtGPSP.Text = (SalesBySPInvList.Sum(x => x.AmountExcl) - SalesBySPCredList.Sum(x => x.AmountExcl) - (SalesBySPInvList.Sum(x => x.Cost) - SalesBySPCredList.Sum(x => x.Cost))).ToString("c2"); // (INVOICES EXCL - CREDITS EXCL) - AFTER SUBTRACTING (INVOICES COST MINUS CREDITS COST)
                     // For example, excl 500 - 50 = 450 and cost 300 - 30 = 270 give GP 180, so GP%
                     // is 180 / 450 * 100 = 40.
-                    GPPerc = ((SalesBySPInvList.Sum(x => x.AmountExcl) - SalesBySPCredList.Sum(x => x.AmountExcl) -
+                    var netExclSP = SalesBySPInvList.Sum(x => x.AmountExcl) - SalesBySPCredList.Sum(x => x.AmountExcl);
+                    GPPerc = netExclSP == 0 ? 0 : ((SalesBySPInvList.Sum(x => x.AmountExcl) - SalesBySPCredList.Sum(x => x.AmountExcl) -
                                         (SalesBySPInvList.Sum(x => x.Cost) - SalesBySPCredList.Sum(x => x.Cost))) / (SalesBySPInvList.Sum(x => x.AmountExcl) - SalesBySPCredList.Sum(x => x.AmountExcl))) * 100;
                     txtGPPercSP.Text = GPPerc.ToString("N2");
 

@@ -85,8 +85,9 @@ namespace VeldeVex.Tests
             Invoice(item, wh, 2, 100, 60);
             Credit(item, wh, 1, 100, 60);
             var frm = SalesForm();
-            SetF(frm, "DivAll", false);
             SetF(frm, "SelectedDivision", wh);
+            RunWorker(frm, "btnGetSBDiv_Click", "bgwProcessSBDivs");   // all divisions first
+            SetF(frm, "DivAll", false);
 
             RunWorker(frm, "btnGetSBDiv_Click", "bgwProcessSBDivs");
 
@@ -103,6 +104,10 @@ namespace VeldeVex.Tests
             Assert.Contains(parms, i => i.Text == "Division" && i.SubItems[1].Text == wh);
             Assert.Single(((DataGridView)preview.Controls.Find("rows", true)[0]).Rows.Cast<DataGridViewRow>());
             preview.Close();
+
+            SetF(frm, "SelectedDivision", Code());   // a division without sales
+            RunWorker(frm, "btnGetSBDiv_Click", "bgwProcessSBDivs");
+            Assert.Equal("0.00", F<TextEdit>(frm, "txtGPPerc").Text.Replace(",", "."));
         }
 
         [Fact]
