@@ -270,14 +270,14 @@ namespace VeldeVex
                 Cursor.Current = Cursors.WaitCursor;
                 // The SELECT column order fixes the ItemArray positions used in CalcTotalsALL: 3
                 // is StandardCost, 4 is UnitPrice and 5 is WholesalePrice. RMUP divides the unit
-                // price by 1.14 and compares it with cost. For cost 100 and unit price 171, 171 /
-                // 1.14 = 150, so RMUP = (150 - 100) / 100 * 100 = 50. WMUP is 0 unless both cost
-                // and wholesale price are positive. WRMUP is 0 unless the item is wholesale and
-                // has a positive wholesale price.
+                // price by one plus the configured VAT rate and compares it with cost. For cost 100,
+                // unit price 171 and VAT 14, 171 / 1.14 = 150, so RMUP = (150 - 100) / 100 * 100 =
+                // 50. WMUP is 0 unless both cost and wholesale price are positive. WRMUP is 0 unless
+                // the item is wholesale and has a positive wholesale price.
                 taInventoryMarkup.SelectCommand[0].CommandText = "SELECT  Inventory.PartNumber, Inventory.Description, Inventory.Barcode, Inventory.StandardCost, Inventory.UnitPrice, Inventory.WholesalePrice,"
-                                                                              + "SUM(((Inventory.UnitPrice /1.14) - (Inventory.StandardCost)) / (Inventory.StandardCost) * 100) AS RMUP, "
+                                                                              + "SUM(((Inventory.UnitPrice / (1 + Parameters.VATPercentage / 100.0)) - (Inventory.StandardCost)) / (Inventory.StandardCost) * 100) AS RMUP, "
                                                                               + "SUM(CASE WHEN Inventory.StandardCost > 0 AND Inventory.WholesalePrice > 0 THEN (Inventory.WholesalePrice - Inventory.StandardCost) / Inventory.StandardCost * 100 ELSE 0 END) AS WMUP,"
-                                                                              + "SUM(CASE WHEN Inventory.IsWholesale = 1 AND Inventory.WholesalePrice > 0 THEN (Inventory.UnitPrice/1.14 - Inventory.WholesalePrice) / Inventory.WholesalePrice * 100 ELSE 0 END) AS WRMUP,"
+                                                                              + "SUM(CASE WHEN Inventory.IsWholesale = 1 AND Inventory.WholesalePrice > 0 THEN (Inventory.UnitPrice / (1 + Parameters.VATPercentage / 100.0) - Inventory.WholesalePrice) / Inventory.WholesalePrice * 100 ELSE 0 END) AS WRMUP,"
                                                                               + "Inventory.InventoryGroup, Inventory.InventoryType, Inventory.InventoryCategory, Codes.CodeText, Parameters.VATPercentage, Inventory.IsWholesale, Inventory.OnHandQty "
                                                                               + "FROM Inventory LEFT OUTER JOIN Codes ON Inventory.InventoryGroup = Codes.Code "
                                                                               + "CROSS JOIN Parameters ";
@@ -477,11 +477,13 @@ namespace VeldeVex
                     TotalCost = 0;
                     TotalRSelling = 0;
                     TotalWSSelling = 0;
+                    double TotalWSCost = 0;
                     foreach (DataRow nRow in dsSalesByStock.InventoryMarkup.Rows)
                     {
                         double aPCost = Convert.ToDouble(nRow.ItemArray[3]);
                         double aPRetail = Convert.ToDouble(nRow.ItemArray[4]);
                         double aPWSale = Convert.ToDouble(nRow.ItemArray[5]);
+                        if (aPWSale > 0) { TotalWSCost += aPCost; }
 
                         TotalCost += aPCost;
                         TotalRSelling += aPRetail;
@@ -493,7 +495,7 @@ namespace VeldeVex
                     double AvgWSMU = 0;
                     // The wholesale average stays 0 when no row has a wholesale price.
                     if (TotalWSSelling > 0)
-                    { AvgWSMU = Math.Round(((TotalWSSelling - TotalCost) / TotalCost * 100), 2); }
+                    { AvgWSMU = Math.Round(((TotalWSSelling - TotalWSCost) / TotalWSCost * 100), 2); }
 
 
                     lblRMUP.Text = Math.Round(AvgRetMU, 2).ToString("N2");
@@ -505,6 +507,7 @@ namespace VeldeVex
                 TotalCost = 0;
                 TotalRSelling = 0;
                 TotalWSSelling = 0;
+                double TotalWSCost = 0;
                 foreach (DataGridViewRow nRow in dgvMarkUp.SelectedRows)
                 {
                     if (nRow.Selected)
@@ -514,6 +517,7 @@ namespace VeldeVex
                         double aPCost = Convert.ToDouble(nRow.Cells[3].Value.ToString());
                         double aPRetail = Convert.ToDouble(nRow.Cells[4].Value.ToString());
                         double aPWSale = Convert.ToDouble(nRow.Cells[6].Value.ToString());
+                        if (aPWSale > 0) { TotalWSCost += aPCost; }
 
                         TotalCost += aPCost;
                         TotalRSelling += aPRetail;
@@ -527,7 +531,7 @@ namespace VeldeVex
 
                     double AvgWSMU = 0;
                     if (TotalWSSelling > 0)
-                    { AvgWSMU = Math.Round(((TotalWSSelling - TotalCost) / TotalCost * 100), 2); }
+                    { AvgWSMU = Math.Round(((TotalWSSelling - TotalWSCost) / TotalWSCost * 100), 2); }
 
 
                     lblRMUP.Text = Math.Round(AvgRetMU, 2).ToString("N2");

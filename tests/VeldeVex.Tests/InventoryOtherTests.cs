@@ -87,20 +87,22 @@ namespace VeldeVex.Tests
         public void StockMarkup_Filter_ShowsTheMarkupsOfTheGroupAndTheirAverage()
         {
             string grp = Code(), a = Code(), b = Code();
-            Item(a, grp, 100, 171, 120);
+            Item(a, grp, 100, 172.5, 120);
             Item(b, grp, 300, 456, 0);
+            object old = Db.Scalar("SELECT TOP 1 VATPercentage FROM Parameters");
+            Db.Exec("UPDATE Parameters SET VATPercentage = 15");
             var frm = Markup(grp);
             try
             {
                 DataTable t = F<dsSalesByStock>(frm, "dsSalesByStock").InventoryMarkup;
                 Assert.Equal(new[] { a, b }.OrderBy(x => x), t.Rows.Cast<DataRow>().Select(r => (string)r["PartNumber"]).OrderBy(x => x));
                 DataRow ra = t.Rows.Cast<DataRow>().Single(r => (string)r["PartNumber"] == a);
-                Assert.Equal(50, (double)ra["RMUP"], 6);   // 171 / 1.14 = 150 on cost 100
+                Assert.Equal(50, (double)ra["RMUP"], 6);   // 172.5 / 1.15 = 150 on cost 100
                 Assert.Equal(20, (double)ra["WMUP"], 6);
-                double vat = MelvinixDataLib.Parameters.GetVAT();
-                Assert.Equal(Math.Round((627 / (1 + vat / 100) - 400) / 400 * 100, 2).ToString("N2"), F<Control>(frm, "lblRMUP").Text);
+                Assert.Equal(Math.Round((628.5 / 1.15 - 400) / 400 * 100, 2).ToString("N2"), F<Control>(frm, "lblRMUP").Text);
+                Assert.Equal(20.ToString("N2"), F<Control>(frm, "lblWSMUP").Text);   // only the item with a wholesale price: 120 on cost 100
             }
-            finally { frm.Close(); }
+            finally { frm.Close(); Db.Exec("UPDATE Parameters SET VATPercentage = @p0", old); }
         }
 
         [Fact]
