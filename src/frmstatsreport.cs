@@ -51,6 +51,8 @@ namespace VeldeVex
 
 		private void btnGetData_Click(object sender, EventArgs e)
 		{
+			if (bgwProcess.IsBusy)
+				return;
 			progressPanel2.Visible = true;
 			DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -105,6 +107,8 @@ namespace VeldeVex
 
 		private void deTo_DateTimeChanged(object sender, EventArgs e)
 		{
+			if (deTo.EditValue == null)
+				return;
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
 			DateTo = DateTo.AddDays(1);
 		}
@@ -282,11 +286,11 @@ namespace VeldeVex
 					GP = SalesExcl - (RTCost + WSTCost);
 
 					//GP Percerntages
-					GPPerc = (GP / SalesExcl) * 100;
+					GPPerc = SalesExcl != 0 ? (GP / SalesExcl) * 100 : 0;
 					// The denominator is the retail share of SalesExcl. With the numbers above and
 					// a retail cost of 600, GPRetail is 300 and GPPercRet is 33.33.
-					GPPercRet = (GPRetail / (RTSales - RetailSales[1] + RetailCredits[1])) * 100;
-					GPPercWS = (GPWS / (WSTSales - WholesaleSales[1] + WholesaleCredits[1])) * 100;
+					GPPercRet = (RTSales - RetailSales[1] + RetailCredits[1]) != 0 ? (GPRetail / (RTSales - RetailSales[1] + RetailCredits[1])) * 100 : 0;
+					GPPercWS = (WSTSales - WholesaleSales[1] + WholesaleCredits[1]) != 0 ? (GPWS / (WSTSales - WholesaleSales[1] + WholesaleCredits[1])) * 100 : 0;
 
 					CAgeing1 = Convert.ToDouble(OtherStatsBranch.CAgeing1);
 					CAgeing2 = Convert.ToDouble(OtherStatsBranch.CAgeing2);
@@ -327,6 +331,12 @@ namespace VeldeVex
 		/// </summary>
 		private void bgwProcess_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				progressPanel2.Visible = false;
+				XtraMessageBox.Show(e.Error.Message);
+				return;
+			}
 			txtRetailSales.Text = RetailSales[0].ToString("c2");
 			txtWholesaleSales.Text = WholesaleSales[0].ToString("c2");
 			txtRetailCredits.Text = RetailCredits[0].ToString("c2");
