@@ -363,6 +363,12 @@ namespace VeldeVex
         }
         private void bgwProcessInventory_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                pgpProcessSalesByStoc.Visible = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Stock Valuation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             // A fresh run always shows every row. The zero and negative filter is applied again
             // only when rgOptions changes.
             FilteredList = ValuationList.ToList();
