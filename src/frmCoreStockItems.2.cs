@@ -30,10 +30,10 @@ namespace VeldeVex
         /// </summary>
         private void btnPrintPrevSBS_Click(object sender, EventArgs e)
         {
-            DivS = cmbDivisions.SelectedText.ToString();
-            GrpS = cmbGroups.SelectedText.ToString();
-            TpeS = cmbTypes.SelectedText.ToString();
-            BrnS = cmbBrands.SelectedText.ToString();
+            DivS = cmbDivisions.Text;
+            GrpS = cmbGroups.Text;
+            TpeS = cmbTypes.Text;
+            BrnS = cmbBrands.Text;
 
             switch (this.RepOption)
             {
@@ -495,10 +495,10 @@ namespace VeldeVex
                 return;
             // The combo texts are copied into fields here on the UI thread because ProcessList
             // reads these fields from the worker.
-            DivS = cmbDivisions.SelectedText.ToString();
-            GrpS = cmbGroups.SelectedText.ToString();
-            TpeS = cmbTypes.SelectedText.ToString();
-            BrnS = cmbBrands.SelectedText.ToString();
+            DivS = cmbDivisions.Text;
+            GrpS = cmbGroups.Text;
+            TpeS = cmbTypes.Text;
+            BrnS = cmbBrands.Text;
 
 
             btnGetSBStock.Enabled = false;
@@ -683,9 +683,9 @@ namespace VeldeVex
         private void btnGetItemsToOrder_Click(object sender, EventArgs e)
         {
             // Order lists do not use the division, so DivS is not read here.
-            GrpS = cmbGroups.SelectedText.ToString();
-            TpeS = cmbTypes.SelectedText.ToString();
-            BrnS = cmbBrands.SelectedText.ToString();
+            GrpS = cmbGroups.Text;
+            TpeS = cmbTypes.Text;
+            BrnS = cmbBrands.Text;
             string supplier = sluSuppliers.EditValue.ToString();
 
 

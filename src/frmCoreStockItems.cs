@@ -378,10 +378,10 @@ namespace VeldeVex
             LoadGroupsCombo();
             LoadTypesCombo();
             LoadBrandsCombo();
-            Div = cmbDivisions.SelectedText;
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Div = cmbDivisions.Text;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             // Suppliers are bound only after the load finishes, so the supplier lookup is empty
             // until then.
             bsSupplierList.DataSource = SuppList;
@@ -484,7 +484,7 @@ namespace VeldeVex
         }
         private void cmbGroups_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
+            Grp = cmbGroups.Text;
             // The type and brand combos are rebuilt below and fall back to "*", so the stored
             // filters are reset to match.
             Tpe = "*";
@@ -499,9 +499,9 @@ namespace VeldeVex
         }
         private void cmbTypes_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             // An empty text is treated like "*", meaning no type is chosen.
             if (Tpe == "*" || Tpe == "")
             {
@@ -524,9 +524,9 @@ namespace VeldeVex
         }
         private void cmbBrands_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             // The type list is narrowed by brand only while no type is chosen, so a type the user
             // already picked is never replaced.
             if ((Tpe == "*" || Tpe == "") && Brn != "*")
@@ -535,7 +535,7 @@ namespace VeldeVex
 
         private void cmbDivisions_Closed(object sender, ClosedEventArgs e)
         {
-            Div = cmbDivisions.SelectedText;
+            Div = cmbDivisions.Text;
             // An empty division is treated like "*", and every group is listed.
             if (Div == "*" || Div == "")
                 ListAllGroups();
@@ -563,10 +563,10 @@ namespace VeldeVex
                 // The filters are copied into the S fields when the request is made. The worker
                 // then reads these copies, and later combo changes do not alter a request that is
                 // already running.
-                DivS = cmbDivisions.SelectedText;
-                GrpS = cmbGroups.SelectedText;
-                TpeS = cmbTypes.SelectedText;
-                BrnS = cmbBrands.SelectedText;
+                DivS = cmbDivisions.Text;
+                GrpS = cmbGroups.Text;
+                TpeS = cmbTypes.Text;
+                BrnS = cmbBrands.Text;
                 btnGetSBStock.Enabled = false;
                 btnProcessCore.Enabled = false;
                 btnUpdateROLROQ.Enabled = false;

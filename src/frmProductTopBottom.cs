@@ -160,7 +160,7 @@ namespace VeldeVex
 
         private void cmbGroups_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText; Tpe = "*"; Brn = "*";
+            Grp = cmbGroups.Text; Tpe = "*"; Brn = "*";
 
             // Picking "*" reloads the group list itself, which ignores any chosen division.
             if (Grp == "*")
@@ -173,7 +173,7 @@ namespace VeldeVex
         }
         private void cmbTypes_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText; Tpe = cmbTypes.SelectedText; Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text; Tpe = cmbTypes.Text; Brn = cmbBrands.Text;
 
             // An empty text is treated the same as "*".
             if ((Tpe == "*") || (Tpe == ""))
@@ -192,7 +192,7 @@ namespace VeldeVex
         }
         private void cmbBrands_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText; Tpe = cmbTypes.SelectedText; Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text; Tpe = cmbTypes.Text; Brn = cmbBrands.Text;
 
             // Types are narrowed to a brand only while no type is chosen; otherwise a reload would
             // reset the chosen type to "*".
@@ -203,7 +203,7 @@ namespace VeldeVex
         }
         private void cmbDivisions_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Div = cmbDivisions.SelectedText;
+            Div = cmbDivisions.Text;
             // An empty division is treated as "*".
             if ((Div == "*") || (Div == ""))
             { ListAllGroups(); } //List all groups
@@ -272,7 +272,7 @@ namespace VeldeVex
             {
                 // The combo texts are copied here on the UI thread, before the worker starts, so
                 // the query reads fixed values.
-                DivS = cmbDivisions.SelectedText; GrpS = cmbGroups.SelectedText; TpeS = cmbTypes.SelectedText; BrnS = cmbBrands.SelectedText;
+                DivS = cmbDivisions.Text; GrpS = cmbGroups.Text; TpeS = cmbTypes.Text; BrnS = cmbBrands.Text;
 
                 btnGetList.Enabled = false;
                 pgpProcessSalesByStoc.Visible = true;
@@ -317,7 +317,7 @@ namespace VeldeVex
             LoadTypesCombo();
             LoadBrandsCombo();
 
-            Div = cmbDivisions.SelectedText; Grp = cmbGroups.SelectedText; Tpe = cmbTypes.SelectedText; Brn = cmbBrands.SelectedText;
+            Div = cmbDivisions.Text; Grp = cmbGroups.Text; Tpe = cmbTypes.Text; Brn = cmbBrands.Text;
         }
         #endregion
 
@@ -419,7 +419,7 @@ namespace VeldeVex
 
         private void btnPrintPrevSBS_Click(object sender, EventArgs e)
         {
-            DivS = cmbDivisions.SelectedText; GrpS = cmbGroups.SelectedText; TpeS = cmbTypes.SelectedText; BrnS = cmbBrands.SelectedText;
+            DivS = cmbDivisions.Text; GrpS = cmbGroups.Text; TpeS = cmbTypes.Text; BrnS = cmbBrands.Text;
 
             // Both report layouts take the same parameters; they differ only in the report class
             // used.

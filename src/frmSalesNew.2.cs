@@ -270,14 +270,14 @@ namespace VeldeVex
             LoadTypesCombo();
             LoadBrandsCombo();
 
-            Div = cmbDivisions.SelectedText;
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Div = cmbDivisions.Text;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
 
-            GrpB = cmbGroupsB.SelectedText;
-            TpeB = cmbTypesB.SelectedText;
-            BrnB = cmbBrandsB.SelectedText;
+            GrpB = cmbGroupsB.Text;
+            TpeB = cmbTypesB.Text;
+            BrnB = cmbBrandsB.Text;
         }
         #endregion Bkg Worker Events
 
@@ -455,7 +455,7 @@ namespace VeldeVex
         /// </summary>
         private void cmbGroups_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
+            Grp = cmbGroups.Text;
             Tpe = "*";
             Brn = "*";
 
@@ -475,9 +475,9 @@ namespace VeldeVex
         /// </summary>
         private void cmbTypes_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
 
             if (Tpe == "*" || Tpe == "")
             {
@@ -502,9 +502,9 @@ namespace VeldeVex
         /// </summary>
         private void cmbBrands_Closed(object sender, ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
 
             // An empty brand text passes this check and is handed on to ListTypesByBrand.
             if ((Tpe == "*" || Tpe == "") && Brn != "*")
@@ -519,7 +519,7 @@ namespace VeldeVex
         /// </summary>
         private void cmbGroupsB_Closed(object sender, ClosedEventArgs e)
         {
-            GrpB = cmbGroupsB.SelectedText;
+            GrpB = cmbGroupsB.Text;
             TpeB = "*";
             BrnB = "*";
 
@@ -538,9 +538,9 @@ namespace VeldeVex
         /// </summary>
         private void cmbTypesB_Closed(object sender, ClosedEventArgs e)
         {
-            GrpB = cmbGroupsB.SelectedText;
-            TpeB = cmbTypesB.SelectedText;
-            BrnB = cmbBrandsB.SelectedText;
+            GrpB = cmbGroupsB.Text;
+            TpeB = cmbTypesB.Text;
+            BrnB = cmbBrandsB.Text;
 
             if (TpeB == "*" || TpeB == "")
             {
@@ -560,9 +560,9 @@ namespace VeldeVex
         /// </summary>
         private void cmbBrandsB_Closed(object sender, ClosedEventArgs e)
         {
-            GrpB = cmbGroupsB.SelectedText;
-            TpeB = cmbTypesB.SelectedText;
-            BrnB = cmbBrandsB.SelectedText;
+            GrpB = cmbGroupsB.Text;
+            TpeB = cmbTypesB.Text;
+            BrnB = cmbBrandsB.Text;
 
             if ((TpeB == "*" || TpeB == "") && BrnB != "*")
             {
@@ -575,7 +575,7 @@ namespace VeldeVex
         /// </summary>
         private void cmbDivisions_Closed(object sender, ClosedEventArgs e)
         {
-            Div = cmbDivisions.SelectedText;
+            Div = cmbDivisions.Text;
 
             if (Div == "*" || Div == "")
             {
@@ -606,10 +606,10 @@ namespace VeldeVex
             {
                 // The filters are copied into fields before the worker starts. ProcessSBS runs on
                 // a worker thread and reads only these fields, never the combo controls.
-                DivS = cmbDivisions.SelectedText;
-                GrpS = cmbGroups.SelectedText;
-                TpeS = cmbTypes.SelectedText;
-                BrnS = cmbBrands.SelectedText;
+                DivS = cmbDivisions.Text;
+                GrpS = cmbGroups.Text;
+                TpeS = cmbTypes.Text;
+                BrnS = cmbBrands.Text;
 
                 // The button stays disabled until RunWorkerCompleted turns it back on. The IsBusy
                 // check also blocks a second load while one is running.
@@ -690,10 +690,10 @@ namespace VeldeVex
         /// </summary>
         private void btnPrintPrevSBS_Click(object sender, EventArgs e)
         {
-            DivS = cmbDivisions.SelectedText;
-            GrpS = cmbGroups.SelectedText;
-            TpeS = cmbTypes.SelectedText;
-            BrnS = cmbBrands.SelectedText;
+            DivS = cmbDivisions.Text;
+            GrpS = cmbGroups.Text;
+            TpeS = cmbTypes.Text;
+            BrnS = cmbBrands.Text;
 
             switch (sbsrepOption)
             {

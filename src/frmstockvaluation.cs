@@ -100,9 +100,9 @@ namespace VeldeVex
             LoadTypesCombo();
             LoadBrandsCombo();
             Div = leDivisions.Text;
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
         }
         #endregion
 
@@ -206,7 +206,7 @@ namespace VeldeVex
         }
         private void cmbGroups_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
+            Grp = cmbGroups.Text;
             // The combos below are reloaded and land on "*", so the stored type and brand are
             // reset to match.
             Tpe = "*";
@@ -225,9 +225,9 @@ namespace VeldeVex
         }
         private void cmbTypes_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             if (Tpe == "*" || Tpe == "")
             {
                 if (Grp == "*" || Grp == "")
@@ -247,9 +247,9 @@ namespace VeldeVex
         }
         private void cmbBrands_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
-            Grp = cmbGroups.SelectedText;
-            Tpe = cmbTypes.SelectedText;
-            Brn = cmbBrands.SelectedText;
+            Grp = cmbGroups.Text;
+            Tpe = cmbTypes.Text;
+            Brn = cmbBrands.Text;
             // A brand narrows the type list only while no type is chosen. Once a type is set,
             // picking a brand reloads nothing.
             if ((Tpe == "*" || Tpe == "") && (Brn != "*"))
@@ -297,9 +297,9 @@ namespace VeldeVex
                 // picking day D with any time of day sends D+1 at 00:00.
                 DateTo = DateTo.AddDays(1);
                 DivS = leDivisions.Text;
-                GrpS = cmbGroups.SelectedText;
-                TpeS = cmbTypes.SelectedText;
-                BrnS = cmbBrands.SelectedText;
+                GrpS = cmbGroups.Text;
+                TpeS = cmbTypes.Text;
+                BrnS = cmbBrands.Text;
                 pgpProcessSalesByStoc.Visible = true;
                 bgwProcessInventory.RunWorkerAsync();
             }
@@ -393,9 +393,9 @@ namespace VeldeVex
             // The filter texts are re-read at preview time. The report header shows the combos as
             // they are now, even if they changed after the last run.
             DivS = leDivisions.Text;
-            GrpS = cmbGroups.SelectedText;
-            TpeS = cmbTypes.SelectedText;
-            BrnS = cmbBrands.SelectedText;
+            GrpS = cmbGroups.Text;
+            TpeS = cmbTypes.Text;
+            BrnS = cmbBrands.Text;
             // The report shows the day as picked. The query itself ran with the day after (see
             // btnGetValuation_Click).
             DateTime DateFrom = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -822,9 +822,9 @@ namespace VeldeVex
                 DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
                 DateTo = DateTo.AddDays(1);
                 DivS = leDivisions.Text;
-                GrpS = cmbGroups.SelectedText;
-                TpeS = cmbTypes.SelectedText;
-                BrnS = cmbBrands.SelectedText;
+                GrpS = cmbGroups.Text;
+                TpeS = cmbTypes.Text;
+                BrnS = cmbBrands.Text;
                 pgbRedundantOnly.Visible = true;
                 bgwRedundantOnly.RunWorkerAsync();
             }
