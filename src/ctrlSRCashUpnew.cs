@@ -114,13 +114,13 @@ namespace VeldeVex
                 {
                     branchCashUps = new List<CashUpSR>();
                     // If this throws, the empty list set just above stays, so the grid shows no
-                    // rows.
+                    // rows, and the error is shown.
                     branchCashUps = clsBranchCashUps.GetBranchCashUps(DateFrom, DateTo, SelectedBranchID);
 
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
             return RowCount;
@@ -131,6 +131,10 @@ namespace VeldeVex
             this.pgpProcessStock.Visible = false;
             // The list is bound here, on the UI thread, once the worker is done.
             bsCashUpSR.DataSource = branchCashUps;
+            if (e.Error != null)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Cash Up", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void bsCashUpSR_CurrentChanged(object sender, EventArgs e)

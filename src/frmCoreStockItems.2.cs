@@ -483,6 +483,8 @@ namespace VeldeVex
             btnProcessCore.Enabled = true;
             btnUpdateROLROQ.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
 
@@ -589,7 +591,10 @@ namespace VeldeVex
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // The binding is set here on the UI thread, after the worker has filled CList.
-            bsCoreList.DataSource = CList;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else
+                bsCoreList.DataSource = CList;
             btnGetSBStock.Enabled = true;
             btnProcessCore.Enabled = true;
             btnUpdateROLROQ.Enabled = true;
@@ -666,6 +671,8 @@ namespace VeldeVex
             btnProcessCore.Enabled = true;
             btnUpdateROLROQ.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;
+            if (e.Error != null)
+                XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             // After saving, the list is reloaded through the same path as the button. That
             // re-reads the combos, the supplier and the check boxes, and it can show the supplier

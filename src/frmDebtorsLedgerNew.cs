@@ -167,6 +167,8 @@ namespace VeldeVex
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Completion runs on the UI thread, so binding is done here rather than in DoWork.
+            if (e.Error != null)
+                MessageBox.Show("Could not load the debtors ledger: " + e.Error.Message);
             this.bsDebtorsLedgerCustomer.DataSource = this.DebtorsList;
             //Feedback to user
             this.btnGetData.Enabled = true;

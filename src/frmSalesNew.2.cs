@@ -671,11 +671,18 @@ namespace VeldeVex
             return FileSize;
         }
         /// <summary>
-        /// This runs on the UI thread even when ProcessSBS threw. In that case SalsesByStockList
-        /// still holds the result of the previous load, and that is what gets bound.
+        /// This runs on the UI thread even when ProcessSBS threw. In that case the error is shown
+        /// and the grid keeps the previous load.
         /// </summary>
         private void bgwProcessSalesByStock_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                btnGetSBStock.Enabled = true;
+                pgpProcessSalesByStoc.Visible = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message);
+                return;
+            }
             bsSalesByStock.DataSource = SalsesByStockList;
             btnGetSBStock.Enabled = true;
             pgpProcessSalesByStoc.Visible = false;

@@ -257,6 +257,7 @@ namespace VeldeVex
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 			}
 			return result;
@@ -264,6 +265,11 @@ namespace VeldeVex
 
 		private void bgwLoadAgeing_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
+			if (e.Error != null)
+			{
+				XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			bsSupplierAgeing.DataSource = AgeList;
 			// The series indexes follow the designer order 120, 90, 60, 30, Current, which is why
 			// Ageing05 goes first. Reordering the series in the designer changes which bar gets
@@ -647,6 +653,8 @@ namespace VeldeVex
 		{
 			progressPanel2.Visible = false;
 			pgbRecords.Text = "Completed";
+			if (e.Error != null)
+				XtraMessageBox.Show(e.Error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			Loging.Log(DateTime.Now, melvinix.PubClass.PUserName, AuditTrail.FunctionType.ADMINISTRATION, AuditTrail.ActionType.RECORD_UPDATED, "", AuditTrail.ObjectType.SUPPLIER, "", "", "", "Supplier Ageing", null);
 			ProcessLocks.UpdateSupplierRefreshLocked(false, melvinix.PubClass.PUserName.ToUpper());
 			LoadData();

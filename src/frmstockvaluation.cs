@@ -864,6 +864,12 @@ namespace VeldeVex
         private void bgwRedundantOnly_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Only the redundant grid is rebound. The valuation grid keeps its last result.
+            if (e.Error != null)
+            {
+                pgbRedundantOnly.Visible = false;
+                DevExpress.XtraEditors.XtraMessageBox.Show(e.Error.Message, "Stock Valuation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             this.bsRedundantItem.DataSource = redundantItems;
             pgbRedundantOnly.Visible = false;
         }
