@@ -75,6 +75,8 @@ namespace VeldeVex
 
         private void btnProcess_Click(object sender, EventArgs e)
         {
+            if (DTP.deFrom.EditValue == null || DTP.deTo.EditValue == null)
+                return;
             // Clicks while a load is running are ignored.
             if (bgwGetData.IsBusy != true)
             {

@@ -471,6 +471,8 @@ namespace VeldeVex {
                     }
                     break;
                 case UpdateOption.Special:
+                    if (dteFrom.EditValue == null || dteTo.EditValue == null)
+                        return;
                     result = XtraMessageBox.Show("Continue to add selected items to Special Sale?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result == System.Windows.Forms.DialogResult.Yes) {
                         int[] SelectedRows = gvAgedStock.GetSelectedRows();
@@ -528,6 +530,8 @@ namespace VeldeVex {
         private RetailClearanceOption LoadingOption;
 
         private void Reload() {
+            if (deLastSellingDate.EditValue == null || deLastReceivedDate.EditValue == null)
+                return;
             // A reload requested while the worker is busy is dropped.
             if (this.bgwGetAgedStock.IsBusy != true) {
                 // Scan Only keeps the scanned items instead of starting a new list.

@@ -306,6 +306,8 @@ namespace VeldeVex
 
         private void deFrom_DateTimeChanged(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null)
+                return;
             // Changing the start date also moves the end date. DateFrom and DateTo are then
             // refreshed from both editors, with DateTo again pushed one day past the end.
             deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(deFrom.DateTime);
@@ -315,6 +317,8 @@ namespace VeldeVex
         }
         private void deTo_DateTimeChanged(object sender, EventArgs e)
         {
+            if (deTo.EditValue == null)
+                return;
             // Same exclusive-bound rule as at load: DateTo is always the day after the date shown
             // in deTo.
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -548,6 +552,8 @@ namespace VeldeVex
 
         private void btnGetSBStock_Click(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null || deTo.EditValue == null)
+                return;
             // Dates and supplier are read again from the editors at click time, so the request
             // uses what is shown now rather than values left by earlier change events.
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;

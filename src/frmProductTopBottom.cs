@@ -259,6 +259,8 @@ namespace VeldeVex
 
         private void btnGetList_Click(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null || deTo.EditValue == null)
+                return;
             //Set Date Range for Inventory
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -380,6 +382,8 @@ namespace VeldeVex
 
         private void deFrom_DateTimeChanged(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null)
+                return;
             // Changing From always resets To to the end of that month. For example, From 10 Mar
             // gives To 31 Mar and DateTo 1 Apr. Setting deTo here also fires deTo_DateTimeChanged.
             deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(deFrom.DateTime);
@@ -391,6 +395,8 @@ namespace VeldeVex
 
         private void deTo_DateTimeChanged(object sender, EventArgs e)
         {
+            if (deTo.EditValue == null)
+                return;
             // A To date picked directly is kept as chosen and only moved one day forward, as in
             // the other places.
             DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;

@@ -593,6 +593,8 @@ namespace VeldeVex
         #region Events That Do Something
         private void btnGetSBStock_Click(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null || deTo.EditValue == null)
+                return;
             // EditValue is read through ToString, so an empty date editor throws here. Date drops
             // any time of day, so both bounds start at midnight.
             DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;

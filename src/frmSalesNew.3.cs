@@ -192,6 +192,8 @@ namespace VeldeVex
 
         private void btnGetSalesByBranch_Click(object sender, EventArgs e)
         {
+            if (deFrom.EditValue == null || deTo.EditValue == null)
+                return;
             // Branch reports run only when the advanced reporting module flag is set.
             if (PubClass.ReportingM == true)
             {

@@ -146,6 +146,8 @@ namespace VeldeVex
 
                 private void deFrom_DateTimeChanged(object sender, EventArgs e)
                 {
+                    if (deFrom.EditValue == null)
+                        return;
                     // Changing the start date moves the end date to the last day of that month. To
                     // get a custom range, pick the start date first and then the end date, or the
                     // end date is overwritten.
@@ -157,6 +159,8 @@ namespace VeldeVex
 
                 private void deTo_DateTimeChanged(object sender, EventArgs e)
                 {
+                    if (deTo.EditValue == null)
+                        return;
                     // Only the end moves here, and DateFrom keeps its last value.
                     DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
                     DateTo = DateTo.AddDays(1);
@@ -174,6 +178,8 @@ namespace VeldeVex
 
                 private void btnGetSBDiv_Click(object sender, EventArgs e)
                 {
+                    if (deFrom.EditValue == null || deTo.EditValue == null)
+                        return;
                     // The dates are re-read from the editors on every run so the query matches
                     // what the pickers show.
                     DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
@@ -455,6 +461,8 @@ namespace VeldeVex
 
                 private void btnGetSBSPerson_Click(object sender, EventArgs e)
                 {
+                    if (deFrom.EditValue == null || deTo.EditValue == null)
+                        return;
                     DateFrom = Convert.ToDateTime(deFrom.EditValue.ToString()).Date;
                     DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
                     DateTo = DateTo.AddDays(1);

@@ -486,6 +486,8 @@ namespace VeldeVex
 
 		private void btnPreview_Click(object sender, EventArgs e)
 		{
+			if (deTo.EditValue == null)
+				return;
 			// The time part is dropped. The parameter name "AtDAte" must match the report's
 			// parameter name exactly, including case.
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
@@ -503,6 +505,8 @@ namespace VeldeVex
 
 		private void btnPrint_Click(object sender, EventArgs e)
 		{
+			if (deTo.EditValue == null)
+				return;
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
 			rptSupplierAgeing rptSupplierAgeing = new rptSupplierAgeing();
 			rptSupplierAgeing.bsData.DataSource = AgeList;
@@ -517,6 +521,8 @@ namespace VeldeVex
 		/// </summary>
 		private void btnRefreshAgeing_Click(object sender, EventArgs e)
 		{
+			if (deTo.EditValue == null)
+				return;
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date;
 			DialogResult dialogResult = XtraMessageBox.Show("Continue to refresh Supplier Ageing?", "Continue", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 			if (dialogResult == DialogResult.Yes)

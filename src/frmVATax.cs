@@ -122,6 +122,8 @@ namespace VeldeVex
 		}
 		private void deFrom_DateTimeChanged(object sender, System.EventArgs e)
 		{
+			if (deFrom.EditValue == null)
+				return;
 			// Changing the start date moves the end date to the last day of that start month.
 			deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(deFrom.DateTime);
 			// DateTo is kept as the day after the chosen end date at midnight, an exclusive upper
@@ -132,6 +134,8 @@ namespace VeldeVex
 		}
 		private void deTo_DateTimeChanged(object sender, System.EventArgs e)
 		{
+			if (deTo.EditValue == null)
+				return;
 			DateTo = Convert.ToDateTime(deTo.EditValue.ToString()).Date; DateTo = DateTo.AddDays(1);
 		}
 		private void frmVATax_Load(object sender, System.EventArgs e)

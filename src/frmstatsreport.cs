@@ -51,6 +51,8 @@ namespace VeldeVex
 
 		private void btnGetData_Click(object sender, EventArgs e)
 		{
+			if (deFrom.EditValue == null || deTo.EditValue == null)
+				return;
 			if (bgwProcess.IsBusy)
 				return;
 			progressPanel2.Visible = true;
@@ -96,6 +98,8 @@ namespace VeldeVex
 
 		private void deFrom_DateTimeChanged(object sender, EventArgs e)
 		{
+			if (deFrom.EditValue == null)
+				return;
 			// Changing From resets To to the last day of that month, which also raises
 			// deTo_DateTimeChanged.
 			deTo.DateTime = ReportsClass.GetTheLastDayOfMonth(deFrom.DateTime);

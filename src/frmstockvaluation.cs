@@ -288,6 +288,8 @@ namespace VeldeVex
 
         private void btnGetValuation_Click(object sender, EventArgs e)
         {
+            if (deTo.EditValue == null)
+                return;
             Suppliernumber = sluSuppliers.EditValue.ToString();
             if (!bgwProcessInventory.IsBusy)
             {
@@ -390,6 +392,8 @@ namespace VeldeVex
         public int SelectedInvRowID = 0;
         private void btnPrintPrevSBS_Click(object sender, EventArgs e)
         {
+            if (deTo.EditValue == null)
+                return;
             // The filter texts are re-read at preview time. The report header shows the combos as
             // they are now, even if they changed after the last run.
             DivS = leDivisions.Text;
@@ -815,6 +819,8 @@ namespace VeldeVex
 
         private void btnRefreshredundantStock_Click(object sender, EventArgs e)
         {
+            if (deTo.EditValue == null)
+                return;
             Suppliernumber = sluSuppliers.EditValue.ToString();
             if (!bgwRedundantOnly.IsBusy)
             {
