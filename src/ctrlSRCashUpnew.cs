@@ -103,7 +103,7 @@ namespace VeldeVex
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long RowCount = 0;
+            long result = 0;
 
             if ((worker.CancellationPending == true))
             {
@@ -125,7 +125,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return RowCount;
+            return result;
         }
 
         private void bgwGetData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

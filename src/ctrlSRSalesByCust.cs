@@ -164,7 +164,7 @@ namespace VeldeVex
         }
         long LoadSales(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long tic = 0;
+            long result = 0;
             // Cancellation is checked only once, before the query starts.
             if (worker.CancellationPending)
             {
@@ -181,7 +181,7 @@ namespace VeldeVex
                 }
                 catch (Exception) { throw; }
             }
-            return tic;
+            return result;
         }
         private void bgwLoad_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

@@ -418,7 +418,7 @@ namespace VeldeVex
         }
         private long ProcessCore(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long TotalDays = 0;
+            long result = 0;
             // Cancellation is checked once, before any update. Once the loop starts it runs
             // through the whole list.
             if (worker.CancellationPending)
@@ -474,8 +474,8 @@ namespace VeldeVex
                     throw;
                 }
             }
-            // TotalDays is never changed, so the result is always 0.
-            return TotalDays;
+            // result is never changed, so it is always 0.
+            return result;
         }
         private void bgwProcessCore_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -545,7 +545,7 @@ namespace VeldeVex
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long TotalDays = 0;
+            long result = 0;
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
@@ -585,7 +585,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return TotalDays;
+            return result;
         }
 
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -622,7 +622,7 @@ namespace VeldeVex
         }
         private long ProcessROLROQ(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long TotalDays = 0;
+            long result = 0;
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
@@ -663,7 +663,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return TotalDays;
+            return result;
         }
         private void bgwUpdateROLROQ_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

@@ -146,7 +146,7 @@ namespace VeldeVex
         private List<string> SNumberList = new List<string>();
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long largestPrimeFactor = 0;
+            long result = 0;
 
             if (worker.CancellationPending)
             {
@@ -166,7 +166,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return largestPrimeFactor;
+            return result;
         }
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

@@ -142,7 +142,7 @@ namespace VeldeVex
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long purchaseCount = 0;
+            long result = 0;
 
             if (worker.CancellationPending)
             {
@@ -161,7 +161,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return purchaseCount;
+            return result;
         }
 
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

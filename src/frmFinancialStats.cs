@@ -239,7 +239,7 @@ namespace VeldeVex
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long RowsProcessed = 0;
+            long result = 0;
 
             if (worker.CancellationPending)
             {
@@ -276,7 +276,7 @@ namespace VeldeVex
                 }
             }
 
-            return RowsProcessed;
+            return result;
         }
 
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)

@@ -292,7 +292,7 @@ namespace VeldeVex
 
         private long LoadGTB(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long FinRec = 0;
+            long result = 0;
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
@@ -310,7 +310,7 @@ namespace VeldeVex
                 catch (Exception) { throw; }
             }
 
-            return FinRec;
+            return result;
         }
         private void bgwLoadGTB_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
@@ -342,7 +342,7 @@ namespace VeldeVex
 
         private long ProcessList(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long FinRec = 0;
+            long result = 0;
             if (worker.CancellationPending)
             {
                 e.Cancel = true;
@@ -365,7 +365,7 @@ namespace VeldeVex
                 catch (Exception) { throw; }
             }
 
-            return FinRec;
+            return result;
         }
         private void bgwLists_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {

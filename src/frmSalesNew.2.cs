@@ -232,7 +232,7 @@ namespace VeldeVex
         }
         private long LoadGTB(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long FileSize = 0;
+            long result = 0;
 
             // Cancellation is checked only once, before the queries start. A load already under
             // way runs to the end.
@@ -256,7 +256,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return FileSize;
+            return result;
         }
         /// <summary>
         /// This runs on the UI thread, so the combos are filled here from the lists that LoadGTB
@@ -652,7 +652,7 @@ namespace VeldeVex
         }
         private long ProcessSBS(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            long FileSize = 0;
+            long result = 0;
 
             if (worker.CancellationPending == true)
             {
@@ -670,7 +670,7 @@ namespace VeldeVex
                     throw;
                 }
             }
-            return FileSize;
+            return result;
         }
         /// <summary>
         /// This runs on the UI thread even when ProcessSBS threw. In that case the error is shown

@@ -208,7 +208,7 @@ namespace VeldeVex
                 /// </summary>
                 private long ProcessSBDiv(BackgroundWorker worker, DoWorkEventArgs e)
                 {
-                    long TotalRecords = 0;
+                    long result = 0;
 
                     if (worker.CancellationPending == true)
                     {
@@ -234,7 +234,7 @@ namespace VeldeVex
                         }
                     }
 
-                    return TotalRecords;
+                    return result;
                 }
 
                 private void bgwProcessSBDivs_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -490,7 +490,7 @@ namespace VeldeVex
 
                 private long ProcessSBSP(BackgroundWorker worker, DoWorkEventArgs e)
                 {
-                    long TotalRecords = 0;
+                    long result = 0;
 
                     if (worker.CancellationPending == true)
                     {
@@ -514,7 +514,7 @@ namespace VeldeVex
                         }
                     }
 
-                    return TotalRecords;
+                    return result;
                 }
 
                 private void bgwProcessSBSalesPerson_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
