@@ -358,6 +358,7 @@ namespace VeldeVex
                 double totalCost = group.Sum(x => x.TotalCost);
                 double totalSelling = group.Sum(x => x.TotalSelling);
                 string invGroup = group.Key.InvGroup;
+                double totalGroupCost = totalByGroup[invGroup ?? string.Empty];
                 int index = group.Key.Index;
 
                 // Example: a group costing 200, with 50 in this band, gives PercentageofGroup 25.
@@ -372,10 +373,10 @@ namespace VeldeVex
                     Index = index,
                     StockClass = group.Key.StockClass,
                     StockClassDescr = group.Key.StockClassDescr,
-                    TotalGroupCost = totalByGroup[invGroup ?? string.Empty],
+                    TotalGroupCost = totalGroupCost,
                     TotalClassCost = totalByClass[index],
                     TotalInventoryCost = totalInventoryCost,
-                    PercentageofGroup = totalByGroup[invGroup ?? string.Empty] == 0 ? 0 : Math.Round((totalCost / totalByGroup[invGroup ?? string.Empty]) * 100, 2),
+                    PercentageofGroup = totalGroupCost == 0 ? 0 : Math.Round((totalCost / totalGroupCost) * 100, 2),
                     PercentageOfClass = totalInventoryCost == 0 ? 0 : Math.Round((totalByClass[index] / totalInventoryCost) * 100, 2),
                     Marketing = false
                 };

@@ -70,10 +70,12 @@ namespace VeldeVex
              }
         }
 
-        private void PrintRep(string printerName)
+        /// <summary>
+        /// The text is parsed with the current culture. Empty or non-numeric text shows a message
+        /// and returns false, so nothing is printed or previewed.
+        /// </summary>
+        private bool ReadAmounts()
         {
-            // The text is parsed with the current culture. Empty or non-numeric text shows a
-            // message and nothing is printed.
             try
             {
                 ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
@@ -84,8 +86,14 @@ namespace VeldeVex
             catch (FormatException)
             {
                 KryptonMessageBox.Show("Please enter valid numbers for the expense and bank amounts.", "Report", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
+                return false;
             }
+            return true;
+        }
+
+        private void PrintRep(string printerName)
+        {
+            if (!ReadAmounts()) return;
             // The table is cleared so the report always gets exactly one row.
             this.dsSOHByDate.SOHNettProf.Clear();
             DataRow row = null;
@@ -128,18 +136,7 @@ namespace VeldeVex
         {
             // The steps here match PrintRep; a change to the report row must be made in both
             // places.
-            try
-            {
-                ExpF = Math.Round(Convert.ToDouble(txtExpF.Text), 2);
-                ExpTo = Math.Round(Convert.ToDouble(txtExpTo.Text), 2);
-                BankF = Math.Round(Convert.ToDouble(txtBankF.Text), 2);
-                BankTo = Math.Round(Convert.ToDouble(txtBankTo.Text), 2);
-            }
-            catch (FormatException)
-            {
-                KryptonMessageBox.Show("Please enter valid numbers for the expense and bank amounts.", "Report", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                return;
-            }
+            if (!ReadAmounts()) return;
             this.dsSOHByDate.SOHNettProf.Clear();          
             DataRow row = null;
             row = dsSOHByDate.SOHNettProf.NewRow();
