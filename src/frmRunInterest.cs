@@ -95,7 +95,8 @@ namespace VeldeVex
             }
 
             //do some work on the background thread 
-            lblUpdateInfo.Text = "Processing Interest Data";
+            // Controls belong to the UI thread, so the worker posts its changes to them.
+            BeginInvoke(new MethodInvoker(() => lblUpdateInfo.Text = "Processing Interest Data"));
             System.Threading.Thread.Sleep(1000);
 
             // Process the records
@@ -106,7 +107,7 @@ namespace VeldeVex
             StartTime = System.DateTime.Now;
             ElapsedStartTime = System.DateTime.Now;
             int I = 0;
-            lblUpdateInfo.Text = "Interest Run Progress ....";
+            BeginInvoke(new MethodInvoker(() => lblUpdateInfo.Text = "Interest Run Progress ...."));
             try
             {
                 // Step through all customers
@@ -166,16 +167,18 @@ namespace VeldeVex
                     RecCount = RecCount + 1;
                     // The percentage is truncated: 37 of 200 records reports 18.
                     I = (int)(((float)RecCount / TotRecords) * 100);
+                    // Posted before the progress report, which reads the bar's value.
+                    int done = RecCount;
+                    string cust = CustNumber;
+                    BeginInvoke(new MethodInvoker(() => { pgbStatement.Value = done; lblUpdateInfo.Text = "Interest Progress .... Customer - " + cust; }));
                     worker.ReportProgress(I);
-                    pgbStatement.Value = RecCount;
-                    lblUpdateInfo.Text = "Interest Progress .... Customer - " + CustNumber;
                 }
                 // All done, update parameter table
                 Parameters.UpdateInterestRunDate(CalcDate);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-
+                throw;
             }
             return CustCount;
         }
@@ -216,6 +219,11 @@ namespace VeldeVex
         // This event handler deals with the results of the background operation.
         private void BGWInterest_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(e.Error.Message, "Run Interest", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
             pgbStatement.DisplayText = "Completed";
             lblUpdateInfo.Text = "Completed";
             System.Threading.Thread.Sleep(1000);

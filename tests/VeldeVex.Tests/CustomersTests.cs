@@ -79,14 +79,22 @@ namespace VeldeVex.Tests
             SetInterest(2, lastRun);
             Customer("RI1" + Run, interest: true, a1: 40, a2: 200, a4: 50);
             Customer("RI2" + Run, interest: true, a3: 100, lastInterest: calcDate);
-            using (var f = new frmRunInterest())
+            Control.CheckForIllegalCrossThreadCalls = true;   // the run touches the form's controls only on the UI thread
+            try
             {
-                f.Show();
-                var button = F<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest");
-                Assert.True(button.Enabled);
-                Call(f, "btnRunInterest_Click");
-                Pump(() => Convert.ToDateTime(Db.Scalar("SELECT TOP 1 InterestRunDate FROM Parameters")).Date == calcDate, 30);
+                using (var f = new frmRunInterest())
+                {
+                    f.Show();
+                    var button = F<ComponentFactory.Krypton.Toolkit.KryptonButton>(f, "btnRunInterest");
+                    Assert.True(button.Enabled);
+                    Call(f, "btnRunInterest_Click");
+                    Pump(() => Idle(f, "BGWInterest"), 30);
+                    Application.DoEvents();
+                    Assert.Equal("Completed", F<Control>(f, "lblUpdateInfo").Text);
+                }
             }
+            finally { Control.CheckForIllegalCrossThreadCalls = false; }
+            Assert.Equal(calcDate, Convert.ToDateTime(Db.Scalar("SELECT TOP 1 InterestRunDate FROM Parameters")).Date);
             Assert.Equal(5.0, Convert.ToDouble(Db.Scalar("SELECT Amount FROM CustomerJournal WHERE CustomerNumber = @p0", "RI1" + Run)));
             Assert.Equal(45.0, Convert.ToDouble(Db.Scalar("SELECT Ageing01 FROM Customer WHERE CustomerNumber = @p0", "RI1" + Run)));
             Assert.Equal(calcDate, Convert.ToDateTime(Db.Scalar("SELECT LastInterestDate FROM Customer WHERE CustomerNumber = @p0", "RI1" + Run)).Date);
