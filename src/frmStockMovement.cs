@@ -346,8 +346,8 @@ namespace VeldeVex
 
         /// <summary>
         /// Loads StockMovementSales for the chosen months and filters, replacing its SELECT text
-        /// before each fill. Any exception is caught and dropped without a message, so btnOK_Click
-        /// goes on to FillDataTable either way.
+        /// before each fill. Any exception is caught and shown, and btnOK_Click goes on to
+        /// FillDataTable either way.
         /// </summary>
         private void FilterSales()
         {
@@ -435,14 +435,15 @@ namespace VeldeVex
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(ex.Message, "Stock Movement", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         /// <summary>
         /// Same filtering as FilterSales, run against StockMovementCredit, whose column list has
-        /// Total where the sales list has Selling. Exceptions are dropped the same way.
+        /// Total where the sales list has Selling. Exceptions are shown the same way.
         /// </summary>
         private void FilterCredits()
         {
@@ -517,8 +518,9 @@ namespace VeldeVex
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(ex.Message, "Stock Movement", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -603,8 +605,9 @@ namespace VeldeVex
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(ex.Message, "Stock Movement", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -1117,8 +1120,8 @@ namespace VeldeVex
 
         /// <summary>
         /// Snaps From to the first of its month, then keeps the span within 365 days. When the gap
-        /// from From to the end of To's month is larger, To moves to the month end of From plus 365
-        /// days.
+        /// from From to the end of To's month is larger, To moves to the month end eleven months
+        /// after From, so the range holds the twelve months the report has columns for.
         /// </summary>
         private void dtpDateFrom_CloseUp(object sender, ComponentFactory.Krypton.Toolkit.DateTimePickerCloseArgs e)
         {
@@ -1130,14 +1133,14 @@ namespace VeldeVex
             double myDates = Difference.TotalDays;
             if (myDates > 365)
             {
-                dtpDateTo.Value = FeroxDataLib.General.GetTheLastDayOfMonth(CDateFrom.AddDays(365));
+                dtpDateTo.Value = FeroxDataLib.General.GetTheLastDayOfMonth(CDateFrom.AddMonths(11));
             }
         }
 
         /// <summary>
         /// Mirrors dtpDateFrom_CloseUp: To is snapped to its month end, and when the gap from the
-        /// start of From's month exceeds 365 days, From moves to the first of the month 365 days
-        /// before To. The local names are swapped here: CDateFrom holds the To bound and CDateTo
+        /// start of From's month exceeds 365 days, From moves to the first of the month eleven
+        /// months before To. The local names are swapped here: CDateFrom holds the To bound and CDateTo
         /// the From bound.
         /// </summary>
         private void dtpDateTo_CloseUp(object sender, ComponentFactory.Krypton.Toolkit.DateTimePickerCloseArgs e)
@@ -1150,18 +1153,18 @@ namespace VeldeVex
             double myDates = Difference.TotalDays;
             if (myDates > 365)
             {
-                dtpDateFrom.Value = FeroxDataLib.General.GetFirstDayOfMonth(CDateFrom.AddDays(-365));
+                dtpDateFrom.Value = FeroxDataLib.General.GetFirstDayOfMonth(CDateFrom.AddMonths(-11));
             }
         }
 
         /// <summary>
-        /// Prints a new StockMovement report over whatever dsSalesByStock currently holds, so the
-        /// data reflects the last OK. It prints one copy, uncollated, and a page range of 0 to 0
+        /// Prints the StockMovement report that the last OK built, with its month captions, filter
+        /// line and sections (a new one before any OK), over whatever dsSalesByStock holds. It prints one copy, uncollated, and a page range of 0 to 0
         /// prints every page. The target printer is PubClass.PMyDefaultPrinter.
         /// </summary>
         private void cmdPrint_Click(object sender, EventArgs e)
         {
-            StockMovement cryRpt = new StockMovement();
+            StockMovement cryRpt = crView.ReportSource as StockMovement ?? new StockMovement();
             cryRpt.SetDataSource(this.dsSalesByStock);
 
             cryRpt.PrintOptions.PrinterName = PubClass.PMyDefaultPrinter;
@@ -1169,12 +1172,13 @@ namespace VeldeVex
         }
 
         /// <summary>
-        /// Opens the report over the current contents of dsSalesByStock in a separate frmPreview
-        /// window. Show is non-modal, so this form stays usable while the preview is open.
+        /// Opens the report that the last OK built (a new one before any OK) over the current
+        /// contents of dsSalesByStock in a separate frmPreview window. Show is non-modal, so this
+        /// form stays usable while the preview is open.
         /// </summary>
         private void btnPreview_Click(object sender, EventArgs e)
         {
-            StockMovement cryRpt = new StockMovement();
+            StockMovement cryRpt = crView.ReportSource as StockMovement ?? new StockMovement();
 
             cryRpt.SetDataSource(this.dsSalesByStock);
 

@@ -172,6 +172,37 @@ namespace VeldeVex.Tests
                 Assert.Equal(0, r["S12"]);
                 Assert.Equal(7, r["OHQty"]);
                 Assert.IsType<Reports.StockMovement>(F<CrystalDecisions.Windows.Forms.CrystalReportViewer>(frm, "crView").ReportSource);
+
+                // The preview window shows the report as OK built it: its month captions and filter line.
+                Call(frm, "btnPreview_Click");
+                var preview = Application.OpenForms.OfType<ferox.frmPreview>().Last();
+                var parms = preview.crView.Controls.OfType<ListBox>().Single().Items.Cast<string>().ToList();
+                preview.Close();
+                Assert.Contains("YM12: " + FeroxDataLib.General.GetMonthNamesYear(new DateTime(2025, 1, 1))[11], parms);
+                Assert.Contains("SelectedDD: Filter - * - " + grp + " - * - *", parms);
+            }
+            finally { frm.Close(); }
+        }
+
+        /// <summary>Picking either end of the range keeps it to the twelve months the report has columns for.</summary>
+        [Fact]
+        public void StockMovement_PickedDates_KeepTwelveMonths()
+        {
+            var frm = new frmStockMovement();
+            frm.Show();
+            try
+            {
+                var from = F<DateTimePicker>(frm, "dtpDateFrom");
+                var to = F<DateTimePicker>(frm, "dtpDateTo");
+                from.Value = new DateTime(2025, 1, 1);
+                to.Value = new DateTime(2026, 6, 15);
+                Call(frm, "dtpDateFrom_CloseUp");
+                Assert.Equal(new DateTime(2025, 12, 31), to.Value.Date);
+
+                to.Value = new DateTime(2026, 1, 15);
+                Call(frm, "dtpDateTo_CloseUp");
+                Assert.Equal(new DateTime(2025, 2, 1), from.Value.Date);
+                Assert.Equal(new DateTime(2026, 1, 31), to.Value.Date);
             }
             finally { frm.Close(); }
         }
