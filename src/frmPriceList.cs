@@ -483,8 +483,9 @@ namespace VeldeVex
                     rptPriceList.FillByWhere(dsPriceList.rptPriceList, strWhere);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                KryptonMessageBox.Show(ex.Message, "Price List", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
