@@ -86,7 +86,7 @@ namespace VeldeVex
                 // -----------------------------------------------------------
                 // 5. Apply cost adjustments — after DB materialisation
                 // -----------------------------------------------------------
-                ApplyCostAdjustments(data);
+                ApplyCostAdjustments(data, stockAtDate);
 
                 // -----------------------------------------------------------
                 // 6. Apply historical quantity adjustments
@@ -215,7 +215,7 @@ namespace VeldeVex
         //  Cost-adjustment pass
         // ===================================================================
 
-        private static void ApplyCostAdjustments(List<clsReports.StockValuation> items)
+        private static void ApplyCostAdjustments(List<clsReports.StockValuation> items, DateTime stockAtDate)
         {
             // When average cost is off, LRCost stays the last received cost from the query.
             var isAvgCost = MelvinixDataLib.InventoryDLLINQ.IsAverageCostEnabled();
@@ -226,8 +226,9 @@ namespace VeldeVex
             Parallel.ForEach(items, item =>
             {
                 // Zero-quantity items skip the per-item weighted cost lookup; their TotalCost is
-                // already 0.
-                if (item.OHQty == 0)
+                // already 0. One that the historical pass rolls back (activity after stockAtDate)
+                // still gets its weighted cost, which values the rolled-back quantity.
+                if (item.OHQty == 0 && item.LastActionDate <= stockAtDate)
                     return;
 
                 var avgCost = MelvinixDataLib.InventoryDLLINQ.GetItemWeightedCost(item.Itemcode);
@@ -377,7 +378,7 @@ namespace VeldeVex
                 // -----------------------------------------------------------
                 // 5. Apply cost adjustments — after DB materialisation
                 // -----------------------------------------------------------
-                ApplyCostAdjustments(query);
+                ApplyCostAdjustments(query, stockAtDate);
 
                 // -----------------------------------------------------------
                 // 6. Apply historical quantity adjustments

@@ -300,6 +300,28 @@ namespace VeldeVex.Tests
         }
 
         [Fact]
+        public void Valuation_AtPastDateWithAverageCost_ValuesAnItemSoldOutSinceAtItsWeightedCost()
+        {
+            string g = Code();
+            Group(g);
+            Item(g + "A", g, 0, 2, 5);
+            Invoice(g + "A", 3, 15, DateTime.Now.AddDays(-2));
+            string grv = Code();
+            Db.Exec("INSERT INTO GRVHeader (GRVNumber, GRVDate, IsConsignment) VALUES (@p0, @p1, @p2)", grv, DateTime.Now.AddDays(-10), false);
+            Db.Exec("INSERT INTO GRVLine (GRVNumber, PartNumber, Quantity, CostPrice, Total) VALUES (@p0, @p1, 3, 4, 12)", grv, g + "A");
+            if (Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM Parameters")) == 0)
+                Db.Exec("INSERT INTO Parameters (CompanyName) VALUES ('Test')");
+            Db.Exec("UPDATE Parameters SET EnableAverageCost = @p0", true);
+            try
+            {
+                var row = Assert.Single(InventoryValuationService.GetInventoryValuation(DateTime.Now.Date.AddDays(-5), "*", g, "*", "*", true, "", false));
+                Assert.Equal(3, row.OHQty);
+                Assert.Equal(12, row.TotalCost);   // at the weighted cost of 4, not the last received 2
+            }
+            finally { Db.Exec("UPDATE Parameters SET EnableAverageCost = @p0", false); }
+        }
+
+        [Fact]
         public void CoreItemsMonthly_BucketsSalesByMonthAndSuggestsReorderLevels()
         {
             string g = Code(), supp = "S" + g;
