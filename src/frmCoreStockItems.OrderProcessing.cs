@@ -591,10 +591,12 @@ namespace VeldeVex
                         }
                         double InclAmount = TotalExcl + Vat;
 
+                        // POPO follows this supplier's international flag, as chkPOPO does for a
+                        // shown order; chkPOPO itself holds the last shown supplier's flag.
                         MelvinixDataLib.TransactionsDLLinq.InsertPurchaseOrderHeader(OrderNumber, SuppHeaderInfo.SupplierNumber, SuppHeaderInfo.SupplierName, "",
                             SuppHeaderInfo.Address1, SuppHeaderInfo.Address2, SuppHeaderInfo.Address3, SuppHeaderInfo.Address4, SuppHeaderInfo.AddressCode, PubClass.PUserName, "AUTO", DateTime.Now,
-                            TotalExcl, 0, TotalExcl, Vat, InclAmount, DefaultWarehouse, SuppHeaderInfo.Vatable, chkPOPO.Checked, DateTime.Now.AddDays(14),
-                            SuppHeaderInfo.IsInternational, 0, SuppHeaderInfo.Currency, 1, chkPOPO.Checked, chkIsConsignment.Checked, chkUseAddr2.Checked);
+                            TotalExcl, 0, TotalExcl, Vat, InclAmount, DefaultWarehouse, SuppHeaderInfo.Vatable, SuppHeaderInfo.IsInternational, DateTime.Now.AddDays(14),
+                            SuppHeaderInfo.IsInternational, 0, SuppHeaderInfo.Currency, 1, SuppHeaderInfo.IsInternational, chkIsConsignment.Checked, chkUseAddr2.Checked);
 
                         List<TaxType> TT = new List<TaxType>();
                         TT = PubClass.MyTaxTypes;

@@ -64,6 +64,9 @@ namespace VeldeVex.Tests
             Item(g + "A", g, 2, 3.5, 9, supp, rol: 5, roq: 10);
             Item(g + "B", g, 9, 3.5, 9, supp, rol: 5, roq: 10);
             Item(g + "C", g, 2, 3.5, 9, supp, rol: 5, roq: 10, onOrder: 5);   // on order counts against the reorder level
+            string intl = "I" + g;   // each order is POPO as its own supplier is international
+            Db.Exec("INSERT INTO Supplier (SupplierNumber, SupplierName, Vatable, IsInternational) VALUES (@p0, @p1, @p2, @p3)", intl, "Supplier I" + g, false, true);
+            Item(g + "D", g, 1, 2, 9, intl, rol: 5, roq: 4);
             using (var f = new frmCoreStockItems())
             {
                 f.Show();
@@ -72,7 +75,7 @@ namespace VeldeVex.Tests
                 F<CheckEdit>(f, "chkAll").Checked = true;
                 F<CheckEdit>(f, "chkAllSuppliers").Checked = true;
                 Call(f, "btnGetItemsToOrder_Click");
-                var line = Assert.Single(F<List<clsReports.OrderList>>(f, "OList"));
+                var line = Assert.Single(F<List<clsReports.OrderList>>(f, "OList").Where(l => l.SupplierNumber == supp));
                 Assert.Equal(10, line.Quantity);
                 Assert.Equal(35, line.Total);
 
@@ -85,6 +88,8 @@ namespace VeldeVex.Tests
             Assert.Equal(10.0, Convert.ToDouble(Db.Scalar("SELECT Quantity FROM PurchaseOrderLines WHERE OrderNumber = @p0 AND Itemcode = @p1", order, g + "A")));
             Assert.Equal(10.0, Convert.ToDouble(Db.Scalar("SELECT OnOrderQty FROM Inventory WHERE PartNumber = @p0", g + "A")));
             Assert.Equal(1, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM PurchaseOrderLines WHERE OrderNumber = @p0", order)));
+            Assert.False(Convert.ToBoolean(Db.Scalar("SELECT IsPOPO FROM PurchaseOrderHeader WHERE OrderNumber = @p0", order)));
+            Assert.True(Convert.ToBoolean(Db.Scalar("SELECT IsPOPO FROM PurchaseOrderHeader WHERE SupplierNumber = @p0", intl)));
         }
 
         [Fact]
