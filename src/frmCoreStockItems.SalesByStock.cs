@@ -809,7 +809,8 @@ namespace VeldeVex
             if (e.Button == MouseButtons.Right)
             {
                 GridHitInfo hit = gvOrders.CalcHitInfo(e.Location);
-                if (hit.HitTest == GridHitTest.RowCell)
+                // A group row has no cells, so its hit test is Row.
+                if (hit.HitTest == GridHitTest.Row)
                 {
                     // The menu opens only over a group row in the orders grid.
                     if (hit.InGroupRow)

@@ -75,9 +75,23 @@ namespace VeldeVex.Tests
                 F<CheckEdit>(f, "chkAll").Checked = true;
                 F<CheckEdit>(f, "chkAllSuppliers").Checked = true;
                 Call(f, "btnGetItemsToOrder_Click");
-                var line = Assert.Single(F<List<clsReports.OrderList>>(f, "OList").Where(l => l.SupplierNumber == supp));
+                var line = Assert.Single(F<List<clsReports.OrderList>>(f, "OList"), l => l.SupplierNumber == supp);
                 Assert.Equal(10, line.Quantity);
                 Assert.Equal(35, line.Total);
+
+                // A right click on a supplier's group row of the orders grid opens its order menu.
+                var grid = F<DevExpress.XtraGrid.GridControl>(f, "gdOrders");
+                for (Control c = grid; c != null; c = c.Parent)
+                    if (c is DevExpress.XtraTab.XtraTabPage page) ((DevExpress.XtraTab.XtraTabControl)page.Parent).SelectedTabPage = page;
+                Application.DoEvents();
+                var rows = grid.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<DataGridView>()).First(v => v.Rows.Count > 0);
+                var cell = rows.GetCellDisplayRectangle(0, rows.Rows.Cast<DataGridViewRow>().First(r => (int)r.Tag < 0).Index, false);
+                var at = grid.PointToClient(rows.PointToScreen(new System.Drawing.Point(cell.X + 2, cell.Y + 2)));
+                f.GetType().GetMethod("gvOrders_MouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { null, new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0) });
+                var menu = F<ContextMenuStrip>(F(f, "pumOrders"), "strip");
+                Assert.True(menu != null && menu.Visible);
+                menu.Close();
 
                 Answering(DialogResult.Yes, () => Call(f, "btnCreateOrders_Click"));
                 Pump(() => Idle(f, "bgwProcessAllOrders") && F<SimpleButton>(f, "btnGetItemsToOrder").Enabled);
