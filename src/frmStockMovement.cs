@@ -1140,8 +1140,8 @@ namespace VeldeVex
         /// <summary>
         /// Mirrors dtpDateFrom_CloseUp: To is snapped to its month end, and when the gap from the
         /// start of From's month exceeds 365 days, From moves to the first of the month eleven
-        /// months before To. The local names are swapped here: CDateFrom holds the To bound and CDateTo
-        /// the From bound.
+        /// months before To. The local names are swapped here: CDateFrom holds the To bound and
+        /// CDateTo the From bound.
         /// </summary>
         private void dtpDateTo_CloseUp(object sender, ComponentFactory.Krypton.Toolkit.DateTimePickerCloseArgs e)
         {
@@ -1159,8 +1159,9 @@ namespace VeldeVex
 
         /// <summary>
         /// Prints the StockMovement report that the last OK built, with its month captions, filter
-        /// line and sections (a new one before any OK), over whatever dsSalesByStock holds. It prints one copy, uncollated, and a page range of 0 to 0
-        /// prints every page. The target printer is PubClass.PMyDefaultPrinter.
+        /// line and sections (a new one before any OK), over whatever dsSalesByStock holds. It
+        /// prints one copy, uncollated, and a page range of 0 to 0 prints every page. The target
+        /// printer is PubClass.PMyDefaultPrinter.
         /// </summary>
         private void cmdPrint_Click(object sender, EventArgs e)
         {
